@@ -1,0 +1,32 @@
+namespace garmerix.Performance
+{
+    public partial class khxx_list_update
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.TextBox Number;
+        protected global::System.Web.UI.WebControls.TextBox StaffNumer;
+        protected global::System.Web.UI.WebControls.TextBox XingMing;
+        protected global::System.Web.UI.WebControls.TextBox XingBie;
+        protected global::System.Web.UI.WebControls.TextBox ShenFen;
+        protected global::System.Web.UI.WebControls.TextBox BuMen;
+        protected global::System.Web.UI.WebControls.TextBox GangWei;
+        protected global::System.Web.UI.WebControls.TextBox ZhiWu;
+        protected global::System.Web.UI.WebControls.DropDownList KaoheLX;
+        protected global::System.Web.UI.WebControls.DropDownList KaoheQJ;
+        protected global::System.Web.UI.WebControls.TextBox KaoheCJ;
+        protected global::System.Web.UI.WebControls.DropDownList KaoheDJ;
+        protected global::System.Web.UI.WebControls.TextBox KaoheSJ;
+        protected global::System.Web.UI.WebControls.TextBox PjPeople;
+        protected global::System.Web.UI.WebControls.TextBox KaohePJ;
+        protected global::System.Web.UI.WebControls.TextBox Beizhu;
+        protected global::System.Web.UI.WebControls.DropDownList fjlb;
+        protected global::System.Web.UI.WebControls.Button Button3;
+        protected global::System.Web.UI.HtmlControls.HtmlInputFile uploadFile;
+        protected global::System.Web.UI.WebControls.Button Button4;
+        protected global::System.Web.UI.WebControls.Button Button1;
+        protected global::System.Web.UI.WebControls.TextBox StaffId;
+        protected global::System.Web.UI.WebControls.TextBox BuMenId;
+        protected global::System.Web.UI.WebControls.TextBox TDiffTime;
+    }
+}

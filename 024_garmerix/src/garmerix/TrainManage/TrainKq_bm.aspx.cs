@@ -1,0 +1,69 @@
+using System; 
+using System.Data; 
+using System.Configuration; 
+using System.Web; 
+using System.Web.Security; 
+using System.Web.UI; 
+using System.Web.UI.WebControls;
+using System.Data.SqlClient;
+using System.Web.UI.WebControls.WebParts; 
+using System.Web.UI.HtmlControls;
+using StaffManage;
+using garmerix.SysSet;
+using garmerix.ComClass;
+using System.Data.OleDb;
+
+namespace garmerix.TrainManage
+{
+    public partial class TrainKq_bm : System.Web.UI.Page
+    {
+        private DataSet dsTreeSrc;
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["User"] == null)
+                Response.Redirect("~/Login.aspx");
+            string sql;
+            SqlConnection myConnection = new SqlConnection(ConfigurationSettings.AppSettings["ConnString"]);
+            sql = "";
+            {
+                sql = "select BuMenMC from st_xtbumen where BuMenMC is not null and BuMenMC<>'' group by BuMenMC order by BuMenMC";
+                SqlCommand mySqlCommand = new SqlCommand(sql, myConnection);
+                myConnection.Open();
+                using (SqlDataReader dr = mySqlCommand.ExecuteReader())
+                {
+                    dsTreeSrc = ClassLib.ComFunction.DataReaderToDataSet(dr);
+                }
+                myConnection.Close();
+                SiteMapNode siteMapNode;
+                DataSet dsStaff;
+                for (int i = 0; i < dsTreeSrc.Tables[0].Rows.Count; i++)
+                {
+                    siteMapNode = new SiteMapNode(SiteMap.Provider,
+                        "." + Convert.ToString(i + 1),
+                        "TrainKq_list.aspx?BuMenMC='" + dsTreeSrc.Tables[0].Rows[i]["BuMenMC"] +"'",
+                        dsTreeSrc.Tables[0].Rows[i]["BuMenMC"].ToString());
+
+                    sql = "select YGH,XingMing,BuMenMC from st_xtbumen where BuMenMC is not null and BuMenMC=@BuMenMC order by XingMing;";
+                    mySqlCommand = new SqlCommand(sql, myConnection);
+                    mySqlCommand.Parameters.AddWithValue("@BuMenMC", dsTreeSrc.Tables[0].Rows[i]["BuMenMC"].ToString());
+                    myConnection.Open();
+                    using (SqlDataReader dr = mySqlCommand.ExecuteReader())
+                    {
+                        dsStaff = ClassLib.ComFunction.DataReaderToDataSet(dr);
+                    }
+                    myConnection.Close();
+                    siteMapNode.ChildNodes.Clear();
+                    for (int j = 0; j < dsStaff.Tables[0].Rows.Count; j++)//员工
+                    {
+                        SiteMapNode childNode = new SiteMapNode(siteMapNode.Provider,
+                        "." + Convert.ToString(i + 1) + "." + Convert.ToString(j + 1),
+                          "TrainJx_kqjl_add_dc.aspx?YGH='" + dsStaff.Tables[0].Rows[j]["YGH"] + "'",
+                        dsStaff.Tables[0].Rows[j]["XingMing"].ToString(), "点击对培训计划或年终考评导出进行考勤");
+                        siteMapNode.ChildNodes.Add(childNode);
+                    }
+                    SiteMap.RootNode.ChildNodes.Add(siteMapNode);
+                }
+            }
+        } 
+    }
+}

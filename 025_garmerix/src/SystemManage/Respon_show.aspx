@@ -1,0 +1,51 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="Respon_show.aspx.cs" Inherits="garmerix.SystemManage.Respon_show" EnableEventValidation="false" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head id="Head1" runat="server">
+<title>人力资源管理系统</title>
+<link href="../css/public.css" type="text/css" rel="stylesheet" />
+<link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+           <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table width="100%" border="0" cellspacing="0" cellpadding="0">
+    <tr class="tr2">
+      <td width="1%">&nbsp;</td>
+      <td width="99%">&nbsp;
+      </td>
+    </tr>
+    <tr>
+      <td width="1%">&nbsp;</td>
+      <td width="99%"> 
+        <table width="100%" cellspacing="0" cellpadding="0" class="list">
+          <tr bgcolor="#E0E0E0">
+            <td height="31" align="right">
+            <asp:TextBox ID="Number" runat="server" Visible="False"></asp:TextBox>
+            </td>
+            <td>
+            <asp:Label ID="Name" runat="server" Width="90%"></asp:Label>
+            </td>
+          </tr>
+          <tr bgcolor="#E0E0E0">
+            <td height="31" align="right">通知</td>
+            <td class="tddate">
+            <asp:Label ID="remark" runat="server" Width="90%"></asp:Label>
+            </td>
+          </tr>
+          <tr bgcolor="#E0E0E0">
+            <td height="31" align="right">&nbsp;</td>
+            <td class="tdcolor">
+                <asp:Button ID="Button2" runat="server" Text="返 回" CssClass="button_blue" 
+                    onclick="Button2_Click" />
+            </td>
+          </tr>
+        </table>
+      </td>
+    </tr>
+    </table>
+    </form>
+</body>
+</html>

@@ -1,0 +1,49 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.Security;
+using System.Security.Cryptography;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using garmerix.Common;
+
+namespace garmerix.SystemManage
+{
+    public partial class DataRevertHyOpen : System.Web.UI.Page
+    {
+        public static string sDataName = "";
+        public static string sSettimes = "";
+
+        protected void Page_Load(object sender, System.EventArgs e)
+        {
+            if (sRsName == "")
+            {
+                if (qpbh == "10490428")
+                {
+                    Response.Write(StaticFunction.Cue(11, "无权进行数据恢复操作！请与管理员联系！", "../index/indexno.aspx"));
+                    Response.Flush();
+                    Response.End();
+                }
+                else
+                {
+                    Response.Redirect("../index/indexno.aspx", false);
+                }
+            }
+            DataTable dt = syscheck.getWebView("select top 1 * from " + sbackupsUdata + " where E_MESSAGE<>'null'" + " order by settimes desc");
+            if (dt.Rows.Count > 0)
+            {
+                sDataName = Convert.ToString(dt.Rows[0]["DATANAME"]).Trim();
+                sSettimes = Convert.ToString(dt.Rows[0]["settimes"]).Trim();
+            }
+            else
+            {
+                Response.Write(garmerix.Common.StaticFunction.Cue(11, "所有数据库执行数据初始化后备份数据不存在！无权进行数据恢复操作！请与管理员联系！", "../index/indexno.aspx"));
+                Response.Flush();
+                Response.End();
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="jsgzgl_list_show.aspx.cs" Inherits="garmerix.Wages.jsgzgl_list_show" EnableEventValidation="false" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+           <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server">
+        <!--#include file="../public/pleasewait.htm"-->
+    </div>
+    <asp:TextBox ID="Number" runat="server" Visible="False"></asp:TextBox>
+    <table>
+        <tr><td><asp:Label ID="StaffNumer" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="XingMing" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="XingBie" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="ShenFen" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="BuMen" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="GangWei" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="ZhiWu" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="XiangMuNum" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="XiangMuName" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="XiangMuDj" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="ShuLiang" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="ZongJia" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="Gongzuori" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="Beizhu" runat="server" Width="90%"></asp:Label></td></tr>
+        <tr><td><asp:Label ID="fujian" runat="server" Width="90%"></asp:Label></td>
+                          
+                            </tr>   
+ 
+                                 <%= showjg %>
+    </table>
+<asp:TextBox ID="StaffId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+<asp:TextBox ID="BuMenId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+<asp:TextBox ID="XiangMuId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+
+    </form>
+</body>
+</html>
