@@ -64,7 +64,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control2() {
-            @global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("人力资源管理系统"));
@@ -73,7 +73,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlMeta @__BuildControl__control3() {
-            @global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlMeta();
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("http-equiv", "Pragma");
             // Together with the Cache-Control and Expires meta tags below, this asks browsers not
@@ -84,7 +84,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlMeta @__BuildControl__control4() {
-            @global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlMeta();
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("http-equiv", "Cache-Control");
             @__ctrl.Content = "no-cache";
@@ -93,7 +93,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlMeta @__BuildControl__control5() {
-            @global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlMeta();
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("http-equiv", "Expires");
             // An Expires value of "0" is not a valid date, and browsers treat it as already
@@ -104,7 +104,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlLink @__BuildControl__control6() {
-            @global::System.Web.UI.HtmlControls.HtmlLink @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlLink();
             @__ctrl.Href = "../css/public.css";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
@@ -114,7 +114,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlLink @__BuildControl__control7() {
-            @global::System.Web.UI.HtmlControls.HtmlLink @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlLink();
             @__ctrl.Href = "../css/style_oa_30.css";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
@@ -124,22 +124,22 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlHead @__BuildControlHead1() {
-            @global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
             this.Head1 = @__ctrl;
             @__ctrl.ID = "Head1";
-            @global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl2 = this.@__BuildControl__control2();
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl2 = this.@__BuildControl__control2();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
-            @global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl3 = this.@__BuildControl__control3();
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl3 = this.@__BuildControl__control3();
             @__parser.AddParsedSubObject(@__ctrl3);
-            @global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl4 = this.@__BuildControl__control4();
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl4 = this.@__BuildControl__control4();
             @__parser.AddParsedSubObject(@__ctrl4);
-            @global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl5 = this.@__BuildControl__control5();
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl5 = this.@__BuildControl__control5();
             @__parser.AddParsedSubObject(@__ctrl5);
-            @global::System.Web.UI.HtmlControls.HtmlLink @__ctrl6 = this.@__BuildControl__control6();
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl6 = this.@__BuildControl__control6();
             @__parser.AddParsedSubObject(@__ctrl6);
-            @global::System.Web.UI.HtmlControls.HtmlLink @__ctrl7 = this.@__BuildControl__control7();
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl7 = this.@__BuildControl__control7();
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n           <script src=\"../public/public.js\" type=\"text/javascript\"></script>\r\n"));
             return @__ctrl;
@@ -147,7 +147,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldoing() {
-            @global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.doing = @__ctrl;
             @__ctrl.ID = "doing";
@@ -162,7 +162,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlPeiXunZT() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.PeiXunZT = @__ctrl;
             // The skin is applied before the ID and width are set, so the explicit Width here
@@ -177,7 +177,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlPeiXunNF() {
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.PeiXunNF = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -188,7 +188,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlPeiXunMC() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.PeiXunMC = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -199,7 +199,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlStaffNumer() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.StaffNumer = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -210,7 +210,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlYuanGong() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.YuanGong = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -221,7 +221,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlXingBie() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.XingBie = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -232,7 +232,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlBmMC() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.BmMC = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -243,7 +243,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlZhiWu() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.ZhiWu = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -254,7 +254,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlGangWei() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.GangWei = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -265,7 +265,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlXieYiLX() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.XieYiLX = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -276,7 +276,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlQdRiqi() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.QdRiqi = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -287,7 +287,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlFuWuNx() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.FuWuNx = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -308,7 +308,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlfjlb() {
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.fjlb = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -319,7 +319,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button @__BuildControlButton3() {
-            @global::System.Web.UI.WebControls.Button @__ctrl;
+            global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.Button3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -332,7 +332,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlInputFile @__BuildControluploadFile() {
-            @global::System.Web.UI.HtmlControls.HtmlInputFile @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlInputFile @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputFile();
             this.uploadFile = @__ctrl;
             @__ctrl.ID = "uploadFile";
@@ -346,7 +346,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button @__BuildControlButton4() {
-            @global::System.Web.UI.WebControls.Button @__ctrl;
+            global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.Button4 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -361,7 +361,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button @__BuildControlButton1() {
-            @global::System.Web.UI.WebControls.Button @__ctrl;
+            global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.Button1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -379,7 +379,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlNumber() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.Number = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -390,7 +390,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlPeiXunJhNumber() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.PeiXunJhNumber = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -401,7 +401,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlStaffId() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.StaffId = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -412,7 +412,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlBmId() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.BmId = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -423,7 +423,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlShenFen() {
-            @global::System.Web.UI.WebControls.TextBox @__ctrl;
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.ShenFen = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -434,7 +434,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
-            @global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
@@ -442,54 +442,54 @@ namespace ASP
             // the text boxes and list run from 1 to 13, the editor is 14, fjlb is 15, Button3 is
             // 16, uploadFile is 17, Button4 is 18, Button1 is 19, and the five hidden boxes are 20
             // to 24.
-            @global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2 = this.@__BuildControldoing();
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2 = this.@__BuildControldoing();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl3 = this.@__BuildControlPeiXunZT();
+            global::System.Web.UI.WebControls.TextBox @__ctrl3 = this.@__BuildControlPeiXunZT();
             @__parser.AddParsedSubObject(@__ctrl3);
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl4 = this.@__BuildControlPeiXunNF();
+            global::System.Web.UI.WebControls.DropDownList @__ctrl4 = this.@__BuildControlPeiXunNF();
             @__parser.AddParsedSubObject(@__ctrl4);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl5 = this.@__BuildControlPeiXunMC();
+            global::System.Web.UI.WebControls.TextBox @__ctrl5 = this.@__BuildControlPeiXunMC();
             @__parser.AddParsedSubObject(@__ctrl5);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl6 = this.@__BuildControlStaffNumer();
+            global::System.Web.UI.WebControls.TextBox @__ctrl6 = this.@__BuildControlStaffNumer();
             @__parser.AddParsedSubObject(@__ctrl6);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl7 = this.@__BuildControlYuanGong();
+            global::System.Web.UI.WebControls.TextBox @__ctrl7 = this.@__BuildControlYuanGong();
             @__parser.AddParsedSubObject(@__ctrl7);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl8 = this.@__BuildControlXingBie();
+            global::System.Web.UI.WebControls.TextBox @__ctrl8 = this.@__BuildControlXingBie();
             @__parser.AddParsedSubObject(@__ctrl8);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl9 = this.@__BuildControlBmMC();
+            global::System.Web.UI.WebControls.TextBox @__ctrl9 = this.@__BuildControlBmMC();
             @__parser.AddParsedSubObject(@__ctrl9);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl10 = this.@__BuildControlZhiWu();
+            global::System.Web.UI.WebControls.TextBox @__ctrl10 = this.@__BuildControlZhiWu();
             @__parser.AddParsedSubObject(@__ctrl10);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl11 = this.@__BuildControlGangWei();
+            global::System.Web.UI.WebControls.TextBox @__ctrl11 = this.@__BuildControlGangWei();
             @__parser.AddParsedSubObject(@__ctrl11);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl12 = this.@__BuildControlXieYiLX();
+            global::System.Web.UI.WebControls.TextBox @__ctrl12 = this.@__BuildControlXieYiLX();
             @__parser.AddParsedSubObject(@__ctrl12);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl13 = this.@__BuildControlQdRiqi();
+            global::System.Web.UI.WebControls.TextBox @__ctrl13 = this.@__BuildControlQdRiqi();
             @__parser.AddParsedSubObject(@__ctrl13);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl14 = this.@__BuildControlFuWuNx();
+            global::System.Web.UI.WebControls.TextBox @__ctrl14 = this.@__BuildControlFuWuNx();
             @__parser.AddParsedSubObject(@__ctrl14);
             @FredCK.FCKeditorV2.FCKeditor @__ctrl15 = this.@__BuildControld_content();
             @__parser.AddParsedSubObject(@__ctrl15);
-            @global::System.Web.UI.WebControls.DropDownList @__ctrl16 = this.@__BuildControlfjlb();
+            global::System.Web.UI.WebControls.DropDownList @__ctrl16 = this.@__BuildControlfjlb();
             @__parser.AddParsedSubObject(@__ctrl16);
-            @global::System.Web.UI.WebControls.Button @__ctrl17 = this.@__BuildControlButton3();
+            global::System.Web.UI.WebControls.Button @__ctrl17 = this.@__BuildControlButton3();
             @__parser.AddParsedSubObject(@__ctrl17);
-            @global::System.Web.UI.HtmlControls.HtmlInputFile @__ctrl18 = this.@__BuildControluploadFile();
+            global::System.Web.UI.HtmlControls.HtmlInputFile @__ctrl18 = this.@__BuildControluploadFile();
             @__parser.AddParsedSubObject(@__ctrl18);
-            @global::System.Web.UI.WebControls.Button @__ctrl19 = this.@__BuildControlButton4();
+            global::System.Web.UI.WebControls.Button @__ctrl19 = this.@__BuildControlButton4();
             @__parser.AddParsedSubObject(@__ctrl19);
-            @global::System.Web.UI.WebControls.Button @__ctrl20 = this.@__BuildControlButton1();
+            global::System.Web.UI.WebControls.Button @__ctrl20 = this.@__BuildControlButton1();
             @__parser.AddParsedSubObject(@__ctrl20);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl21 = this.@__BuildControlNumber();
+            global::System.Web.UI.WebControls.TextBox @__ctrl21 = this.@__BuildControlNumber();
             @__parser.AddParsedSubObject(@__ctrl21);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl22 = this.@__BuildControlPeiXunJhNumber();
+            global::System.Web.UI.WebControls.TextBox @__ctrl22 = this.@__BuildControlPeiXunJhNumber();
             @__parser.AddParsedSubObject(@__ctrl22);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl23 = this.@__BuildControlStaffId();
+            global::System.Web.UI.WebControls.TextBox @__ctrl23 = this.@__BuildControlStaffId();
             @__parser.AddParsedSubObject(@__ctrl23);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl24 = this.@__BuildControlBmId();
+            global::System.Web.UI.WebControls.TextBox @__ctrl24 = this.@__BuildControlBmId();
             @__parser.AddParsedSubObject(@__ctrl24);
-            @global::System.Web.UI.WebControls.TextBox @__ctrl25 = this.@__BuildControlShenFen();
+            global::System.Web.UI.WebControls.TextBox @__ctrl25 = this.@__BuildControlShenFen();
             @__parser.AddParsedSubObject(@__ctrl25);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Renderform1));
             return @__ctrl;
@@ -569,10 +569,10 @@ namespace ASP
             // Culture has to be set before any control is built, so culture-dependent parsing and
             // formatting in the tree use it.
             this.InitializeCulture();
-            @global::System.Web.UI.HtmlControls.HtmlHead @__ctrl2 = this.@__BuildControlHead1();
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl2 = this.@__BuildControlHead1();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
-            @global::System.Web.UI.HtmlControls.HtmlForm @__ctrl3 = this.@__BuildControlform1();
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl3 = this.@__BuildControlform1();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }

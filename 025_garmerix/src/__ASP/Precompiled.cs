@@ -4,7 +4,7 @@ namespace __ASP
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Mobile;
     using System.Web.Profile;
     using System.Web.Security;

@@ -89,7 +89,7 @@ namespace ASP {
             @__ctrl.ID = "doing";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "tddisp");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(59918, 628, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(59918, 628, false));
             return @__ctrl;
         }
         
@@ -369,13 +369,13 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl4;
             @__ctrl4 = this.__BuildControlrequeststr();
             @__parser.AddParsedSubObject(@__ctrl4);
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(60546, 584, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(60546, 584, false));
 
             #line 34 "D:\Issue\C\daltedor\OpenWindows\open_Respon_List.aspx"
             global::System.Web.UI.WebControls.TextBox @__ctrl5;
             @__ctrl5 = this.__BuildControlKeyBox();
             @__parser.AddParsedSubObject(@__ctrl5);
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(61130, 454, true)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(61130, 454, true));
 
             #line 37 "D:\Issue\C\daltedor\OpenWindows\open_Respon_List.aspx"
             global::System.Web.UI.WebControls.ListBox @__ctrl6;
@@ -417,7 +417,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.ListBox @__ctrl11;
             @__ctrl11 = this.__BuildControlTargetListBox();
             @__parser.AddParsedSubObject(@__ctrl11);
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(61584, 904, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(61584, 904, false));
             return @__ctrl;
         }
         
@@ -432,7 +432,7 @@ namespace ASP {
             __ctrl.EnableEventValidation = false;
             this.InitializeCulture();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(62488, 1805, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(62488, 1805, false));
 
             #line 6 "D:\Issue\C\daltedor\OpenWindows\open_Respon_List.aspx"
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;

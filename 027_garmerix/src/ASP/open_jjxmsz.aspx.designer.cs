@@ -89,7 +89,7 @@ namespace ASP {
             @__ctrl.ID = "doing";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "tddisp");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(39212, 628, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(39212, 628, false));
             return @__ctrl;
         }
         
@@ -489,7 +489,7 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = this.__BuildControldoing();
             @__parser.AddParsedSubObject(@__ctrl1);
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(39840, 615, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(39840, 615, false));
 
             #line 21 "D:\Issue\C\daltedor\OpenWindows\open_jjxmsz.aspx"
             global::System.Web.UI.WebControls.TextBox @__ctrl2;
@@ -509,7 +509,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.GridView @__ctrl4;
             @__ctrl4 = this.__BuildControlGridView1();
             @__parser.AddParsedSubObject(@__ctrl4);
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(40455, 715, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(40455, 715, false));
 
             #line 35 "D:\Issue\C\daltedor\OpenWindows\open_jjxmsz.aspx"
             global::System.Web.UI.WebControls.TextBox @__ctrl5;
@@ -531,7 +531,7 @@ namespace ASP {
             __ctrl.EnableEventValidation = false;
             this.InitializeCulture();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(this.CreateResourceBasedLiteralControl(41170, 1868, false)));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(41170, 1868, false));
 
             #line 5 "D:\Issue\C\daltedor\OpenWindows\open_jjxmsz.aspx"
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;

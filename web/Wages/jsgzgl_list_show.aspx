@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="jsgzgl_list_show.aspx.cs" Inherits="garmerix.Wages.jsgzgl_list_show" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="garmerix.Wages.jsgzgl_list_show" EnableEventValidation="false" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -1,0 +1,1540 @@
+-- db/schema.sql: tables and views of the garmerix HR database (SQL Server), from /work/shared/inventory/tables.md; run by the SQL Server stand-in to create its SQLite database
+-- Left out (SQLite cannot hold them): procedures Pro_DTjgfx_fx, Pro_HumanManage_List, pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+
+-- Adm_Department: department names for the jsgzgl wage module
+CREATE TABLE Adm_Department (
+    ID nvarchar(50),
+    Name nvarchar(100)
+)
+GO
+-- Bas_Person: persons, read through GlobalsTableAdapters.Bas_PersonTableAdapter (tables.md 1.4)
+CREATE TABLE Bas_Person (
+    Number nvarchar(50),
+    Name nvarchar(50)
+)
+GO
+-- BaseData_DanWei: units (单位), read through the ORM qpsyContext.BaseData_DanWei (tables.md 1.4)
+CREATE TABLE BaseData_DanWei (
+    id int identity(1,1) primary key,
+    DanWeiId int,
+    FriendName nvarchar(50)
+)
+GO
+-- companygroup: group-wide personnel address records (集团人事档案)
+CREATE TABLE companygroup (
+    keyid int identity(1,1) primary key,
+    birth datetime,
+    birth1 nvarchar(20),
+    email nvarchar(100),
+    email1 nvarchar(100),
+    fax nvarchar(50),
+    fax1 nvarchar(50),
+    folder int,
+    gs nvarchar(50),
+    homeAddress nvarchar(200),
+    homeAddress1 nvarchar(200),
+    homeTel nvarchar(50),
+    homeTel1 nvarchar(50),
+    moveTel nvarchar(50),
+    moveTel1 nvarchar(50),
+    msn nvarchar(50),
+    msn1 nvarchar(50),
+    name nvarchar(50),
+    name1 nvarchar(50),
+    nb nvarchar(50),
+    nb1 nvarchar(50),
+    officetel nvarchar(50),
+    officetel1 nvarchar(50),
+    post nvarchar(50),
+    post1 nvarchar(50),
+    qq nvarchar(50),
+    qq1 nvarchar(50),
+    remark ntext,
+    remark1 ntext,
+    seq int,
+    seq1 nvarchar(20),
+    sex nvarchar(10),
+    sex1 nvarchar(10),
+    updatenum int,
+    worknum nvarchar(50),
+    worknum1 nvarchar(50),
+    zipCode nvarchar(50),
+    zipCode1 nvarchar(50)
+)
+GO
+-- datalj: database connection list for backups (server, user, password)
+CREATE TABLE datalj (
+    ljkey nvarchar(50),
+    ljm nvarchar(100),
+    ljyh nvarchar(50),
+    Number int
+)
+GO
+-- DepartMent: departments of the PHR module (comdepid = company)
+CREATE TABLE DepartMent (
+    id int identity(1,1) primary key,
+    comdepid int
+)
+GO
+-- departments: departments lookup (tcgzgl module)
+CREATE TABLE departments (
+    id int identity(1,1) primary key,
+    name nvarchar(50)
+)
+GO
+-- Dept: department lookup
+CREATE TABLE Dept (
+    id int identity(1,1) primary key,
+    DeptName nvarchar(50)
+)
+GO
+-- doflow: recruitment workflow items (待办流程)
+CREATE TABLE doflow (
+    FlowNumber nvarchar(50),
+    FormName nvarchar(100),
+    FqRealname nvarchar(50),
+    FqTime datetime,
+    FqUserID int,
+    Grade int,
+    Id1 nvarchar(50),
+    IsComplete1 char(1),
+    kind int,
+    Neirong ntext,
+    NodeName nvarchar(50),
+    State nvarchar(20),
+    Title nvarchar(200),
+    tsid int,
+    UpNodeName nvarchar(50),
+    UpUserID nvarchar(500),
+    UserId nvarchar(50),
+    writeuserid nvarchar(100),
+    ZhaopinJHID int,
+    zpbj char(1)
+)
+GO
+-- duties: duty lookup
+CREATE TABLE duties (
+    id int identity(1,1) primary key,
+    name nvarchar(50)
+)
+GO
+-- eduqualification: education level lookup
+CREATE TABLE eduqualification (
+    id int identity(1,1) primary key,
+    eduqualification nvarchar(50)
+)
+GO
+-- eeegg_bumen: department list (id, name)
+CREATE TABLE eeegg_bumen (
+    id int identity(1,1) primary key,
+    name nvarchar(50)
+)
+GO
+-- Employees: employees looked up by login name in the SalariesAddSet page
+CREATE TABLE Employees (
+    Name nvarchar(50),
+    XingMing nvarchar(50)
+)
+GO
+-- Evdador_HR_Department: HR departments (other HR schema)
+CREATE TABLE Evdador_HR_Department (
+    Company_Code varchar(20),
+    Department_id int,
+    Department_Name nvarchar(50),
+    enabled char(1),
+    flow_state varchar(10),
+    toplevel int
+)
+GO
+-- fages: regulations/articles (法规) — updated directly, otherwise handled by business.fagui.*; title/content/filesname read through business.fagui (tables.md 1.4)
+CREATE TABLE fages (
+    fid nvarchar(50),
+    filesaddress nvarchar(50),
+    title nvarchar(200),
+    content ntext,
+    filesname nvarchar(255)
+)
+GO
+-- g_dept: department dictionary in another database (pubguide)
+CREATE TABLE g_dept (
+    id int identity(1,1) primary key,
+    guidename nvarchar(50)
+)
+GO
+-- g_staffGangW: post (岗位) dictionary in database pubguide
+CREATE TABLE g_staffGangW (
+    id int identity(1,1) primary key,
+    guidename nvarchar(50)
+)
+GO
+-- g_wages_fjlb: attachment-category dictionary in database pubguide
+CREATE TABLE g_wages_fjlb (
+    id int identity(1,1) primary key,
+    guidename nvarchar(50)
+)
+GO
+-- garmerix_att: attendance/leave type dictionary (type=2 = leave types)
+CREATE TABLE garmerix_att (
+    name nvarchar(50),
+    type nvarchar(10)
+)
+GO
+-- garmerix_CompanyGroup_type: address-book group tree (通讯录分组)
+CREATE TABLE garmerix_CompanyGroup_type (
+    ID int identity(1,1) primary key,
+    name nvarchar(50),
+    ParentNodesID int,
+    PxNum int
+)
+GO
+-- garmerix_DataBackList: backup log
+CREATE TABLE garmerix_DataBackList (
+    DataName nvarchar(50),
+    DataUrl nvarchar(255),
+    Realname nvarchar(50),
+    Settimes datetime,
+    Username nvarchar(50)
+)
+GO
+-- garmerix_DataLjUrl: backup server connection settings (server, user, password, database name)
+CREATE TABLE garmerix_DataLjUrl (
+    BfName nvarchar(50),
+    LjPas nvarchar(50),
+    LjUr nvarchar(100),
+    LjUser nvarchar(50)
+)
+GO
+-- garmerix_DataMap: backup file naming settings
+CREATE TABLE garmerix_DataMap (
+    MapFileName nvarchar(255),
+    MapName nvarchar(50)
+)
+GO
+-- garmerix_DIYMould: per-user desktop modules (工作台模块)
+CREATE TABLE garmerix_DIYMould (
+    id int identity(1,1) primary key,
+    Paixun int,
+    Username nvarchar(50)
+)
+GO
+-- garmerix_fileupload: uploaded attachments (附件)
+CREATE TABLE garmerix_fileupload (
+    id int identity(1,1) primary key,
+    KeyField nvarchar(50),
+    Name nvarchar(255),
+    NewName nvarchar(255)
+)
+GO
+-- garmerix_HtChanage: contract change records (合同变更)
+CREATE TABLE garmerix_HtChanage (
+    id int identity(1,1) primary key,
+    BgLb nvarchar(50),
+    BgNr ntext,
+    BgSj datetime,
+    BuMen nvarchar(50),
+    BuMenId int,
+    GangWei nvarchar(50),
+    HtId int,
+    HtMc nvarchar(50),
+    HtNum nvarchar(50),
+    NowTimes datetime,
+    QySj datetime,
+    Realname nvarchar(50),
+    Respon nvarchar(50),
+    ResponId int,
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    Unit nvarchar(50),
+    UnitId int,
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
+)
+GO
+-- garmerix_htdqsj: contract-expiry reminder intervals (合同到期时间段)
+CREATE TABLE garmerix_htdqsj (
+    id int identity(1,1) primary key,
+    days int,
+    name nvarchar(50)
+)
+GO
+-- garmerix_Htfx: chart colour settings for contract/leave statistics
+CREATE TABLE garmerix_Htfx (
+    id int identity(1,1) primary key,
+    color nvarchar(20)
+)
+GO
+-- garmerix_HtManage: labour contracts (合同管理)
+CREATE TABLE garmerix_HtManage (
+    id int identity(1,1) primary key,
+    BuMen nvarchar(50),
+    BuMenId int,
+    GangWei nvarchar(50),
+    HeTongGz nvarchar(50),
+    HeTongQx nvarchar(20),
+    HeTongqxsj datetime,
+    HeTongSj datetime,
+    HtBeiZhu ntext,
+    HtBianHao nvarchar(50),
+    HtLeiXing nvarchar(50),
+    HtMc nvarchar(50),
+    HtNeiRong ntext,
+    HtZt nvarchar(20),
+    Nianfen int,
+    Number nvarchar(50),
+    QinYue datetime,
+    QiXian nvarchar(20),
+    ShenFen nvarchar(50),
+    ShiYongDq datetime,
+    ShiYongGz nvarchar(50),
+    ShiYongQx nvarchar(20),
+    ShiYongSj datetime,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50),
+    ZhuanZheng nvarchar(50)
+)
+GO
+-- garmerix_HtXuQian: contract renewals (合同续签)
+CREATE TABLE garmerix_HtXuQian (
+    BuMen nvarchar(50),
+    BuMenId int,
+    GangWei nvarchar(50),
+    HeTongqxsj datetime,
+    HeTongSj datetime,
+    HtId int,
+    HtMc nvarchar(50),
+    HtNum nvarchar(50),
+    NowTimes datetime,
+    QySj datetime,
+    Realname nvarchar(50),
+    Respon nvarchar(50),
+    ResponId int,
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    Unit nvarchar(50),
+    UnitId int,
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    XqBz ntext,
+    XqDqSj datetime,
+    XqLeiBie nvarchar(50),
+    XqShiJian datetime,
+    XqSxSj datetime,
+    ZhiWu nvarchar(50)
+)
+GO
+-- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid
+CREATE TABLE garmerix_Jbgl (
+    id int identity(1,1) primary key,
+    StaffId int
+)
+GO
+-- garmerix_JiGou: organisation / department tree (机构)
+CREATE TABLE garmerix_JiGou (
+    id int identity(1,1) primary key,
+    JgName nvarchar(100),
+    LineW nvarchar(50),
+    Name nvarchar(50),
+    ParentNodesID int,
+    QxString nvarchar(500)
+)
+GO
+-- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
+CREATE TABLE garmerix_khxx (
+    id int identity(1,1) primary key,
+    StaffId int
+)
+GO
+-- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
+CREATE TABLE garmerix_Kqjl (
+    id int identity(1,1) primary key,
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    GangWei nvarchar(50),
+    KqLeiXing nvarchar(50),
+    KqShiJian datetime,
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    Respon nvarchar(50),
+    ResponId int,
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    Unit nvarchar(50),
+    UnitId int,
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
+)
+GO
+-- garmerix_Messages: internal messages / mailbox (内部消息)
+CREATE TABLE garmerix_Messages (
+    id int identity(1,1) primary key,
+    acceptrealname nvarchar(50),
+    acceptusername nvarchar(50),
+    content ntext,
+    fjkey nvarchar(50),
+    itimes datetime,
+    number nvarchar(50),
+    sendrealname nvarchar(50),
+    sendusername nvarchar(50),
+    sfck nvarchar(10),
+    title nvarchar(200),
+    url nvarchar(255)
+)
+GO
+-- garmerix_nf: payroll year/month tree (年份/月份)
+CREATE TABLE garmerix_nf (
+    id int identity(1,1) primary key,
+    months nvarchar(2),
+    ParentNodesID int,
+    years nvarchar(4)
+)
+GO
+-- garmerix_peoplerccb: talent pool / candidate CVs (人才储备)
+CREATE TABLE garmerix_peoplerccb (
+    id int identity(1,1) primary key,
+    AiHao nvarchar(50),
+    BeiZhu ntext,
+    BiYe nvarchar(50),
+    BiYeShiJian datetime,
+    ChuSheng datetime,
+    DaoGangRQ datetime,
+    Email nvarchar(100),
+    GongZuoNianXian int,
+    GongZuoShiJian datetime,
+    GongZuoYQ nvarchar(50),
+    HunYin nvarchar(50),
+    JianKan nvarchar(50),
+    JiaoYuJIanLi nvarchar(50),
+    JieGuo nvarchar(50),
+    JiGuan nvarchar(50),
+    JiSuanJiDj nvarchar(50),
+    LianXIDianHua nvarchar(50),
+    LianXiDiZhi nvarchar(50),
+    MinZhu nvarchar(50),
+    MuQianYX nvarchar(50),
+    QiWangYX nvarchar(50),
+    RenCaiDengJi nvarchar(50),
+    RenCaiFenLei nvarchar(50),
+    ShenFen nvarchar(50),
+    ShenGao nvarchar(10),
+    SuoHuoZhenShu nvarchar(50),
+    SuoXueWaiYu nvarchar(50),
+    TeChang nvarchar(50),
+    TiZhong nvarchar(10),
+    WaiYu nvarchar(50),
+    WenHua nvarchar(50),
+    XiangPian nvarchar(255),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    XueXing nvarchar(50),
+    YinPinBM nvarchar(50),
+    YinPinBMId int,
+    YinPinZW nvarchar(50),
+    YouBian nvarchar(50),
+    ZhangWo nvarchar(50),
+    ZhaoPinLY nvarchar(50),
+    ZhengZhi nvarchar(50),
+    ZhuanYe nvarchar(50)
+)
+GO
+-- garmerix_peoplezj: recruitment request documents in a workflow (人员增加/招聘申请)
+CREATE TABLE garmerix_peoplezj (
+    id int identity(1,1) primary key,
+    FlowId int,
+    FlowName nvarchar(50),
+    FlowNumber nvarchar(50),
+    FormId int,
+    FormName nvarchar(50),
+    FqRealname nvarchar(50),
+    Gznr ntext,
+    JBRObjectId nvarchar(500),
+    JBRObjectName nvarchar(500),
+    Jhkssj datetime,
+    Jhwcsj datetime,
+    JkUsername nvarchar(500),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    Remark ntext,
+    SpModle nvarchar(50),
+    State nvarchar(20),
+    Title nvarchar(50),
+    Unit nvarchar(50),
+    UpNodeId int,
+    UpNodeName nvarchar(50),
+    UpNodeNum int,
+    Xinzi nvarchar(50),
+    Ygzw nvarchar(50),
+    ZpBmId int,
+    ZpBmName nvarchar(50),
+    Zpfs nvarchar(50),
+    Zprs int,
+    ZpZwName nvarchar(50),
+    Zwyq ntext
+)
+GO
+-- garmerix_peoplezpcx_mx: interview query details (招聘查询明细); same field set as garmerix_peoplezpms_mx
+CREATE TABLE garmerix_peoplezpcx_mx (
+    id int identity(1,1) primary key,
+    BeiZhu ntext,
+    CsBothDay datetime,
+    CsJieGuo nvarchar(50),
+    CxFanShi nvarchar(50),
+    CxGongz nvarchar(50),
+    CxRiQi datetime,
+    DianHua nvarchar(50),
+    DiZhi nvarchar(50),
+    Email nvarchar(100),
+    JiGuan nvarchar(50),
+    Name nvarchar(50),
+    XueLi nvarchar(50),
+    ZhiWei nvarchar(50),
+    ZhuanYe nvarchar(50),
+    ZpBmId int,
+    ZpBmName nvarchar(50)
+)
+GO
+-- garmerix_peoplezpjh: recruitment plan documents in a workflow (招聘计划)
+CREATE TABLE garmerix_peoplezpjh (
+    id int identity(1,1) primary key,
+    FlowName nvarchar(50),
+    FormName nvarchar(50),
+    Gznr ntext,
+    JBRObjectId nvarchar(500),
+    JBRObjectName nvarchar(500),
+    Jhkssj datetime,
+    Jhwcsj datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    Remark ntext,
+    SpModle nvarchar(50),
+    Title nvarchar(50),
+    Unit nvarchar(50),
+    UpNodeName nvarchar(50),
+    UpNodeNum int,
+    Xinzi nvarchar(50),
+    Ygzw nvarchar(50),
+    ZpBmId int,
+    ZpBmName nvarchar(50),
+    Zpfs nvarchar(50),
+    Zprs int,
+    ZpZwName nvarchar(50),
+    Zwyq ntext
+)
+GO
+-- garmerix_peoplezpms_mx: interview details (招聘面试明细)
+CREATE TABLE garmerix_peoplezpms_mx (
+    id int identity(1,1) primary key,
+    BeiZhu ntext,
+    CsBothDay datetime,
+    CsJieGuo nvarchar(50),
+    CxFanShi nvarchar(50),
+    CxGongz nvarchar(50),
+    CxRiQi datetime,
+    DianHua nvarchar(50),
+    DiZhi nvarchar(50),
+    Email nvarchar(100),
+    JiGuan nvarchar(50),
+    Name nvarchar(50),
+    Number nvarchar(50),
+    Title nvarchar(50),
+    XueLi nvarchar(50),
+    ZhiWei nvarchar(50),
+    ZhuanYe nvarchar(50),
+    ZpBmId int,
+    ZpBmName nvarchar(50)
+)
+GO
+-- garmerix_QiYeXinXi: company information articles (企业信息)
+CREATE TABLE garmerix_QiYeXinXi (
+    id int identity(1,1) primary key,
+    Biaoti nvarchar(50),
+    BmName nvarchar(50),
+    Neirong ntext,
+    Nowtimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50)
+)
+GO
+-- garmerix_Respon: roles (角色)
+CREATE TABLE garmerix_Respon (
+    id int identity(1,1) primary key,
+    Name nvarchar(50),
+    remark ntext
+)
+GO
+-- garmerix_RSFuZhi: personnel re-instatement records (人事复职)
+CREATE TABLE garmerix_RSFuZhi (
+    id int identity(1,1) primary key,
+    BuMen nvarchar(50),
+    BuMenId int,
+    FuZhiLX nvarchar(50),
+    FuZhiSJ datetime,
+    FuZhiSM ntext,
+    GangWei nvarchar(50),
+    Number nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
+)
+GO
+-- garmerix_SalariesAddData: payroll line items per employee and month (工资加减项数据)
+CREATE TABLE garmerix_SalariesAddData (
+    id int identity(1,1) primary key,
+    DyMonth int,
+    DyYear int,
+    GzxNumber nvarchar(50),
+    SaItem nvarchar(50),
+    SaMoney decimal(18,2),
+    SaNumber nvarchar(50),
+    StaffId int
+)
+GO
+-- garmerix_SaProduct: salary items of a salary set (工资项目)
+CREATE TABLE garmerix_SaProduct (
+    Name nvarchar(50),
+    Number nvarchar(50),
+    PaiXun int,
+    SaNumber nvarchar(50),
+    State nvarchar(10)
+)
+GO
+-- garmerix_SaXzPerson: monthly base salary per employee (基本工资)
+CREATE TABLE garmerix_SaXzPerson (
+    id int identity(1,1) primary key,
+    BuMen nvarchar(50),
+    DyMonth int,
+    DyYear int,
+    JbMoney decimal(18,2),
+    StaffId int,
+    XingMing nvarchar(50)
+)
+GO
+-- garmerix_Staff: employee master (员工档案); last five columns are grid-bound on employee pages (tables.md 1.6)
+CREATE TABLE garmerix_Staff (
+    id int identity(1,1) primary key,
+    GongHao nvarchar(50),
+    LianXIDianHua nvarchar(50),
+    ShenFen nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    YgZhuangTai nvarchar(20),
+    YinPinBM nvarchar(50),
+    YinPinBMId int,
+    YinPinZW nvarchar(50),
+    ZhiWu nvarchar(50),
+    YgGongZ decimal(18,2),
+    JbGongZ decimal(18,2),
+    WenHua nvarchar(50),
+    ZhiCheng nvarchar(50),
+    DaoGangRQ datetime
+)
+GO
+-- garmerix_SysData: general dictionary (基础数据), grouped by type
+CREATE TABLE garmerix_SysData (
+    id int identity(1,1) primary key,
+    Name nvarchar(100),
+    type nvarchar(10)
+)
+GO
+-- garmerix_SysFieldDIYAdd: values of user-defined extra fields attached to a record
+CREATE TABLE garmerix_SysFieldDIYAdd (
+    ivalue ntext,
+    keyfile nvarchar(50),
+    Name nvarchar(50),
+    PaiXun int
+)
+GO
+-- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工)
+CREATE TABLE garmerix_TrainJx_yg (
+    id int identity(1,1) primary key,
+    BeiZhu ntext,
+    BuMen nvarchar(50),
+    KaoPingQk nvarchar(20),
+    KaoPingYJ ntext,
+    PeiXunFZ decimal(5,1),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50)
+)
+GO
+-- garmerix_username: login accounts (用户); id and Number..Remark added from the fields of the account form (025 username_add.aspx)
+CREATE TABLE garmerix_username (
+    id int identity(1,1) primary key,
+    BuMenId int,
+    Iflogin nvarchar(10),
+    Password nvarchar(32),
+    Realname nvarchar(50),
+    ResponId int,
+    ResponQx ntext,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    Username nvarchar(50),
+    XingMing nvarchar(50),
+    Number nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    Respon nvarchar(50),
+    Remark ntext
+)
+GO
+-- garmerix_WorkFlowName: workflow definitions (流程名称)
+CREATE TABLE garmerix_WorkFlowName (
+    id int identity(1,1) primary key,
+    FlowName nvarchar(100),
+    FlowUnitId nvarchar(500),
+    FormId int
+)
+GO
+-- garmerix_Xjgl: leave records (休假管理)
+CREATE TABLE garmerix_Xjgl (
+    id int identity(1,1) primary key,
+    LeiXing nvarchar(50)
+)
+GO
+-- garmerix_Xz_grsds: personal income-tax settings (个人所得税设置); page binds select * to a grid, only id is named in code
+CREATE TABLE garmerix_Xz_grsds (
+    id int identity(1,1) primary key
+)
+GO
+-- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理)
+CREATE TABLE garmerix_Xz_ygbxgl (
+    id int identity(1,1) primary key,
+    Danhao nvarchar(50),
+    Dengji nvarchar(50),
+    DwZhifuJe decimal(18,2),
+    GrZhifuJe decimal(18,2),
+    Leixing nvarchar(50),
+    ShiXiaoSj datetime,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50)
+)
+GO
+-- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named
+CREATE TABLE garmerix_YGJC (
+    id int identity(1,1) primary key,
+    StaffId int
+)
+GO
+-- gqgl_fjlb: attachment categories (mext = owning module)
+CREATE TABLE gqgl_fjlb (
+    id int identity(1,1) primary key,
+    mext nvarchar(50),
+    name nvarchar(50)
+)
+GO
+-- gz_staff_jieshu: piece-work wage requests (工资结束/计件)
+CREATE TABLE gz_staff_jieshu (
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    Gongzuori datetime,
+    IsReissue nvarchar(10),
+    LinkTel nvarchar(50),
+    Number nvarchar(50),
+    ReqCode nvarchar(50),
+    ReqState nvarchar(50),
+    RequestDate datetime,
+    ShenFen nvarchar(50),
+    ShuLiang decimal(18,2),
+    Staffid int,
+    StaffNumer nvarchar(50),
+    XiangMuDj decimal(18,2),
+    XiangMuId int,
+    XiangMuName nvarchar(50),
+    XiangMuNum nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50),
+    ZongJia decimal(18,2)
+)
+GO
+-- hetong: contracts of the PHR module (合同)
+CREATE TABLE hetong (
+    Id int identity(1,1) primary key,
+    BuMen nvarchar(50),
+    hetongbianma nvarchar(50),
+    HtMc nvarchar(50),
+    HtNum nvarchar(50),
+    ShiJian datetime,
+    XingMing nvarchar(50),
+    XqLeiBie nvarchar(50),
+    XqShiJian datetime
+)
+GO
+-- hr_join_cv: link table between posts and CVs (talent pool)
+CREATE TABLE hr_join_cv (
+    CvId int,
+    LysName nvarchar(50),
+    PostId int
+)
+GO
+-- humen_gl_jzd: employees with department link (self-join on BuMenAA = staffnumber)
+CREATE TABLE humen_gl_jzd (
+    bumen_name nvarchar(50),
+    BuMenAA nvarchar(50),
+    number int,
+    staffnumber nvarchar(50),
+    Staffunmber nvarchar(50),
+    XingMing nvarchar(50)
+)
+GO
+-- humen_zhy_jcgl: rewards/punishments with attachment (奖惩管理)
+CREATE TABLE humen_zhy_jcgl (
+    filename nvarchar(255),
+    filesize int,
+    filetype nvarchar(50),
+    fjlb nvarchar(50),
+    jcNeirong ntext,
+    jcShijian datetime,
+    jcShuxing nvarchar(50),
+    jcXiangmu nvarchar(50),
+    note1 ntext,
+    number int,
+    Ygnumber nvarchar(50)
+)
+GO
+-- Jobs: job lookup (column DeptName holds the job name)
+CREATE TABLE Jobs (
+    id int identity(1,1) primary key,
+    DeptName nvarchar(50)
+)
+GO
+-- Language: foreign-language level lookup
+CREATE TABLE Language (
+    id int identity(1,1) primary key,
+    Language_status nvarchar(50)
+)
+GO
+-- LP_SERVICE_RANK: display settings (SHOWJG flag)
+CREATE TABLE LP_SERVICE_RANK (
+    ID int identity(1,1) primary key,
+    SHOWJG nvarchar(10)
+)
+GO
+-- LP_TRAININGEXAMINE_RECORD: training examination records
+CREATE TABLE LP_TRAININGEXAMINE_RECORD (
+    ID int identity(1,1) primary key,
+    MARK varchar(300),
+    REASONINQUERY varchar(300),
+    TAKEINQUERY varchar(30)
+)
+GO
+-- oa_humanmanage_contract: contract termination records (合同解除); column order fixed by an INSERT without column list
+CREATE TABLE oa_humanmanage_contract (
+    StaffId int,
+    HtNum nvarchar(50),
+    HtMc nvarchar(50),
+    QySj datetime,
+    JcLb nvarchar(50),
+    JcSj datetime,
+    JcNr ntext
+)
+GO
+-- OaWangZhan: text/notes posted per work unit (机构)
+CREATE TABLE OaWangZhan (
+    gzdwId int,
+    shijian datetime,
+    wbId nvarchar(20),
+    wz ntext
+)
+GO
+-- org_position: positions/posts for the jsgzgl wage module
+CREATE TABLE org_position (
+    ID nvarchar(50),
+    Name nvarchar(100)
+)
+GO
+-- OutBox: SMS modem outbox (短信发送队列)
+CREATE TABLE OutBox (
+    ComPort int,
+    Mbno nvarchar(20),
+    Msg nvarchar(500),
+    Report int,
+    SendTime datetime,
+    username nvarchar(50),
+    V1 nvarchar(50),
+    V2 nvarchar(50),
+    V3 nvarchar(50),
+    V4 nvarchar(50),
+    V5 nvarchar(50)
+)
+GO
+-- peopleStatus: employment status lookup
+CREATE TABLE peopleStatus (
+    id int identity(1,1) primary key,
+    status nvarchar(50)
+)
+GO
+-- ph_staff: staff records of the ph_* module
+CREATE TABLE ph_staff (
+    id int identity(1,1) primary key,
+    fujian nvarchar(50),
+    StaffBM nvarchar(50),
+    StaffBM2 nvarchar(50),
+    StaffGW2 nvarchar(50),
+    StaffName nvarchar(50),
+    StaffNumer nvarchar(50),
+    StaffSF nvarchar(50),
+    StaffXB nvarchar(50),
+    StaffZW nvarchar(50)
+)
+GO
+-- ph_unit: organisation units with hierarchical codes (unitNumer, 6 chars per level)
+CREATE TABLE ph_unit (
+    UnitName nvarchar(50),
+    unitNumer varchar(50)
+)
+GO
+-- phr_if_childboard: workflow child-board rows (applications) of the PHR module
+CREATE TABLE phr_if_childboard (
+    ApplyGUID nvarchar(50),
+    compid int,
+    ifleixing int,
+    PageWFlowName nvarchar(50)
+)
+GO
+-- Position: position lookup
+CREATE TABLE Position (
+    id int identity(1,1) primary key,
+    name nvarchar(50)
+)
+GO
+-- profession: speciality/major lookup
+CREATE TABLE profession (
+    id int identity(1,1) primary key,
+    profession nvarchar(50)
+)
+GO
+-- renCaiZheng: talent certificate lookup (人才证)
+CREATE TABLE renCaiZheng (
+    RenCaiZhengChengShu nvarchar(50),
+    ZheID nvarchar(50)
+)
+GO
+-- renShi_JixiaoResult: performance results (绩效结果)
+CREATE TABLE renShi_JixiaoResult (
+    gonghao nvarchar(50),
+    JiXiaoDengJi nvarchar(10),
+    SunHao nvarchar(10),
+    YearMonth int
+)
+GO
+-- renShi_Salary: salary records; Salary read back in ygxx_print.aspx.cs:122
+CREATE TABLE renShi_Salary (
+    GongHao nvarchar(50),
+    GState int,
+    MenState nvarchar(20),
+    Salary decimal(18,2)
+)
+GO
+-- renShi_SignBasic: signature/approval records with soft delete (deldate)
+CREATE TABLE renShi_SignBasic (
+    id int identity(1,1) primary key,
+    deldate datetime,
+    pid int,
+    RoleLevel nvarchar(50),
+    signid int
+)
+GO
+-- renShi_Study: education history (学习经历)
+CREATE TABLE renShi_Study (
+    college nvarchar(50),
+    EndDateTime datetime,
+    GongHao nvarchar(50),
+    zhuanYiID int
+)
+GO
+-- RenShi_ZhiDanFenCepageView: document/record category page view (制单分册) — view in the original; tables.md names no source tables, so a plain table
+CREATE TABLE RenShi_ZhiDanFenCepageView (
+    id int,
+    LeiXing nvarchar(50),
+    ZhiDan nvarchar(50)
+)
+GO
+-- RenShi_ZhiWu_MingCheng: job-title dictionary (职务名称)
+CREATE TABLE RenShi_ZhiWu_MingCheng (
+    id int identity(1,1) primary key,
+    ZhiWuMingCheng nvarchar(50)
+)
+GO
+-- renShi_Zhuangtai: employee status/position records (人事状态)
+CREATE TABLE renShi_Zhuangtai (
+    id int identity(1,1) primary key,
+    DeptID int,
+    DongTaiID nvarchar(50),
+    FirstParticipateWorkTime datetime,
+    GongHao nvarchar(50),
+    JobID int,
+    pid int,
+    TeChangQianZhang nvarchar(200),
+    XingMing nvarchar(50),
+    YaoQiuDaoGang nvarchar(200),
+    ZheNeiID int,
+    ZhiWuMingChengID int
+)
+GO
+-- renShi_ZhuangtaiAttenOrganAttribute: person/organisation attribute link
+CREATE TABLE renShi_ZhuangtaiAttenOrganAttribute (
+    GonghaoId int,
+    RenyuanShuxingTypeID int
+)
+GO
+-- renShi_ZhuGuanY: employee basic records (GongHao by XingMing)
+CREATE TABLE renShi_ZhuGuanY (
+    GongHao nvarchar(50),
+    XingMing nvarchar(50)
+)
+GO
+-- renShi_ZhuGuanYView: employee master data for printing (人事主管员视图) — view in the original; its guessed sources (renShi_ZhuGuanY, renShi_Zhuangtai, Dept) lack its columns, so a plain table
+CREATE TABLE renShi_ZhuGuanYView (
+    id int,
+    Aihao nvarchar(50),
+    ChuShengDi nvarchar(50),
+    ChuShengRiQi datetime,
+    DangAnCunFangDi nvarchar(50),
+    DanWei nvarchar(20),
+    departmentname nvarchar(50),
+    Email nvarchar(100),
+    GongHao nvarchar(50),
+    GongZuoJuese nvarchar(50),
+    GongZuoShiJian datetime,
+    Huji_Address nvarchar(50),
+    HuKouLeiBie nvarchar(50),
+    HunYin nvarchar(50),
+    JianKangZhuangKuang nvarchar(50),
+    JiaoYuPeiXun int,
+    JieDaoShiJian datetime,
+    JiGuan nvarchar(50),
+    JiuSuanJiDengJi nvarchar(50),
+    LiZhiShiJian datetime,
+    Minzu nvarchar(50),
+    not_in_Reason nvarchar(50),
+    RenCaiDengJi nvarchar(50),
+    RenCaiFenLeiID int,
+    RenMingPY nvarchar(50),
+    ShenFenLX nvarchar(50),
+    ShenFenZheng nvarchar(50),
+    ShenFenZhuanXiang nvarchar(50),
+    ShenGao nvarchar(10),
+    ShouJi nvarchar(50),
+    suihu nvarchar(50),
+    suihuozhenshu nvarchar(50),
+    SuoJiBuWei nvarchar(50),
+    SuoZaiDiQu nvarchar(50),
+    TeChang nvarchar(50),
+    TiZhong nvarchar(10),
+    WaiYu int,
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    XueXing nvarchar(50),
+    ZaiZhiZhuangTai int,
+    ZhengZhi nvarchar(50),
+    ZhuanZheng nvarchar(50),
+    ZhuYaoGongZuoJingLi ntext
+)
+GO
+-- Rent_HeTong: rent contracts, read through the ORM qpsyContext.Rent_HeTong (tables.md 1.4)
+CREATE TABLE Rent_HeTong (
+    sourcepage int,
+    companyid nvarchar(50)
+)
+GO
+-- RsmUserNewWork: candidate/interview records; CsJieGuo = first-interview result (初试结果)
+CREATE TABLE RsmUserNewWork (
+    CsJieGuo nvarchar(20),
+    CxNumber nvarchar(50),
+    Title nvarchar(50)
+)
+GO
+-- Salaries: employees of the tcgzgl (wages) module
+CREATE TABLE Salaries (
+    Id int identity(1,1) primary key,
+    DepartMentId int,
+    iden nvarchar(20),
+    PositionId int,
+    prositionid int,
+    RealName nvarchar(50),
+    sex nvarchar(10),
+    StaffNumer nvarchar(50)
+)
+GO
+-- SalariesAddSet: salary additions per employee (薪资的加项); column order fixed by an INSERT without column list
+CREATE TABLE SalariesAddSet (
+    Number int,
+    Name nvarchar(50),
+    XingMing nvarchar(50),
+    SaItem nvarchar(50),
+    SaMoney decimal(18,2)
+)
+GO
+-- samcompanygroup: address-book groups (company groups)
+CREATE TABLE samcompanygroup (
+    cgid int identity(1,1) primary key,
+    cgprid int
+)
+GO
+-- SamCompanyUser: address-book entries
+CREATE TABLE SamCompanyUser (
+    Id int identity(1,1) primary key,
+    CompanyGroup int,
+    Name nvarchar(50),
+    Officetel nvarchar(50),
+    Post nvarchar(50)
+)
+GO
+-- st_xtbumen: employee/department list used by the training module (YGH = employee no.)
+CREATE TABLE st_xtbumen (
+    BuMenMC nvarchar(50),
+    XingMing nvarchar(50),
+    YGH nvarchar(50)
+)
+GO
+-- st_xtqyhz: company header settings for Excel export (title, logo image)
+CREATE TABLE st_xtqyhz (
+    img nvarchar(255),
+    zhuti nvarchar(50)
+)
+GO
+-- staff: staff table of the jsgzgl (wages) module
+CREATE TABLE staff (
+    cardid nvarchar(20),
+    name nvarchar(50),
+    sex nvarchar(50),
+    staffId int,
+    zhiwu nvarchar(50)
+)
+GO
+-- SYS_Adjust: read through GlobalsTableAdapters.SYS_AdjustTableAdapter (tables.md 1.4)
+CREATE TABLE SYS_Adjust (
+    [text] nvarchar(255)
+)
+GO
+-- system: per-database company settings (compname, maincompany)
+CREATE TABLE [system] (
+    compname nvarchar(50),
+    db nvarchar(50),
+    maincompany nvarchar(50)
+)
+GO
+-- system_zidian: system dictionary (系统字典); xhzi='AI01' = departments
+CREATE TABLE system_zidian (
+    bianma nvarchar(50),
+    bumenname nvarchar(50),
+    number int,
+    xhzi nvarchar(50)
+)
+GO
+-- SYSTEMMSG: role records (id, name, remark) read by the role page SystemManage/Respon_show.aspx (025)
+CREATE TABLE SYSTEMMSG (
+    ID int identity(1,1) primary key,
+    name nvarchar(50),
+    remark ntext
+)
+GO
+-- SysWt: work delegation (委托) records; 8 columns for INSERT INTO SysWt VALUES(8 values), only ZpBmId2/WtUserName2/Enabled named in code
+CREATE TABLE SysWt (
+    ZpBmId1 nvarchar(50),
+    ZpBmId2 int,
+    ZpBmId3 nvarchar(50),
+    WtUserName2 nvarchar(50),
+    WtRealName nvarchar(50),
+    WtUserName nvarchar(50),
+    Enabled int,
+    WtTime datetime
+)
+GO
+-- T_Employees: employees (the DataProvider-based module)
+CREATE TABLE T_Employees (
+    DepartmentNumber nvarchar(50),
+    StaffId nvarchar(50),
+    ZhuangTai nvarchar(20)
+)
+GO
+-- T_Gangweichannel: post/channel work-time records used to check working hours
+CREATE TABLE T_Gangweichannel (
+    ChannelID nvarchar(50),
+    EndTime datetime,
+    KindID nvarchar(10),
+    StaffId nvarchar(50),
+    WorkTime datetime
+)
+GO
+-- T_KaoHe_KHSZ: appraisal settings (考核设置): condition text and efficiency score
+CREATE TABLE T_KaoHe_KHSZ (
+    Tiaojian nvarchar(50),
+    XiaoLvfen float
+)
+GO
+-- T_KaoHe_KHXX: performance appraisal records (考核信息)
+CREATE TABLE T_KaoHe_KHXX (
+    Id int identity(1,1) primary key,
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    DiffTime nvarchar(20),
+    fjlb nvarchar(50),
+    Flow datetime,
+    GangWei nvarchar(50),
+    IsSend int,
+    KaoheCJ nvarchar(50),
+    KaoheDJ nvarchar(50),
+    Kaohefen float,
+    KaoheLX nvarchar(50),
+    KaohePJ nvarchar(50),
+    KaoheQJ nvarchar(50),
+    kaoheren nvarchar(50),
+    kaoherens nvarchar(50),
+    kaoheshijian datetime,
+    KaoheSJ datetime,
+    NameGGID nvarchar(50),
+    PjPeople nvarchar(50),
+    shenfen nvarchar(50),
+    StaffId nvarchar(50),
+    StaffNumer nvarchar(50),
+    xingbie nvarchar(10),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
+)
+GO
+-- T_Salaries_Project: salary project definitions (工资项目)
+CREATE TABLE T_Salaries_Project (
+    csformula ntext,
+    cskind nvarchar(20),
+    csmode int,
+    csmoney decimal(18,2),
+    csnote nvarchar(100),
+    cstype nvarchar(20),
+    ormark char(1),
+    Proname nvarchar(20),
+    taxoptionpay char(1),
+    topay char(1)
+)
+GO
+-- t_WorkFlowstep: workflow step/name list
+CREATE TABLE t_WorkFlowstep (
+    flownumber nvarchar(50),
+    isOpen int,
+    TopScope int,
+    wnameset nvarchar(100)
+)
+GO
+-- tb_TrainClass: training courses/classes
+CREATE TABLE tb_TrainClass (
+    TrainClassidxuhao int
+)
+GO
+-- tb_TrainJg_Result: training result / trainee evaluation header (培训结果)
+CREATE TABLE tb_TrainJg_Result (
+    ResultID int identity(1,1) primary key,
+    BeiZhu ntext,
+    Email nvarchar(100),
+    JiGouMC nvarchar(50),
+    LianXiDH nvarchar(50),
+    SheHuiTX nvarchar(50),
+    XingBie int,
+    XingMing nvarchar(50)
+)
+GO
+-- tb_TrainJg_ResultDateJS: training result details (selected courses/lessons)
+CREATE TABLE tb_TrainJg_ResultDateJS (
+    ResultID int,
+    ResultRef int
+)
+GO
+-- tb_TrainJI_Gradation: training institutions (培训机构)
+CREATE TABLE tb_TrainJI_Gradation (
+    JID int,
+    JiGouMC nvarchar(50),
+    MyID int,
+    ShowID int
+)
+GO
+-- tb_Unit: units (单位) for selection lists
+CREATE TABLE tb_Unit (
+    Flag int,
+    GongZuoZu_ID nvarchar(50),
+    qiansongshu int,
+    Status int,
+    UnitID int,
+    UnitName nvarchar(50),
+    UnitNumber nvarchar(50)
+)
+GO
+-- tcgzgl_list: piece-work wage list (提成工资管理)
+CREATE TABLE tcgzgl_list (
+    id int identity(1,1) primary key,
+    beizhu ntext,
+    buMenid int,
+    DepartMentId int,
+    gangwei nvarchar(50),
+    Gongzuoriqi datetime,
+    Shenfen nvarchar(50),
+    ShuLiang decimal(18,2),
+    staffid int,
+    XiangMuDJ decimal(18,2),
+    Xiangmuid int,
+    Xingbie nvarchar(50),
+    ZhiWu nvarchar(50),
+    ZongJia decimal(18,2)
+)
+GO
+-- TD_Sid: records keyed by sid with a validity date (purpose unclear; used by the contract-expiry page syhtdq)
+CREATE TABLE TD_Sid (
+    iPrice int,
+    sCreateTime nvarchar(20),
+    sid int,
+    sValidTime datetime,
+    WPCONW_rReName nvarchar(20)
+)
+GO
+-- Train_Gh: training plans (培训规划)
+CREATE TABLE Train_Gh (
+    GuiHuaMC nvarchar(50),
+    XUHao int
+)
+GO
+-- Train_KaoPing: training evaluation results
+CREATE TABLE Train_KaoPing (
+    KaoPingDJ nvarchar(20),
+    KaoPingFZ decimal(5,1),
+    KaoPingSM ntext,
+    PeiXunGH int,
+    XUHAO int,
+    YuGongYJ ntext
+)
+GO
+-- Train_KaoPingJL: training evaluation records (培训考评记录)
+CREATE TABLE Train_KaoPingJL (
+    BuMen nvarchar(50),
+    LeiXing nvarchar(20),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    XUHAO int,
+    YGH nvarchar(500)
+)
+GO
+-- Uploadfile: uploaded files of the tcgzgl module
+CREATE TABLE Uploadfile (
+    conid int,
+    filekind nvarchar(50),
+    fjdx decimal(18,0),
+    fjkey nvarchar(50),
+    fjkzm nvarchar(10),
+    fjlb nvarchar(50),
+    fjnmame nvarchar(255),
+    fjurl nvarchar(255),
+    lastdate datetime,
+    uploadbh nvarchar(50),
+    uploadname nvarchar(50),
+    uploadpp nvarchar(50)
+)
+GO
+-- userInfo: user names by employee number
+CREATE TABLE userInfo (
+    GongHao nvarchar(50),
+    UserName nvarchar(50)
+)
+GO
+-- v_fj: attachments (附件) of the performance module — named like a view, but the code INSERTs into and DELETEs from it, so a plain table
+CREATE TABLE v_fj (
+    Id int identity(1,1) primary key,
+    documentid nvarchar(50),
+    FabBumen nvarchar(50),
+    FabnRname nvarchar(50),
+    FabtiemTm datetime,
+    faburen nvarchar(50),
+    FileName nvarchar(255),
+    FileNameType nvarchar(255),
+    filepath nvarchar(255),
+    FileTypeSize int,
+    FileWenjianming nvarchar(255),
+    gengxinshj datetime,
+    kindid int,
+    path nvarchar(255),
+    suoshuren nvarchar(50),
+    xiazailiang int
+)
+GO
+-- v_xuexishijinbieshile: view joined to tb_Unit — view in the original; tables.md names no source tables, so a plain table
+CREATE TABLE v_xuexishijinbieshile (
+    vkcl_ID int
+)
+GO
+-- View_Attendance_apply: attendance applications (考勤申请: overtime/leave) — view in the original, but the code DELETEs from it, so a plain table
+CREATE TABLE View_Attendance_apply (
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    Number nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
+)
+GO
+-- wages_jsgzgl: piece-work wage records (计时/计件工资管理)
+CREATE TABLE wages_jsgzgl (
+    beizhu ntext,
+    buMenId int,
+    createId int,
+    createTime datetime,
+    fjlb int,
+    fujian nvarchar(255),
+    gangwei int,
+    gongzuori datetime,
+    Number nvarchar(50),
+    shenpi nvarchar(20),
+    shuLiang decimal(18,2),
+    staffId int,
+    StaffNumer nvarchar(50),
+    submitId int,
+    updaterId int,
+    updateTime datetime,
+    xiangMuDj decimal(18,2),
+    XiangMuId int,
+    xiangMuName nvarchar(50),
+    xiangMuNum nvarchar(50),
+    zongJia decimal(18,2)
+)
+GO
+-- wages_jsgzgl_fj: attachments of wages_jsgzgl
+CREATE TABLE wages_jsgzgl_fj (
+    filelocation nvarchar(255),
+    staffId int,
+    uploader nvarchar(50),
+    uploadTime datetime
+)
+GO
+-- xiangmu: wage project lookup (项目)
+CREATE TABLE xiangmu (
+    id int identity(1,1) primary key,
+    name nvarchar(50)
+)
+GO
+-- xus#oa_lc_doc: workflow documents of the external system (OA 流程文档)
+CREATE TABLE [xus#oa_lc_doc] (
+    CREATEDATE datetime,
+    DESC_ ntext,
+    DOC_STATE nvarchar(20),
+    STAFF_ID nvarchar(50),
+    YW_CODE nvarchar(20)
+)
+GO
+-- xus#qp_sys#v_dic_staffinfo: staff dictionary view of an external (Oracle-style) HR system — view of an external system; tables.md names no source tables, so a plain table
+CREATE TABLE [xus#qp_sys#v_dic_staffinfo] (
+    DEPTID int,
+    htzt nvarchar(20),
+    LZYY nvarchar(50),
+    ppstaffnumber bigint,
+    pstaffnumber bigint,
+    QUXIANG nvarchar(50),
+    SOURCENAME_ZH nvarchar(50),
+    STAFFID nvarchar(50),
+    staffnumber bigint,
+    STAFFSEX nvarchar(50),
+    STANDARD_NAME nvarchar(50),
+    wxyxsqy char(1)
+)
+GO
+-- xus#qp_sys#view_dic_blobdata: generic attachment/blob index of the external system — view of an external system; tables.md names no source tables, so a plain table
+CREATE TABLE [xus#qp_sys#view_dic_blobdata] (
+    blobkey nvarchar(50),
+    columnname nvarchar(50),
+    filename nvarchar(255),
+    filesize int,
+    recordkey nvarchar(50),
+    tablename nvarchar(50)
+)
+GO
+-- ZpArchives: candidate archives / CVs (招聘档案)
+CREATE TABLE ZpArchives (
+    Id int identity(1,1) primary key,
+    Addr nvarchar(50),
+    ApplyJob int,
+    CsBothDay datetime,
+    Email nvarchar(100),
+    JiGuan nvarchar(50),
+    JingGuan nvarchar(50),
+    Mobile nvarchar(50),
+    Name nvarchar(50),
+    Phone nvarchar(50),
+    Remark ntext,
+    ReviewResults int,
+    SendResumeDate datetime,
+    SendResumeType int,
+    Sex int,
+    Title nvarchar(50),
+    XueLi int,
+    ZhuanYe nvarchar(50),
+    ZpBmId int
+)
+GO
+-- ZPB_testworkflow_node_bm: workflow node handling departments
+CREATE TABLE ZPB_testworkflow_node_bm (
+    JBBMObjectId nvarchar(500),
+    JBBMObjectName nvarchar(500),
+    NodeName nvarchar(50),
+    NodeNumber int
+)
+GO
+-- ZpBm: recruiting departments (招聘部门)
+CREATE TABLE ZpBm (
+    Id int identity(1,1) primary key,
+    Name nvarchar(50)
+)
+GO
+-- zpts: recruiting departments; title is returned as zpbmname for doflow rows
+CREATE TABLE zpts (
+    title nvarchar(50),
+    tsid int
+)
+GO
+-- ZWUNIT: units with reporting-company id (BJGSID)
+CREATE TABLE ZWUNIT (
+    BJGSID int,
+    code nvarchar(50)
+)
+GO
+-- HtChanage_v: contract-change report view; garmerix_HtChanage under snake_case names, id = the staff id (tables.md)
+CREATE VIEW HtChanage_v AS SELECT c.StaffId AS id, c.HtId AS ht_id, c.HtNum AS ht_num, c.HtMc AS ht_mc, c.QySj AS qy_sj, c.StaffNumer AS staff_number, c.XingMing AS xing_ming, c.XingBie AS xing_bie, c.ShenFen AS shen_fen, c.BuMenId AS bumen_id, c.BuMen AS bu_men, c.GangWei AS gang_wei, c.ZhiWu AS zhi_wu, c.BgSj AS bg_sj, c.BgLb AS bg_lb, c.BgNr AS bg_nr FROM garmerix_HtChanage c
+GO
+-- HtXxbb_v: contract information report view (合同信息报表) over garmerix_HtManage, id = the staff id
+CREATE VIEW HtXxbb_v AS SELECT h.StaffId AS id, h.id AS ht_id, h.BuMenId AS bumen_id FROM garmerix_HtManage h
+GO
+-- v_fjliucheng: attachments together with workflow/department info; v_fj with bjid = DocumentID and bmid = the owner's department (T_Employees.DepartmentNumber)
+CREATE VIEW v_fjliucheng AS SELECT f.Id AS id, f.DocumentID AS bjid, e.DepartmentNumber AS bmid, f.FileName AS filename, f.path AS path, f.suoshuren AS suoshuren FROM v_fj f LEFT JOIN T_Employees e ON e.StaffId = f.suoshuren
+GO
+-- vsubnetwork: sub-network / unit hierarchy over the unit table BaseData_DanWei; ReMark = the unit's parent unit (DanWeiId)
+CREATE VIEW vsubnetwork AS SELECT b.id AS id, b.DanWeiId AS ReMark FROM BaseData_DanWei b
+GO
+-- vueeen_yuangong: employee list for pickers (员工) over garmerix_Staff
+CREATE VIEW vueeen_yuangong AS SELECT s.id AS id, s.GongHao AS GongHao, s.XingMing AS XingMing, s.XingBie AS XingBie, s.ShenFen AS ShenFen, s.YinPinBMId AS YinPinBMId, s.YinPinBM AS YinPinBM, s.YinPinZW AS YinPinZW, s.ZhiWu AS Zhiwu, s.JbGongZ AS JbGongZ, s.YgGongZ AS YgGongZ, s.WenHua AS WenHua, s.ZhiCheng AS ZhiCheng FROM garmerix_Staff s
+GO
