@@ -1,4 +1,4 @@
--- db/schema.sql: tables and views of the garmerix HR database (SQL Server), from /work/shared/inventory/tables.md; run by the SQL Server stand-in to create its SQLite database
+-- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
 -- Left out (SQLite cannot hold them): procedures Pro_DTjgfx_fx, Pro_HumanManage_List, pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
 
 -- Adm_Department: department names for the jsgzgl wage module
@@ -1537,4 +1537,25 @@ CREATE VIEW vsubnetwork AS SELECT b.id AS id, b.DanWeiId AS ReMark FROM BaseData
 GO
 -- vueeen_yuangong: employee list for pickers (员工) over garmerix_Staff
 CREATE VIEW vueeen_yuangong AS SELECT s.id AS id, s.GongHao AS GongHao, s.XingMing AS XingMing, s.XingBie AS XingBie, s.ShenFen AS ShenFen, s.YinPinBMId AS YinPinBMId, s.YinPinBM AS YinPinBM, s.YinPinZW AS YinPinZW, s.ZhiWu AS Zhiwu, s.JbGongZ AS JbGongZ, s.YgGongZ AS YgGongZ, s.WenHua AS WenHua, s.ZhiCheng AS ZhiCheng FROM garmerix_Staff s
+GO
+-- garmerix_SystemLog: operation log (操作记录) written by fentatia.Public.Db.InsertLog
+CREATE TABLE garmerix_SystemLog (
+    id int identity(1,1) primary key,
+    LogContent nvarchar(500),
+    LogModule nvarchar(100),
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    IP nvarchar(50),
+    NowTimes datetime
+)
+GO
+-- Seed: the root of the organisation tree, the administrator's staff record and account
+-- (password admin; ResponQx holds every permission code the pages check)
+INSERT INTO garmerix_JiGou (JgName, Name, ParentNodesID, QxString) VALUES ('示例公司', '示例公司', 0, ',1,')
+GO
+INSERT INTO garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId, ZhiWu) VALUES ('0001', '系统管理员', '男', '在职', '示例公司', 1, '系统管理员')
+GO
+INSERT INTO garmerix_Respon (Name, remark) VALUES ('系统管理员', '拥有全部权限')
+GO
+INSERT INTO garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, BuMenId, BuMen, Respon, ResponId, ResponQx) VALUES ('admin', '21232F297A57A5A743894A0E4A801FC3', '系统管理员', '系统管理员', '是', 1, '0001', 1, '示例公司', '系统管理员', 1, 'bbbb1,bbbb1a,bbbb1b,bbbb1c,bbbb1d,bbbb2,bbbb2a,bbbb2b,bbbb2c,bbbb2d,bbbb3,bbbb3a,bbbb3b,bbbb4,bbbb4a,bbbb4b,bbbb5,bbbb5a,bbbb5b,bbbb6,bbbb6a,bbbb6b,bbbb7,bbbb7a,bbbb8,bbbb8a,bbbb9,bbbb9a,cccc1a,cccc1c,dddd1,dddd2,dddd3,dddd4,dddd5,dddd6,dddd7,dddd8,dddd9,eeee1,eeee2,eeee3,eeee4,eeee5,eeee6,eeee7,hhhh1,hhhh1a,hhhh2,hhhh2a,hhhh3,hhhh3a,iiii1,iiii2,iiii3,iiii4,iiii5,iiii5a,iiii5b,iiii6,iiii6a,iiii6b,jjjj1,jjjj3,jjjj4,jjjj5,jjjj6,kkkk1,kkkk1a,kkkk1b,kkkk2,kkkk2a,kkkk2c,kkkk3,kkkk3a,kkkk3b,kkkk3c,kkkk4,kkkk4a,kkkk4b,kkkk4c,kkkk5,kkkk5a,kkkk5b,kkkk5c,kkkk6a,kkkk7,kkkk8,nnnn1,nnnn2,nnnn3,nnnn4,nnnn5,nnnn6,nnnn7,nnnn8,nnnn9,nnnna1,nnnna2,nnnna3,nnnna4,nnnna5,nnnna6,nnnna7,nnnna8,nnnna9,nnnnb1,nnnnb3,nnnnb4,nnnnb5')
 GO

@@ -2,7 +2,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class default_aspx : garmerix.index, System.Web.IHttpHandler {
+    public class default_aspx : garmerix.index, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
         

@@ -15,19 +15,19 @@ namespace garmerix
         public static string showrealname;
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["IsLogin"] == null)
+            if (Session["userName"] == null)
             {
                 Response.Write("<script>window.open('public/tanlogin.htm','_top');</script>");
             }
             else
             {
                 showtime = DateTime.Now.ToString("yyyy年MM月dd日  HH:mm");//用于往界面上传递数值
-                showrealname = Session["UserRealName"].ToString();
+                showrealname = Session["realname"].ToString();
             }
         }
         protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
         {
-            Session["IsLogin"] = "false";
+            Session["userName"] = null;
             Response.Write("<script>window.open('public/login.aspx','_top');</script>");
         }
     }
