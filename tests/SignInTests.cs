@@ -5,7 +5,8 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class SignInTests(SiteFixture site)
 {
-    private static async Task<WebFormsClient> SignIn(SiteFixture site, string user, string password)
+    /// <summary>Signs in through default.aspx as a browser does; every module's tests start here.</summary>
+    public static async Task<WebFormsClient> SignIn(SiteFixture site, string user = "admin", string password = "admin")
     {
         var client = new WebFormsClient(site);
         await client.Get("default.aspx");
