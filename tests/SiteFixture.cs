@@ -15,6 +15,7 @@ public sealed class SiteFixture : IDisposable
 {
     public string BaseUrl { get; }
     public string DbPath { get; }
+    public string WebRoot { get; }
     private readonly string dir;
     private readonly Process run;
 
@@ -25,7 +26,7 @@ public sealed class SiteFixture : IDisposable
         Exec("dotnet", "build -v q --nologo garmerix.csproj", root);
 
         dir = Directory.CreateTempSubdirectory("garmerix-test").FullName;
-        string web = Path.Combine(dir, "web");
+        string web = WebRoot = Path.Combine(dir, "web");
         Copy(Path.Combine(root, "web"), web);
         string config = Path.Combine(web, "web.config");
         File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), @"127\.0\.0\.1,\d+", "127.0.0.1," + FreePort()));

@@ -24,7 +24,10 @@ public sealed class WebFormsClient
         return await Load(await http.GetAsync(path));
     }
 
-    public async Task<string> Post(string button, params (string, string)[] values)
+    public Task<string> Post(string button, params (string, string)[] values) => Post(button, null, values);
+
+    /// <summary>Posts the form as multipart/form-data when a file is chosen in a file input.</summary>
+    public async Task<string> Post(string button, (string Input, string FileName, byte[] Bytes)? file, params (string, string)[] values)
     {
         var form = new Dictionary<string, string>();
         foreach (Match m in Regex.Matches(Html, @"<input[^>]*type=""hidden""[^>]*>"))
@@ -34,7 +37,15 @@ public sealed class WebFormsClient
         if (Attr(input, "type") == "image") { form[button + ".x"] = "1"; form[button + ".y"] = "1"; }
         else form[button] = Attr(input, "value") ?? "";
         var action = WebUtility.HtmlDecode(Attr(Regex.Match(Html, @"<form[^>]*>").Value, "action"));
-        return await Load(await http.PostAsync(new Uri(page, action), new FormUrlEncodedContent(form)));
+        HttpContent content = new FormUrlEncodedContent(form);
+        if (file is { } f)
+        {
+            var multipart = new MultipartFormDataContent();
+            foreach (var (name, value) in form) multipart.Add(new StringContent(value), name);
+            multipart.Add(new ByteArrayContent(f.Bytes), f.Input, f.FileName);
+            content = multipart;
+        }
+        return await Load(await http.PostAsync(new Uri(page, action), content));
     }
 
     private async Task<string> Load(HttpResponseMessage response)

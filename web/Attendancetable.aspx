@@ -6,6 +6,12 @@
 
 <head id="Head1" runat="server">
     <title>无标题页</title>
+    <script type="text/javascript">
+        // 在左边框架中打开部门树，树的节点在 rform 中打开列表
+        function openfrom1() { parent.UploadComplete(); location.href = 'Attendance/Cqgl_bm.aspx'; }
+        function openfrom3() { parent.UploadComplete(); location.href = 'Attendance/Xjgl_bm.aspx'; }
+        function openfrom4() { parent.UploadComplete(); location.href = 'Attendance/Jbgl_bm.aspx'; }
+    </script>
 </head>
 <body >
     <form id="form1" runat="server">

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using fentatia.Public; 
-using fentatia.Admin; 
 
 namespace garmerix
 {
@@ -44,9 +43,9 @@ namespace garmerix
                 dr = List.GetList(sql);
                 if (dr.Read())
                 {
-                    // Logs the stored file name before the row is removed. Only the
-                    // garmerix_fileupload row is deleted here.
+                    // Logs the stored file name before the row and the file are removed.
                     List.InsertLog("删除附件[" + dr["name"] + "]", "附件管理");//写入日志
+                    System.IO.File.Delete(Server.MapPath("~/" + dr["NewName"]));
                     sqlstr = "Delete from garmerix_fileupload where NewName='" + (Server.UrlDecode(Request.QueryString["number"]) ?? "").Replace("'", "''") + "'";
                     List.ExeSql(sqlstr);
                     Response.Write("<script language=javascript>alert('删除成功！');window.close();</script>");

@@ -34,3 +34,26 @@ function delcheck() {
 function updatecheck() {
     return showwait();
 }
+// 主页面（main.aspx）的函数，由左边菜单和内容框架（rform）里的页面以 parent.xxx() 调用
+// 打开页面时显示“正在载入”，页面载入后调用 closeAlert('UploadChoose') 关闭
+function UploadComplete() {
+    var w = document.getElementById("UploadChoose");
+    if (w) w.style.display = "block";
+}
+function closeAlert(id) {
+    var w = document.getElementById(id);
+    if (w) w.style.display = "none";
+}
+// 弹出层：showPopWin 在本页上打开一个页面，该页面以 window.parent.hidePopWin() 关闭它
+function showPopWin(url, width, height) {
+    hidePopWin();
+    var d = document.createElement("div");
+    d.id = "popupContainer";
+    d.style.cssText = "position:absolute;left:10%;top:10%;background-color:#ffffff;border:1px solid #b5c7eb;";
+    d.innerHTML = "<iframe id='popupFrame' name='popupFrame' src='" + url + "' width='" + width + "' height='" + height + "' frameborder='0'></iframe>";
+    document.body.appendChild(d);
+}
+function hidePopWin() {
+    var d = document.getElementById("popupContainer");
+    if (d) d.parentNode.removeChild(d);
+}

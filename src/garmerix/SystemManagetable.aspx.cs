@@ -1,0 +1,16 @@
+namespace garmerix
+{
+    /// <summary>
+    /// 系统管理菜单
+    /// </summary>
+    public class SystemManagetable : MenuPage
+    {
+        protected override string MenuScript
+        {
+            get
+            {
+                return OpenInMenu("openfrom1", "SystemManage/responbm.aspx");
+            }
+        }
+    }
+}
