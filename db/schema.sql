@@ -216,7 +216,6 @@ CREATE TABLE garmerix_DIYMould (
     Paixun int,
     Username nvarchar(50),
     Name nvarchar(50),
-    Number nvarchar(50),
     TiXing int,
     LookMuch int
 )

@@ -99,6 +99,38 @@ namespace fentatia.Public
         }
 
         /// <summary>
+        /// 带参数（?，按顺序取 values）的查询，返回数据表
+        /// </summary>
+        public DataTable GetTable(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                DataSet ds = new DataSet();
+                new OleDbDataAdapter(Command(sql, conn, values)).Fill(ds);
+                return ds.Tables[0];
+            }
+        }
+
+        /// <summary>
+        /// 执行带参数（?，按顺序取 values）的增删改语句
+        /// </summary>
+        public void ExeSql(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                conn.Open();
+                Command(sql, conn, values).ExecuteNonQuery();
+            }
+        }
+
+        private static OleDbCommand Command(string sql, OleDbConnection conn, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
+            foreach (object value in values) cmd.Parameters.AddWithValue("?", value);
+            return cmd;
+        }
+
+        /// <summary>
         /// 权限控制：权限串中没有该权限编号时隐藏控件
         /// </summary>
         public void QuanXianVis(Control control, string qx, string perstr)
