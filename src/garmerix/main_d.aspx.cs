@@ -49,7 +49,8 @@ namespace garmerix
                 int mould = Array.IndexOf(Mould.Names, row["Name"].ToString());
                 if (mould < 0) continue;
                 int days = Convert.ToInt32(row["TiXing"]);
-                string links = "<a href='" + Mould.More(mould, days) + "'>更多</a> <a href='main_d_update.aspx?id=" + row["id"] + "'>显示条数</a> <a href='main_d_update2.aspx?id="
+                string links = (Mould.Trees[mould] == null ? "" : "<a href='" + Mould.Trees[mould] + "' target='leftFrame'>时间段</a> ")
+                    + "<a href='" + Mould.More(mould, days) + "'>更多</a> <a href='main_d_update.aspx?id=" + row["id"] + "'>显示条数</a> <a href='main_d_update2.aspx?id="
                     + row["id"] + "'>提醒天数</a> <a href='main_d_del.aspx?id=" + row["id"] + "' onclick=\"return confirm('确定从桌面删除该模块吗？');\">删除</a>";
                 Box(sb, Mould.Names[mould] + "（" + days + "天内）", links, Mould.Table(mould, days, Convert.ToInt32(row["LookMuch"])));
             }

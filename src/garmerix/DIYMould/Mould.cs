@@ -32,6 +32,11 @@ namespace garmerix.DIYMould
             "DIYMould/ygsr.aspx?day=", "DIYMould/zshtdq.aspx?day=", "DIYMould/bxdq_list.aspx?key=1&day=", "DIYMould/zpjhks.aspx?day=" };
 
         /// <summary>
+        /// 模块的提醒时间段树（在左边框架中打开），没有时为null
+        /// </summary>
+        public static readonly string[] Trees = { "DIYMould/ygsr_sj.aspx", null, null, "DIYMould/zpjhks_sj.aspx" };
+
+        /// <summary>
         /// 模块的“更多”页面
         /// </summary>
         public static string More(int mould, int days)
