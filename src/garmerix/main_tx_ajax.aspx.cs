@@ -12,7 +12,6 @@ namespace garmerix
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            Response.Cache.SetNoStore();
             if (Session["username"] == null) return;
             int n = List.GetTable("select id from garmerix_Messages where sfck='否' and acceptusername=?", Session["username"]).Rows.Count;
             if (n > 0)
