@@ -35,8 +35,8 @@
     <div id="UploadChoose" style="display:none;position:absolute;left:45%;top:40%;background-color:#ffffff;border:1px solid #b5c7eb;padding:10px">正在载入，请稍候……</div>
     <table width="100%" border="0" cellspacing="0" cellpadding="0">
     <tr>
-        <td width="200" valign="top"><iframe id="leftFrame" name="leftFrame" src="Staffdivtable.aspx" width="200" height="560" frameborder="0" scrolling="auto"></iframe></td>
-        <td valign="top"><iframe id="rform" name="rform" src="main_d.aspx" width="100%" height="560" frameborder="0" scrolling="auto"></iframe></td>
+        <td width="200" valign="top"><iframe id="leftFrame" name="leftFrame" src="Staffdivtable.aspx" width="200" height="560" frameborder="0" scrolling="auto" onload="closeAlert('UploadChoose');"></iframe></td>
+        <td valign="top"><iframe id="rform" name="rform" src="main_d.aspx" width="100%" height="560" frameborder="0" scrolling="auto" onload="closeAlert('UploadChoose');"></iframe></td>
     </tr>
     </table>
     <table width="100%" border="0" cellspacing="0" cellpadding="0">
