@@ -144,8 +144,11 @@ namespace SqlServerStandIn
         const int StatementTimeout = 60000;
         volatile object running;
 
+        readonly string path;
+
         public Store(string path)
         {
+            this.path = path;
             conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, Pooling = false }.ToString());
             conn.Open();
             Exec("PRAGMA synchronous = OFF");   // a test stand-in: speed over durability
@@ -278,6 +281,8 @@ namespace SqlServerStandIn
             lock (gate)
             {
                 stringParams = new HashSet<string>(ps.Where(p => p.IsString && p.Name != null).Select(p => p.Name.ToLowerInvariant()));
+                var backup = BackupRestore.Match(sql);
+                if (backup.Success) { results.Add(BackupOrRestore(backup, ps)); return results; }
                 List<List<Node>> stmts;
                 try { stmts = Translator.Split(Translator.Parse(sql)); }
                 catch (Exception e) when (!(e is OutOfMemoryException))
@@ -294,6 +299,45 @@ namespace SqlServerStandIn
                 }
             }
             return results;
+        }
+
+        // ------------------------------------------------------------ BACKUP / RESTORE DATABASE
+        static readonly Regex BackupRestore = new Regex(@"^\s*(BACKUP|RESTORE)\s+DATABASE\s+\S+\s+(?:TO|FROM)\s+DISK\s*=\s*(?:N?'((?:[^']|'')*)'|(@\w+))(?:\s+WITH\b.*)?;?\s*$",
+            RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+        /// <summary>BACKUP DATABASE x TO DISK = 'file' writes a copy of the database (VACUUM INTO, replacing the file);
+        /// RESTORE DATABASE x FROM DISK = 'file' reads such a copy back. A relative file name is taken in the
+        /// database file's folder, as SQL Server takes it in its backup folder.</summary>
+        Result BackupOrRestore(Match m, List<Param> ps)
+        {
+            string file = m.Groups[2].Success ? m.Groups[2].Value.Replace("''", "'")
+                : Convert.ToString(ps.FirstOrDefault(p => string.Equals(p.Name, m.Groups[3].Value, StringComparison.OrdinalIgnoreCase))?.Value);
+            try
+            {
+                file = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), file);
+                using var cmd = conn.CreateCommand();
+                if (m.Groups[1].Value.Equals("BACKUP", StringComparison.OrdinalIgnoreCase))
+                {
+                    File.Delete(file);
+                    cmd.CommandText = "VACUUM INTO $file";
+                    cmd.Parameters.AddWithValue("$file", file);
+                    cmd.ExecuteNonQuery();
+                }
+                else
+                {
+                    if (!File.Exists(file)) throw new FileNotFoundException("Cannot open backup device '" + file + "'.");
+                    using var from = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = file, Mode = SqliteOpenMode.ReadOnly, Pooling = false }.ToString());
+                    from.Open();
+                    from.BackupDatabase(conn);
+                    LoadSchema();
+                }
+                return new Result();
+            }
+            catch (Exception e) when (!(e is OutOfMemoryException))
+            {
+                Log(m.Value, null, e.Message);
+                return new Result { Error = e.Message, ErrorNumber = 3201 };
+            }
         }
 
         const int SkippedInSchema = -1;

@@ -69,11 +69,9 @@ namespace ASP {
     #line hidden
     
     #line 1 "/Web/SystemManage/ResponBm_qx.aspx"
-    using garmerix.Controls;
     
     #line default
     #line hidden
-    using garmerix.Sgin;
     
     #line 1 "/Web/SystemManage/ResponBm_qx.aspx"
     using garmerix;
@@ -1341,11 +1339,9 @@ namespace ASP {
     #line hidden
     
     #line 1 "/Web/SystemManage/SysData_add.aspx"
-    using garmerix.Controls;
     
     #line default
     #line hidden
-    using garmerix.Sgin;
     
     #line 1 "/Web/SystemManage/SysData_add.aspx"
     using garmerix;

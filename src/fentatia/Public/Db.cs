@@ -62,6 +62,36 @@ namespace fentatia.Public
         }
 
         /// <summary>
+        /// 带参数的读取器：SQL中的值写作 ?，按顺序取 values
+        /// </summary>
+        public OleDbDataReader GetList(string sql, params object[] values)
+        {
+            OleDbConnection conn = new OleDbConnection(ConnStr);
+            conn.Open();
+            return Command(sql, conn, values).ExecuteReader(CommandBehavior.CloseConnection);
+        }
+
+        /// <summary>
+        /// 执行带参数的增删改语句：SQL中的值写作 ?，按顺序取 values
+        /// </summary>
+        public void ExeSql(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                conn.Open();
+                Command(sql, conn, values).ExecuteNonQuery();
+            }
+        }
+
+        private static OleDbCommand Command(string sql, OleDbConnection conn, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            return cmd;
+        }
+
+        /// <summary>
         /// 返回查询结果的第一行第一列（记录数）
         /// </summary>
         public string GetCount(string sql)

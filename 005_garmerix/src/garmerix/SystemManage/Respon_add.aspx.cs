@@ -17,6 +17,7 @@ namespace garmerix.SystemManage
 {
     public partial class Respon_add :System.Web.UI.Page
     {
+        fentatia.Public.Db List = new fentatia.Public.Db();//实例化
         
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -16,6 +16,10 @@ namespace garmerix.SystemManage
     {
         public static string sDataName = "";
         public static string sSettimes = "";
+        //登陆用户、企业编号（web.config 的 qpbh）、备份记录表
+        private string sRsName { get { return Convert.ToString(Session["realname"]); } }
+        private string qpbh { get { return System.Configuration.ConfigurationManager.AppSettings["qpbh"]; } }
+        private const string sbackupsUdata = "garmerix_DataBackList";
 
         protected void Page_Load(object sender, System.EventArgs e)
         {
@@ -44,6 +48,22 @@ namespace garmerix.SystemManage
                 Response.Flush();
                 Response.End();
             }
+        }
+
+        /// <summary>
+        /// 确定：用最近一次的备份恢复数据库
+        /// </summary>
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            DataTable dt = syscheck.getWebView("select top 1 * from " + sbackupsUdata + " where E_MESSAGE<>'null'" + " order by settimes desc");
+            using (SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.AppSettings["ConnString"]))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("RESTORE DATABASE [" + System.Configuration.ConfigurationManager.AppSettings["DataBaseName"] + "] FROM DISK = @file", conn);
+                cmd.Parameters.AddWithValue("@file", Convert.ToString(dt.Rows[0]["DataUrl"]));
+                cmd.ExecuteNonQuery();
+            }
+            Response.Write(StaticFunction.Cue(11, "数据恢复成功！", "DataRevertHyOpen.aspx"));
         }
     }
 }

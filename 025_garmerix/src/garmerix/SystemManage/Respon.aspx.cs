@@ -14,6 +14,7 @@ namespace garmerix.SystemManage
         private string SubmitType;
         private string id;
         private string objNum;
+        fentatia.Public.Db List = new fentatia.Public.Db();//实例化
         #endregion
 
         #region 事件
@@ -62,6 +63,35 @@ namespace garmerix.SystemManage
                     objNum = _Request[2];
                 }
             }
+        }
+
+        /// <summary>
+        /// 保存角色 id 的权限串（表单项 ResponQx，为各页面 QuanXianVis 检查的权限编号）
+        /// </summary>
+        private void SaveForm()
+        {
+            if (Session["username"] == null) { MsgInfo.Text = "登陆超时！"; return; }
+            List.ExeSql("update garmerix_Respon set ResponQx=? where id=?", Convert.ToString(Request["ResponQx"]), id);
+            List.InsertLog("设置角色权限[" + id + "]", "系统管理-角色管理");
+            MsgInfo.Text = "保存成功！";
+        }
+
+        /// <summary>
+        /// 把角色 id 赋给用户 objNum（未指定用户时更新该角色全部用户的权限串）
+        /// </summary>
+        private void Save()
+        {
+            if (Session["username"] == null) { MsgInfo.Text = "登陆超时！"; return; }
+            if (objNum == null)
+            {
+                List.ExeSql("update garmerix_username set ResponQx=(select ResponQx from garmerix_Respon where id=?) where ResponId=?", id, id);
+            }
+            else
+            {
+                List.ExeSql("update garmerix_username set ResponId=?,Respon=(select Name from garmerix_Respon where id=?),ResponQx=(select ResponQx from garmerix_Respon where id=?) where id=?", id, id, id, objNum);
+            }
+            List.InsertLog("分配角色[" + id + "]", "系统管理-角色管理");
+            MsgInfo.Text = "保存成功！";
         }
         #endregion
     }
