@@ -14,12 +14,12 @@ public class SystemManageTests(SiteFixture site)
         return SignInTests.SignIn(site, "xtgly", "admin");
     }
 
-    private async Task<WebFormsClient> AddAccount(string user, string password, string iflogin, long responId = 0, string respon = "")
+    private async Task<WebFormsClient> AddAccount(string user, string password, string iflogin, string respon = "")
     {
         var admin = await Admin();
         await admin.Get("SystemManage/username_add.aspx");
         await admin.Post("Button1", ("Username", user), ("Password", password), ("XingMing", user + "姓名"), ("StaffId", "1"),
-            ("Iflogin", iflogin), ("ResponId", responId == 0 ? "" : responId.ToString()), ("Respon", respon));
+            ("Iflogin", iflogin), ("Respon", respon));
         return admin;
     }
 
@@ -27,8 +27,7 @@ public class SystemManageTests(SiteFixture site)
     public async Task AddedAccountSignsInAndSeesOnlyWhatItsRoleAllows()
     {
         site.Sql("insert into garmerix_Respon (Name, ResponQx) values ('用户管理员', 'iiii1,iiii2')");
-        long role = (long)site.Sql("select id from garmerix_Respon where Name = '用户管理员'");
-        Assert.Contains("提交成功", (await AddAccount("wangwu", "ww123", "是", role, "用户管理员")).Html);
+        Assert.Contains("提交成功", (await AddAccount("wangwu", "ww123", "是", "用户管理员")).Html);
 
         var client = await SignInTests.SignIn(site, "wangwu", "ww123");
         Assert.Equal("/main.aspx", client.Page.AbsolutePath);
@@ -134,6 +133,7 @@ public class SystemManageTests(SiteFixture site)
             count.CommandText = "select count(*) from garmerix_username";
             Assert.Equal(site.Sql("select count(*) from garmerix_username"), count.ExecuteScalar());
         }
+        Assert.Contains(name, await admin.Get("SystemManage/DataBackList.aspx"));
         Assert.Contains(name, await admin.Get("SystemManage/DataRevertHyOpen.aspx"));
 
         site.Sql("insert into garmerix_SysData (Name, type) values ('备份后加的', '1')");

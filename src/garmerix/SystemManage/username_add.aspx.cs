@@ -65,12 +65,13 @@ namespace garmerix.SystemManage
                 Response.Write("<script language=javascript>alert('此用户名已经存在！');</script>");
                 return;
             }
-            //权限串取自所选角色
+            //权限串取自所选角色（未从选择窗口选择时按填写的角色名称）
             string ResponQx = "";
-            dr = List.GetList("select * from garmerix_Respon where id=?", IdOrNull(ResponId));
+            dr = ResponId.Text == "" ? List.GetList("select * from garmerix_Respon where Name=?", Respon.Text.Trim()) : List.GetList("select * from garmerix_Respon where id=?", IdOrNull(ResponId));
             if (dr.Read())
             {
                 ResponQx = dr["ResponQx"].ToString();
+                ResponId.Text = dr["id"].ToString();
             }
             dr.Close();
 
