@@ -35,6 +35,8 @@ public class SystemManageTests(SiteFixture site)
         var fjkey = await client.Get("SystemManage/FjKey.aspx");
         Assert.Contains("name=\"content\"", fjkey);
         Assert.DoesNotContain("name=\"Button1\"", fjkey);
+        var refused = await Assert.ThrowsAsync<HttpRequestException>(() => client.Get("SystemManage/DataRevertHyOpen.aspx"));
+        Assert.Contains("index/indexno.aspx", refused.Message);
     }
 
     [Fact]

@@ -16,8 +16,8 @@ namespace garmerix.SystemManage
     {
         public static string sDataName = "";
         public static string sSettimes = "";
-        //登陆用户、企业编号（web.config 的 qpbh）、备份记录表
-        private string sRsName { get { return Convert.ToString(Session["realname"]); } }
+        //有数据还原权限（iiii5b）的登陆用户、企业编号（web.config 的 qpbh）、备份记录表
+        private string sRsName { get { return Convert.ToString(Session["perstr"]).IndexOf("iiii5b") >= 0 ? Convert.ToString(Session["realname"]) : ""; } }
         private string qpbh { get { return System.Configuration.ConfigurationManager.AppSettings["qpbh"]; } }
         private const string sbackupsUdata = "garmerix_DataBackList";
 
