@@ -17,11 +17,13 @@ public class SignInTests(SiteFixture site)
     [Fact]
     public async Task AdministratorSignsInAndReachesTheMainPage()
     {
+        const string logged = "select count(*) from garmerix_SystemLog where LogContent = '登陆系统[系统管理员]' and Username = 'admin'";
+        var before = (long)site.Sql(logged);
         var client = await SignIn(site, "admin", "admin");
         Assert.Equal("/main.aspx", client.Page.AbsolutePath);
         Assert.Contains("系统管理员", client.Html);
         Assert.DoesNotContain("default.aspx", client.Html);
-        Assert.Equal(1L, site.Sql("select count(*) from garmerix_SystemLog where LogContent = '登陆系统[系统管理员]' and Username = 'admin'"));
+        Assert.Equal(before + 1, site.Sql(logged));
     }
 
     [Fact]
