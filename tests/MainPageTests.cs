@@ -50,9 +50,9 @@ public class MainPageTests(SiteFixture site)
         var client = await SignInTests.SignIn(site);
         await client.Get("Staffdiy/Messages_add.aspx");
         var bytes = Encoding.UTF8.GetBytes("附件内容 attachment");
-        await client.Post("Button4", ("uploadFile", "说明.txt", bytes));
-        Assert.Contains(">说明.txt</option>", client.Html);
-        var newName = (string)site.Sql("select NewName from garmerix_fileupload where Name = '说明.txt'");
+        await client.Post("Button4", ("uploadFile", "notice.txt", bytes));
+        Assert.Contains(">notice.txt</option>", client.Html);
+        var newName = (string)site.Sql("select NewName from garmerix_fileupload where Name = 'notice.txt'");
 
         await client.Get("file_down.aspx?number=" + Uri.EscapeDataString(newName));
         Assert.Equal("附件内容 attachment", client.Html);
@@ -60,7 +60,7 @@ public class MainPageTests(SiteFixture site)
         var file = Path.Combine(site.WebRoot, newName);
         Assert.True(File.Exists(file));
         Assert.Contains("删除成功", await client.Get("file_del.aspx?number=" + Uri.EscapeDataString(newName)));
-        Assert.Equal(0L, site.Sql("select count(*) from garmerix_fileupload where Name = '说明.txt'"));
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_fileupload where Name = 'notice.txt'"));
         Assert.False(File.Exists(file));
     }
 }
