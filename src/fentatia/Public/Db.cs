@@ -86,6 +86,49 @@ namespace fentatia.Public
         }
 
         /// <summary>
+        /// 执行带参数（?）的增删改语句
+        /// </summary>
+        public void ExeSql(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                conn.Open();
+                Command(sql, conn, values).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 返回带参数（?）查询的读取器，读取器关闭时连接随之关闭
+        /// </summary>
+        public OleDbDataReader GetList(string sql, params object[] values)
+        {
+            OleDbConnection conn = new OleDbConnection(ConnStr);
+            conn.Open();
+            return Command(sql, conn, values).ExecuteReader(CommandBehavior.CloseConnection);
+        }
+
+        /// <summary>
+        /// 返回带参数（?）查询的GridView数据源（不分页）
+        /// </summary>
+        public object GetGrid_Pages_not(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                DataSet ds = new DataSet();
+                new OleDbDataAdapter(Command(sql, conn, values)).Fill(ds);
+                return ds.Tables[0].DefaultView;
+            }
+        }
+
+        private static OleDbCommand Command(string sql, OleDbConnection conn, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            return cmd;
+        }
+
+        /// <summary>
         /// 返回GridView的数据源（不分页）
         /// </summary>
         public object GetGrid_Pages_not(string sql)

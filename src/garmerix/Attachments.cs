@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using System.Web;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace garmerix
+{
+    /// <summary>
+    /// 附件：上传到模块目录并记入 garmerix_fileupload（KeyField 为记录编号），附件列表绑定到下拉菜单
+    /// </summary>
+    public static class Attachments
+    {
+        /// <summary>
+        /// 上传附件，返回页面上显示的提示脚本
+        /// </summary>
+        public static string Upload(HtmlInputFile uploadFile, string key, DropDownList fjlb, string folder, string module)
+        {
+            if (uploadFile.PostedFile == null || uploadFile.PostedFile.ContentLength == 0)
+                return "<script>alert('请选择要上传的文件');</script>";
+            HttpServerUtility server = HttpContext.Current.Server;
+            string getName = Path.GetFileName(uploadFile.PostedFile.FileName);
+            string newName = DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(getName);
+            Directory.CreateDirectory(server.MapPath("~/" + folder));
+            uploadFile.PostedFile.SaveAs(server.MapPath("~/" + folder + "/" + newName));
+            fentatia.Public.Db List = new fentatia.Public.Db();
+            List.ExeSql("insert into garmerix_fileupload (Name,NewName,KeyField) values (?,?,?)", getName, folder + "/" + newName, key);
+            List.InsertLog("上传附件[" + getName + "]", module);
+            Bind(fjlb, key);
+            return "<script>alert('文件上传成功! 文件名为：" + HttpUtility.JavaScriptStringEncode(getName) + "');</script>";
+        }
+
+        public static void Bind(DropDownList fjlb, string key)
+        {
+            fjlb.DataSource = new fentatia.Public.Db().GetGrid_Pages_not("select * from garmerix_fileupload where KeyField=?", key);
+            fjlb.DataValueField = "NewName";
+            fjlb.DataTextField = "Name";
+            fjlb.DataBind();
+        }
+    }
+}

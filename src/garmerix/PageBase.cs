@@ -1,0 +1,66 @@
+using System;
+using System.Data.OleDb;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace garmerix
+{
+    /// <summary>
+    /// 人事页面基类：按员工编号把员工基本信息填入页面上同名的文本框
+    /// </summary>
+    public class PageBase : Page
+    {
+        protected fentatia.Public.Db List = new fentatia.Public.Db();
+
+        /// <summary>
+        /// 机构标志：当前登录单位
+        /// </summary>
+        protected string jgbz
+        {
+            get { return Convert.ToString(Session["CompanyName"]).Replace("'", "''"); }
+        }
+
+        /// <summary>
+        /// 显示选中员工的信息
+        /// </summary>
+        protected void showXXYg(string id)
+        {
+            OleDbDataReader read = List.GetList("select * from garmerix_Staff where id='" + List.GetFormatStr(id) + "'");
+            if (read.Read())
+            {
+                SetText("StaffId", read["id"]);
+                SetText("StaffNumer", read["GongHao"]);
+                SetText("XingMing", read["XingMing"]);
+                SetText("XingBie", read["XingBie"]);
+                SetText("ShenFen", read["ShenFen"]);
+                SetText("BuMenId", read["YinPinBMId"]);
+                SetText("BuMen", read["YinPinBM"]);
+                SetText("GangWei", read["YinPinZW"]);
+                SetText("ZhiWu", read["ZhiWu"]);
+            }
+            read.Close();
+        }
+
+        /// <summary>
+        /// 按页面上的编号（Number）显示员工信息
+        /// </summary>
+        protected void Newtest()
+        {
+            showXXYg(((TextBox)FindControl("Number")).Text);
+        }
+
+        /// <summary>
+        /// 记录操作日志
+        /// </summary>
+        protected void QueryClassNum2()
+        {
+            List.InsertLog("新增员工奖惩[" + ((TextBox)FindControl("XingMing")).Text + "]", "员工奖惩");
+        }
+
+        private void SetText(string id, object value)
+        {
+            TextBox box = FindControl(id) as TextBox;
+            if (box != null) box.Text = Convert.ToString(value);
+        }
+    }
+}

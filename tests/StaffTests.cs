@@ -1,0 +1,47 @@
+using Xunit;
+
+namespace Garmerix.Tests;
+
+[Collection("site")]
+public class StaffTests(SiteFixture site)
+{
+    /// <summary>A department under the seeded company and a staff member in it; returns (department id, staff id).</summary>
+    private (long, long) Staff(string dept, string name, string state = "在职")
+    {
+        site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values (@d, @d, 1)", ("@d", dept));
+        var bm = (long)site.Sql("select max(id) from garmerix_JiGou");
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', @s, @d, @b, '职员', '科员')",
+            ("@g", "G" + name), ("@n", name), ("@s", state), ("@d", dept), ("@b", bm));
+        return (bm, (long)site.Sql("select max(id) from garmerix_Staff"));
+    }
+
+    [Fact]
+    public async Task BrowseByDepartmentOpenRecordChangeAndSave()
+    {
+        var (bm, id) = Staff("档案部", "李档案");
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("ZZGLFrom_list.aspx?BuMenId=" + bm, await client.Get("HumanManage/ZZGL_bm.aspx"));
+        Assert.Contains("李档案", await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm));
+        Assert.Contains("Staff_list_update.aspx?id=" + id, client.Html);
+
+        await client.Get("HumanManage/Staff_list_update.aspx?id=" + id);
+        Assert.Contains("value=\"李档案\"", client.Html);
+        await client.Post("Button1", ("LianXIDianHua", "13900001111"), ("Email", "li@example.com"));
+        Assert.Equal("13900001111", site.Sql("select LianXIDianHua from garmerix_Staff where id=@id", ("@id", id)));
+        Assert.Contains("value=\"li@example.com\"", await client.Get("HumanManage/Staff_list_update.aspx?id=" + id));
+    }
+
+    [Fact]
+    public async Task StaffListSearchNarrowsTheRows()
+    {
+        var (bm, _) = Staff("查询部", "王查询");
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, YgZhuangTai, YinPinBMId) values ('G2', '赵其他', '在职', @b)", ("@b", bm));
+        var client = await SignInTests.SignIn(site);
+        var all = await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm);
+        Assert.Contains("王查询", all);
+        Assert.Contains("赵其他", all);
+        var found = await client.Post("Button2", ("SearchName", "王"));
+        Assert.Contains("王查询", found);
+        Assert.DoesNotContain("赵其他", found);
+    }
+}
