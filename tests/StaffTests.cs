@@ -1,3 +1,4 @@
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace Garmerix.Tests;
@@ -5,12 +6,24 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class StaffTests(SiteFixture site)
 {
+    /// <summary>site.Sql for tables with datetime columns: their triggers call the stand-in's tsql_dtnorm.</summary>
+    private object Sql(string sql, params (string, object)[] parameters)
+    {
+        using var db = new SqliteConnection("Data Source=" + site.DbPath);
+        db.Open();
+        db.CreateFunction("tsql_dtnorm", (object v) => v);
+        var cmd = db.CreateCommand();
+        cmd.CommandText = sql;
+        foreach (var (name, value) in parameters) cmd.Parameters.AddWithValue(name, value);
+        return cmd.ExecuteScalar();
+    }
+
     /// <summary>A department under the seeded company and a staff member in it; returns (department id, staff id).</summary>
     private (long, long) Staff(string dept, string name, string state = "在职")
     {
         site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values (@d, @d, 1)", ("@d", dept));
         var bm = (long)site.Sql("select max(id) from garmerix_JiGou");
-        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', @s, @d, @b, '职员', '科员')",
+        Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', @s, @d, @b, '职员', '科员')",
             ("@g", "G" + name), ("@n", name), ("@s", state), ("@d", dept), ("@b", bm));
         return (bm, (long)site.Sql("select max(id) from garmerix_Staff"));
     }
@@ -35,7 +48,7 @@ public class StaffTests(SiteFixture site)
     public async Task StaffListSearchNarrowsTheRows()
     {
         var (bm, _) = Staff("查询部", "王查询");
-        site.Sql("insert into garmerix_Staff (GongHao, XingMing, YgZhuangTai, YinPinBMId) values ('G2', '赵其他', '在职', @b)", ("@b", bm));
+        Sql("insert into garmerix_Staff (GongHao, XingMing, YgZhuangTai, YinPinBMId) values ('G2', '赵其他', '在职', @b)", ("@b", bm));
         var client = await SignInTests.SignIn(site);
         var all = await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm);
         Assert.Contains("王查询", all);
