@@ -1594,3 +1594,11 @@ INSERT INTO garmerix_Respon (Name, remark) VALUES ('系统管理员', '拥有全
 GO
 INSERT INTO garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, BuMenId, BuMen, Respon, ResponId, ResponQx) VALUES ('admin', '21232F297A57A5A743894A0E4A801FC3', '系统管理员', '系统管理员', '是', 1, '0001', 1, '示例公司', '系统管理员', 1, 'bbbb1,bbbb1a,bbbb1b,bbbb1c,bbbb1d,bbbb2,bbbb2a,bbbb2b,bbbb2c,bbbb2d,bbbb3,bbbb3a,bbbb3b,bbbb4,bbbb4a,bbbb4b,bbbb5,bbbb5a,bbbb5b,bbbb6,bbbb6a,bbbb6b,bbbb7,bbbb7a,bbbb8,bbbb8a,bbbb9,bbbb9a,cccc1a,cccc1c,dddd1,dddd2,dddd3,dddd4,dddd5,dddd6,dddd7,dddd8,dddd9,eeee1,eeee2,eeee3,eeee4,eeee5,eeee6,eeee7,hhhh1,hhhh1a,hhhh2,hhhh2a,hhhh3,hhhh3a,iiii1,iiii2,iiii3,iiii4,iiii5,iiii5a,iiii5b,iiii6,iiii6a,iiii6b,jjjj1,jjjj3,jjjj4,jjjj5,jjjj6,kkkk1,kkkk1a,kkkk1b,kkkk2,kkkk2a,kkkk2c,kkkk3,kkkk3a,kkkk3b,kkkk3c,kkkk4,kkkk4a,kkkk4b,kkkk4c,kkkk5,kkkk5a,kkkk5b,kkkk5c,kkkk6a,kkkk7,kkkk8,nnnn1,nnnn2,nnnn3,nnnn4,nnnn5,nnnn6,nnnn7,nnnn8,nnnn9,nnnna1,nnnna2,nnnna3,nnnna4,nnnna5,nnnna6,nnnna7,nnnna8,nnnna9,nnnnb1,nnnnb3,nnnnb4,nnnnb5')
 GO
+-- HumanManage (staff records): rewards/punishments types (员工奖惩类型: type 1 奖励, -1 惩罚)
+CREATE TABLE garmerix_YGJCLX (
+    id int identity(1,1) primary key,
+    Name nvarchar(50),
+    type int,
+    UnitId nvarchar(50)
+)
+GO

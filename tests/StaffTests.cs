@@ -57,4 +57,40 @@ public class StaffTests(SiteFixture site)
         Assert.Contains("王查询", found);
         Assert.DoesNotContain("赵其他", found);
     }
+
+    [Fact]
+    public async Task RewardOfAnAddedTypeIsListedForThePersonAndChangesAsEdited()
+    {
+        var (_, id) = Staff("奖惩部", "陈奖惩");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/YGJC_type_add.aspx");
+        await client.Post("Button1", ("name", "年度嘉奖"), ("type", "奖励"));
+        Assert.Equal(1L, site.Sql("select type from garmerix_YGJCLX where Name='年度嘉奖'"));
+
+        await client.Get("HumanManage/Staff_list_show_jcgl_add.aspx");
+        await client.Post("Button1", ("StaffId", id.ToString()), ("StaffNumer", "G陈奖惩"), ("XingMing", "陈奖惩"),
+            ("JcShijian", "2026-01-05"), ("JcXiangMu", "年度嘉奖"), ("JcShuxing", "奖励"), ("JcNeirong", "全年无差错"));
+        Assert.Contains("添加成功", client.Html);
+        var list = await client.Get("HumanManage/YGJC_list.aspx?StaffId=" + id);
+        Assert.Contains("年度嘉奖", list);
+        var number = site.Sql("select number from humen_zhy_jcgl where Ygnumber='G陈奖惩'");
+        Assert.Contains("Staff_list_show_jcgl_update.aspx?number=" + number, list);
+
+        await client.Get("HumanManage/Staff_list_show_jcgl_update.aspx?number=" + number);
+        Assert.Contains("value=\"陈奖惩\"", client.Html);
+        await client.Post("Button1", ("JcXiangMu", "季度嘉奖"));
+        list = await client.Get("HumanManage/YGJC_list.aspx?StaffId=" + id);
+        Assert.Contains("季度嘉奖", list);
+        Assert.DoesNotContain("年度嘉奖", list);
+    }
+
+    [Fact]
+    public async Task RewardTypeWithoutNameIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/YGJC_type_add.aspx");
+        await client.Post("Button1", ("name", ""), ("type", "惩罚"));
+        Assert.Contains("类型名称不能为空", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_YGJCLX where type=-1"));
+    }
 }

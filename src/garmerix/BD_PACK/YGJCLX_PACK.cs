@@ -14,7 +14,6 @@ namespace garmerix.BD_PACK
         /// </summary>
         public string AddRecord(string name, int type, string unitid)
         {
-            if (name.Trim() == "") return "faile";
             List.ExeSql("insert into garmerix_YGJCLX (Name,type,UnitId) values (?,?,?)", name.Trim(), type, unitid);
             return List.GetCount("select max(id) from garmerix_YGJCLX");
         }

@@ -20,8 +20,10 @@ namespace garmerix.HumanManage
 
         protected override void DataBindToGridview(string Sqlsort)
         {
-            string bm = Convert.ToString(Request.QueryString["BuMenId"]);
-            BindGrid("select * from garmerix_Staff where YgZhuangTai='离职' and (?='' or YinPinBMId=?)", Sqlsort, bm, bm);
+            if (Request.QueryString["BuMenId"] != null)
+                BindGrid("select * from garmerix_Staff where YgZhuangTai='离职' and YinPinBMId=?", Sqlsort, Request.QueryString["BuMenId"]);
+            else
+                BindGrid("select * from garmerix_Staff where YgZhuangTai='离职'", Sqlsort);
         }
 
         protected override void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)

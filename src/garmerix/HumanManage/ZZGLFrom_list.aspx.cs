@@ -13,8 +13,11 @@ namespace garmerix.HumanManage
 
         protected override void DataBindToGridview(string Sqlsort)
         {
-            BindGrid("select * from garmerix_Staff where (?='' or YinPinBMId=?) and XingMing like ?", Sqlsort,
-                Convert.ToString(Request.QueryString["BuMenId"]), Convert.ToString(Request.QueryString["BuMenId"]), "%" + SearchName.Text.Trim() + "%");
+            string sql = "select * from garmerix_Staff where XingMing like ?";
+            if (Request.QueryString["BuMenId"] != null)
+                BindGrid(sql + " and YinPinBMId=?", Sqlsort, "%" + SearchName.Text.Trim() + "%", Request.QueryString["BuMenId"]);
+            else
+                BindGrid(sql, Sqlsort, "%" + SearchName.Text.Trim() + "%");
         }
 
         protected void Button2_Click(object sender, EventArgs e)

@@ -26,7 +26,7 @@ namespace garmerix.HumanManage
 
                 if (!IsPostBack)
                 {
-                    showXXYg(Session["StaffId_Utf"].ToString());
+                    showXXYg(Session["StaffId"].ToString());
                 }
 
             }

@@ -4,6 +4,7 @@ namespace garmerix.HumanManage
     {
         protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl doing;
         protected global::System.Web.UI.WebControls.TextBox Number;
         protected global::System.Web.UI.WebControls.TextBox StaffNumer;
         protected global::System.Web.UI.WebControls.TextBox XingMing;

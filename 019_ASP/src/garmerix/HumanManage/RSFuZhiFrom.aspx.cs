@@ -1,7 +1,6 @@
 using garmerix.HumanManage.DB_PACK;
 using System.Data;
 using System;
-using GetCode;
 namespace garmerix.HumanManage
 {
        public partial class RSFuZhiFrom : garmerix.public_pack.qxuser

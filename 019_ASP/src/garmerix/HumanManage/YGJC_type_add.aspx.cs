@@ -1,7 +1,6 @@
 using garmerix.HumanManage;
 using garmerix.BD_PACK;
 using System;
-using GetCode;
 namespace garmerix.HumanManage
 {
        public partial class YGJC_type_add : garmerix.public_pack.qxuser
