@@ -1602,3 +1602,37 @@ CREATE TABLE garmerix_YGJCLX (
     UnitId nvarchar(50)
 )
 GO
+-- HumanManage (staff records): transfers (人事调动), Y* = before, X* = after
+CREATE TABLE garmerix_RSDiaoYong (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    Biaoti nvarchar(200),
+    DiaoDongLX nvarchar(50),
+    DiaoDongSj datetime,
+    YBmId nvarchar(50),
+    YBmName nvarchar(50),
+    YGangWei nvarchar(50),
+    YZhiWu nvarchar(50),
+    YZhiCheng nvarchar(50),
+    YXueLi nvarchar(50),
+    YGongZ nvarchar(50),
+    YJbGongZ nvarchar(50),
+    XBmId nvarchar(50),
+    XBmName nvarchar(50),
+    XGangWei nvarchar(50),
+    XZhiWu nvarchar(50),
+    XZhiCheng nvarchar(50),
+    XXueLi nvarchar(50),
+    XGongZ nvarchar(50),
+    XjbGongZ nvarchar(50),
+    BeiZhu ntext,
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    NowTimes datetime
+)
+GO

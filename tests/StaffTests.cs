@@ -93,4 +93,22 @@ public class StaffTests(SiteFixture site)
         Assert.Contains("类型名称不能为空", client.Html);
         Assert.Equal(0L, site.Sql("select count(*) from garmerix_YGJCLX where type=-1"));
     }
+
+    [Fact]
+    public async Task TransferMovesThePersonAndIsListed()
+    {
+        var (_, id) = Staff("调出部", "周调动");
+        var (to, _) = Staff("调入部", "吴同事");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/RSDiaoYong_add.aspx?id=" + id);
+        Assert.Contains("value=\"调出部\"", client.Html);
+        await client.Post("Button1", ("Biaoti", "周调动调岗"), ("DiaoDongLX", "调岗"), ("DiaoDongSj", "2026-02-01"), ("BeiZhu", "<p>工作需要</p>"),
+            ("XBmId", to.ToString()), ("XBmName", "调入部"), ("XGangWei", "主管"), ("XZhiWu", "副经理"));
+        Assert.Equal("调入部", site.Sql("select YinPinBM from garmerix_Staff where id=@id", ("@id", id)));
+        Assert.Equal("<p>工作需要</p>", site.Sql("select BeiZhu from garmerix_RSDiaoYong where StaffId=@id", ("@id", id)));
+        Assert.Contains("value=\"副经理\"", await client.Get("HumanManage/Staff_list_update.aspx?id=" + id));
+        var list = await client.Get("HumanManage/Staff_list_show_ygdd.aspx?id=" + id);
+        Assert.Contains("周调动调岗", list);
+        Assert.Contains("调岗", list);
+    }
 }

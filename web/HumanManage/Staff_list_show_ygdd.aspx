@@ -33,6 +33,10 @@ document.getElementById("doing").style.width ="100%";
 window.doing.focus();
     }
     }
+//新增调动
+function addfrom(id){
+    window.open('RSDiaoYong_add.aspx?id=' + id, '_self');
+}
 //隐藏进度条
 function hideWaitWin(){
     document.getElementById("doing").style.display="none";
