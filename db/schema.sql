@@ -1636,3 +1636,25 @@ CREATE TABLE garmerix_RSDiaoYong (
     NowTimes datetime
 )
 GO
+-- HumanManage (staff records): leaving (人事离职)
+CREATE TABLE garmerix_RSLiZhi (
+    id int identity(1,1) primary key,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    LiZhiSJ datetime,
+    LiZhiLX nvarchar(50),
+    QuXiang nvarchar(200),
+    GzJieZhi nvarchar(50),
+    IfHt nvarchar(10),
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    NowTimes datetime
+)
+GO

@@ -111,4 +111,27 @@ public class StaffTests(SiteFixture site)
         Assert.Contains("周调动调岗", list);
         Assert.Contains("调岗", list);
     }
+
+    [Fact]
+    public async Task LeavingMovesToTheLeftListAndReinstatementBringsBack()
+    {
+        var (bm, id) = Staff("离职部", "孙离职");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/Staff_list_show_yglz_add.aspx?Number=" + id);
+        Assert.Contains("value=\"孙离职\"", client.Html);
+        await client.Post("Button1", ("LiZhiSJ", "2026-03-01"), ("LiZhiLX", "辞职"), ("QuXiang", "深造"));
+        Assert.Equal("离职", site.Sql("select YgZhuangTai from garmerix_Staff where id=@id", ("@id", id)));
+        Assert.Equal("辞职", site.Sql("select LiZhiLX from garmerix_RSLiZhi where StaffId=@id", ("@id", id)));
+        Assert.Contains("孙离职", await client.Get("HumanManage/Staff_list_lz.aspx?BuMenId=" + bm));
+        Assert.Contains("Staff_list_lz.aspx?BuMenId=" + bm, await client.Get("HumanManage/RSFuZhi_bm.aspx"));
+
+        await client.Get("HumanManage/RSFuZhi_update.aspx?StaffId=" + id);
+        await client.Post("Button1", ("FuZhiLX", "返聘"), ("FuZhiSJ", "2026-06-01"), ("FuZhiSM", "重新聘用"));
+        Assert.Equal("在职", site.Sql("select YgZhuangTai from garmerix_Staff where id=@id", ("@id", id)));
+        Assert.DoesNotContain("孙离职", await client.Get("HumanManage/Staff_list_lz.aspx?BuMenId=" + bm));
+        var list = await client.Get("HumanManage/Staff_list_show_ygfz.aspx?id=" + id);
+        Assert.Contains("孙离职", list);
+        Assert.Contains("返聘", list);
+        Assert.Contains("Query_ygda_list.aspx?type=return", await client.Get("HumanManage/RSFuZhiFrom.aspx?ygcode=G孙离职"));
+    }
 }

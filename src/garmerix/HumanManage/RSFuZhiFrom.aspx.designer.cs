@@ -1,0 +1,9 @@
+namespace garmerix.HumanManage
+{
+    public partial class RSFuZhiFrom
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.Label FormTtile;
+    }
+}
