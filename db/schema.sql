@@ -1658,3 +1658,31 @@ CREATE TABLE garmerix_RSLiZhi (
     NowTimes datetime
 )
 GO
+-- HumanManage (staff records): staff certificates (员工证照), Zhuantai 生效中/未生效/已到期, XianZhi 有/无 a time limit
+CREATE TABLE garmerix_ZZGL (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    Leixing nvarchar(50),
+    Bianhao nvarchar(50),
+    Mingcheng nvarchar(100),
+    FzJigou nvarchar(100),
+    QzRiQi nvarchar(50),
+    SxRiQi nvarchar(50),
+    XianZhi nvarchar(10),
+    DqRiQi datetime,
+    Zhuantai nvarchar(20),
+    Beizhu ntext,
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    NowTimes datetime
+)
+GO

@@ -134,4 +134,23 @@ public class StaffTests(SiteFixture site)
         Assert.Contains("返聘", list);
         Assert.Contains("Query_ygda_list.aspx?type=return", await client.Get("HumanManage/RSFuZhiFrom.aspx?ygcode=G孙离职"));
     }
+
+    [Fact]
+    public async Task CertificateIsRecordedListedAndShownWithItsState()
+    {
+        var (_, id) = Staff("证照部", "郑证照");
+        site.Sql("insert into garmerix_SysData (Name, type) values ('上岗证', '51')");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/ZZGL_add.aspx?id=" + id);
+        Assert.Contains("value=\"郑证照\"", client.Html);
+        await client.Post("Button1", ("Leixing", "上岗证"), ("Bianhao", "ZZ-001"), ("Mingcheng", "电工上岗证"), ("XianZhi", "有"),
+            ("SxRiQi", "2026-01-01"), ("DqRiQi", "2027-01-01"), ("Zhuantai", "生效中"));
+        var zz = site.Sql("select id from garmerix_ZZGL where StaffId=@id", ("@id", id));
+        var list = await client.Get("HumanManage/ZZGL_rqfx_dq.aspx");
+        Assert.Contains("ZZ-001", list);
+        Assert.Contains("ZZGL_show.aspx?id=" + zz, list);
+        var show = await client.Get("HumanManage/ZZGL_show.aspx?id=" + zz);
+        Assert.Contains("生效中", show);
+        Assert.Contains("电工上岗证", show);
+    }
 }
