@@ -1686,3 +1686,24 @@ CREATE TABLE garmerix_ZZGL (
     NowTimes datetime
 )
 GO
+-- HumanManage (staff records): title assessments (职称评定); XC* = the next title and its date
+CREATE TABLE garmerix_ZCGL (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    ZhiCheng nvarchar(50),
+    ShiJian nvarchar(50),
+    FangShi nvarchar(50),
+    XCZhiCheng nvarchar(50),
+    XCShiJian nvarchar(50),
+    BeiZhu ntext
+)
+GO

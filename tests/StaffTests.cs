@@ -153,4 +153,23 @@ public class StaffTests(SiteFixture site)
         Assert.Contains("生效中", show);
         Assert.Contains("电工上岗证", show);
     }
+
+    [Fact]
+    public async Task TitleIsRecordedAndChanged()
+    {
+        var (_, id) = Staff("职称部", "钱职称");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/ZCGL_update.aspx?StaffId=" + id);
+        Assert.Contains("value=\"钱职称\"", client.Html);
+        await client.Post("Button1", ("ZhiCheng", "助理工程师"), ("ShiJian", "2026-04-01"), ("FangShi", "考评"));
+        Assert.Equal("助理工程师", site.Sql("select ZhiCheng from garmerix_Staff where id=@id", ("@id", id)));
+        var zc = site.Sql("select id from garmerix_ZCGL where StaffId=@id", ("@id", id));
+        Assert.Contains("助理工程师", await client.Get("HumanManage/ZCGL_show.aspx?id=" + zc));
+
+        await client.Get("HumanManage/ZCGL_update.aspx?id=" + zc);
+        await client.Post("Button1", ("ZhiCheng", "工程师"));
+        Assert.Equal("工程师", site.Sql("select ZhiCheng from garmerix_Staff where id=@id", ("@id", id)));
+        Assert.Equal(1L, site.Sql("select count(*) from garmerix_ZCGL where StaffId=@id", ("@id", id)));
+        Assert.Contains("工程师", await client.Get("HumanManage/ZCGL_show.aspx?id=" + zc));
+    }
 }
