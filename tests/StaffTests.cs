@@ -172,4 +172,21 @@ public class StaffTests(SiteFixture site)
         Assert.Equal(1L, site.Sql("select count(*) from garmerix_ZCGL where StaffId=@id", ("@id", id)));
         Assert.Contains("工程师", await client.Get("HumanManage/ZCGL_show.aspx?id=" + zc));
     }
+
+    [Fact]
+    public async Task TextMessageIsQueuedForEachChosenPerson()
+    {
+        var (bm, id) = Staff("短信部", "冯短信");
+        site.Sql("update garmerix_JiGou set QxString = @q where id = @b", ("@q", ",1," + bm + ","), ("@b", bm));
+        site.Sql("update garmerix_Staff set LianXIDianHua = '13800002222' where id = @id", ("@id", id));
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/SMS_SEND.aspx");
+        var node = System.Text.RegularExpressions.Regex.Match(client.Html, @"__doPostBack\(&#39;ListTreeView&#39;,&#39;([^&]*)&#39;\)[^>]*>\s*短信部").Groups[1].Value;
+        await client.Post("x", ("__EVENTTARGET", "ListTreeView"), ("__EVENTARGUMENT", node));
+        Assert.Contains(">冯短信</option>", client.Html);
+        Assert.DoesNotContain(">系统管理员</option>", client.Html);
+        await client.Post("Button1", ("SourceListBox", id.ToString()));
+        await client.Post("Button11", ("Msg", "明天上午九点开会"));
+        Assert.Equal("明天上午九点开会", site.Sql("select Msg from OutBox where Mbno = '13800002222' and username = '冯短信'"));
+    }
 }
