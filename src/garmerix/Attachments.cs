@@ -37,5 +37,19 @@ namespace garmerix
             fjlb.DataTextField = "Name";
             fjlb.DataBind();
         }
+
+        /// <summary>
+        /// 附件的下载链接（查看页的“附件”一栏）
+        /// </summary>
+        public static string Links(string key)
+        {
+            string links = "";
+            fentatia.Public.Db List = new fentatia.Public.Db();
+            System.Data.OleDb.OleDbDataReader files = List.GetList("select * from garmerix_fileupload where KeyField=?", key);
+            while (files.Read())
+                links += "<a href=\"../" + files["NewName"] + "\" target=\"_blank\">" + List.TbToLb(files["Name"].ToString()) + "</a> ";
+            files.Close();
+            return links;
+        }
     }
 }

@@ -37,10 +37,7 @@ namespace garmerix.HumanManage
                     label.Text = List.TbToLb(read[label.ID].ToString());
             }
             read.Close();
-            OleDbDataReader files = List.GetList("select * from garmerix_fileupload where KeyField=?", Number.Text);
-            while (files.Read())
-                fujian.Text += "<a href=\"../" + files["NewName"] + "\" target=\"_blank\">" + List.TbToLb(files["Name"].ToString()) + "</a> ";
-            files.Close();
+            fujian.Text = Attachments.Links(Number.Text);
         }
     }
 }

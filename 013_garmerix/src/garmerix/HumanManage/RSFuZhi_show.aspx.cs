@@ -6,12 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using NetBase;
-using NetSearch;
-using garmerix.System.Model;
-using garmerix.System.BLL;
 using System.Data.OleDb;
-using NetSearch.Map;
 
 namespace garmerix.HumanManage
 {
