@@ -27,12 +27,12 @@ public class StaffTests(SiteFixture site)
     }
 
     /// <summary>A department under the seeded company and a staff member in it; returns (department id, staff id).</summary>
-    private (long, long) Staff(string dept, string name, string state = "在职")
+    private (long, long) Staff(string dept, string name)
     {
         site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values (@d, @d, 1)", ("@d", dept));
         var bm = (long)site.Sql("select max(id) from garmerix_JiGou");
-        Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', @s, @d, @b, '职员', '科员')",
-            ("@g", "G" + name), ("@n", name), ("@s", state), ("@d", dept), ("@b", bm));
+        Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', '在职', @d, @b, '职员', '科员')",
+            ("@g", "G" + name), ("@n", name), ("@d", dept), ("@b", bm));
         return (bm, (long)site.Sql("select max(id) from garmerix_Staff"));
     }
 

@@ -30,6 +30,12 @@ namespace garmerix
         /// <summary>按排序串绑定列表</summary>
         protected abstract void DataBindToGridview(string Sqlsort);
 
+        /// <summary>列表的默认排序</summary>
+        protected virtual string DefaultSort
+        {
+            get { return " order by id desc"; }
+        }
+
         /// <summary>勾选删除时的表，为空时不能删除</summary>
         protected virtual string DelTable
         {
@@ -50,7 +56,7 @@ namespace garmerix
                 btnPrev.Attributes["onclick"] = "javascript:return showwait();";
                 btnNext.Attributes["onclick"] = "javascript:return showwait();";
                 btnLast.Attributes["onclick"] = "javascript:return showwait();";
-                DataBindToGridview(" order by id desc");
+                DataBindToGridview(DefaultSort);
             }
         }
 
@@ -96,7 +102,7 @@ namespace garmerix
         protected void PagerButtonClick(object sender, EventArgs e)
         {
             GridView1.PageIndex = Convert.ToInt32(((LinkButton)sender).CommandName) - 1;
-            DataBindToGridview(" order by id desc");
+            DataBindToGridview(DefaultSort);
         }
 
         protected void Button1_Click1(object sender, EventArgs e)
@@ -110,7 +116,7 @@ namespace garmerix
             {
                 GridView1.PageIndex = index - 1;
             }
-            DataBindToGridview(" order by id desc");
+            DataBindToGridview(DefaultSort);
         }
 
         /// <summary>
@@ -127,7 +133,7 @@ namespace garmerix
                     List.InsertLog("删除[" + ((Label)row.FindControl("LabNameVisible")).Text + "]", DelTable);
                 }
             }
-            DataBindToGridview(" order by id desc");
+            DataBindToGridview(DefaultSort);
         }
     }
 }

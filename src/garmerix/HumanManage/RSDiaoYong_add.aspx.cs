@@ -55,7 +55,6 @@ namespace garmerix.HumanManage
                     YJbGongZ.Text = read["JbGongZ"].ToString();
                 }
                 read.Close();
-                Button1.Attributes["onclick"] = "javascript:return chknull();";
             }
         }
 

@@ -23,7 +23,7 @@ namespace garmerix.HumanManage
         protected void Button2_Click(object sender, EventArgs e)
         {
             GridView1.PageIndex = 0;
-            DataBindToGridview(" order by id desc");
+            DataBindToGridview(DefaultSort);
         }
 
         protected override void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)

@@ -7,9 +7,14 @@ namespace garmerix.HumanManage
     /// </summary>
     public class ZZGL_rqfx_dq : ListPage
     {
+        protected override string DefaultSort
+        {
+            get { return " order by DqRiQi"; }
+        }
+
         protected override void DataBindToGridview(string Sqlsort)
         {
-            BindGrid("select * from garmerix_ZZGL where XianZhi='有'", Sqlsort == " order by id desc" ? " order by DqRiQi" : Sqlsort);
+            BindGrid("select * from garmerix_ZZGL where XianZhi='有'", Sqlsort);
         }
 
         protected override void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)
