@@ -33,7 +33,7 @@ namespace garmerix.HumanManage
             {
                 string id = ((Label)e.Row.FindControl("WFNId")).Text;
                 ((Label)e.Row.FindControl("Label2")).Text = "<a href=\"Staff_list_update.aspx?id=" + id + "\">修改档案</a> <a href=\"Staff_list_show_ygdd.aspx?id=" + id
-                    + "\">员工调动</a> <a href=\"Staff_list_show_yglz_add.aspx?Number=" + id + "\">员工离职</a> <a href=\"Staff_list_show_ygfz.aspx?id=" + id
+                    + "\">员工调动</a> <a href=\"Staff_list_show_yglz_add.aspx?Number=" + id + "\">员工离职</a> <a href=\"RSFuZhi_update.aspx?StaffId=" + id
                     + "\">员工复职</a> <a href=\"YGJC_list.aspx?StaffId=" + id + "\">奖惩管理</a> <a href=\"ZZGL_add.aspx?id=" + id + "\">证照资料</a> <a href=\"ZCGL_update.aspx?StaffId=" + id + "\">职称评定</a>";
             }
         }
