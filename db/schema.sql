@@ -641,11 +641,46 @@ CREATE TABLE garmerix_Staff (
     YinPinBMId int,
     YinPinZW nvarchar(50),
     ZhiWu nvarchar(50),
-    YgGongZ decimal(18,2),
+    YgGongZ nvarchar(50),
     JbGongZ decimal(18,2),
     WenHua nvarchar(50),
     ZhiCheng nvarchar(50),
-    DaoGangRQ datetime
+    DaoGangRQ datetime,
+    ChuSheng nvarchar(50),
+    JiGuan nvarchar(50),
+    MinZhu nvarchar(50),
+    HunYin nvarchar(50),
+    ZhengZhi nvarchar(50),
+    JianKan nvarchar(50),
+    GongZuoShiJian nvarchar(50),
+    GongZuoNianXian nvarchar(50),
+    BiYe nvarchar(50),
+    ZhuanYe nvarchar(50),
+    BiYeShiJian nvarchar(50),
+    SuoXueWaiYu nvarchar(50),
+    WaiYu nvarchar(50),
+    ZhangWo nvarchar(50),
+    JiSuanJiDj nvarchar(50),
+    RenCaiFenLei nvarchar(50),
+    RenCaiDengJi nvarchar(50),
+    SuoHuoZhenShu nvarchar(255),
+    JiaoYuJIanLi nvarchar(255),
+    TeChang nvarchar(50),
+    AiHao nvarchar(50),
+    Email nvarchar(50),
+    LianXiDiZhi nvarchar(255),
+    YouBian nvarchar(50),
+    ShenGao nvarchar(50),
+    TiZhong nvarchar(50),
+    XueXing nvarchar(50),
+    GongZuoYQ nvarchar(50),
+    KaiHu nvarchar(50),
+    ZhangHao nvarchar(50),
+    XiangPian nvarchar(255),
+    Shgx ntext,
+    Gzjl ntext,
+    Xxjl ntext,
+    BeiZhu ntext
 )
 GO
 -- garmerix_SysData: general dictionary (基础数据), grouped by type
@@ -1603,4 +1638,117 @@ GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (30, '一个月内')
 GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (10000, '已到期')
+GO
+-- HumanManage (staff records): rewards/punishments types (员工奖惩类型: type 1 奖励, -1 惩罚)
+CREATE TABLE garmerix_YGJCLX (
+    id int identity(1,1) primary key,
+    Name nvarchar(50),
+    type int,
+    UnitId nvarchar(50)
+)
+GO
+-- HumanManage (staff records): transfers (人事调动), Y* = before, X* = after
+CREATE TABLE garmerix_RSDiaoYong (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    Biaoti nvarchar(200),
+    DiaoDongLX nvarchar(50),
+    DiaoDongSj datetime,
+    YBmId nvarchar(50),
+    YBmName nvarchar(50),
+    YGangWei nvarchar(50),
+    YZhiWu nvarchar(50),
+    YZhiCheng nvarchar(50),
+    YXueLi nvarchar(50),
+    YGongZ nvarchar(50),
+    YJbGongZ nvarchar(50),
+    XBmId nvarchar(50),
+    XBmName nvarchar(50),
+    XGangWei nvarchar(50),
+    XZhiWu nvarchar(50),
+    XZhiCheng nvarchar(50),
+    XXueLi nvarchar(50),
+    XGongZ nvarchar(50),
+    XjbGongZ nvarchar(50),
+    BeiZhu ntext,
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    NowTimes datetime
+)
+GO
+-- HumanManage (staff records): leaving (人事离职)
+CREATE TABLE garmerix_RSLiZhi (
+    id int identity(1,1) primary key,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    LiZhiSJ datetime,
+    LiZhiLX nvarchar(50),
+    QuXiang nvarchar(200),
+    GzJieZhi nvarchar(50),
+    IfHt nvarchar(10),
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    NowTimes datetime
+)
+GO
+-- HumanManage (staff records): staff certificates (员工证照), Zhuantai 生效中/未生效/已到期, XianZhi 有/无 a time limit
+CREATE TABLE garmerix_ZZGL (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    Leixing nvarchar(50),
+    Bianhao nvarchar(50),
+    Mingcheng nvarchar(100),
+    FzJigou nvarchar(100),
+    QzRiQi nvarchar(50),
+    SxRiQi nvarchar(50),
+    XianZhi nvarchar(10),
+    DqRiQi datetime,
+    Zhuantai nvarchar(20),
+    Beizhu ntext,
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    NowTimes datetime
+)
+GO
+-- HumanManage (staff records): title assessments (职称评定); XC* = the next title and its date
+CREATE TABLE garmerix_ZCGL (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    ZhiCheng nvarchar(50),
+    ShiJian nvarchar(50),
+    FangShi nvarchar(50),
+    XCZhiCheng nvarchar(50),
+    XCShiJian nvarchar(50),
+    BeiZhu ntext
+)
 GO

@@ -115,9 +115,9 @@ public class SystemManageTests(SiteFixture site)
     {
         var admin = await Admin();
         Assert.Contains(".xlsx", await admin.Get("SystemManage/FjKey.aspx"));
-        Assert.Contains("提交成功", await admin.Post("Button1", ("content", ".doc.pdf")));
-        Assert.Equal(".doc.pdf", site.Sql("select content from garmerix_FjKey"));
-        Assert.Contains(".doc.pdf", await admin.Get("SystemManage/FjKey.aspx"));
+        Assert.Contains("提交成功", await admin.Post("Button1", ("content", ".doc.pdf.txt")));
+        Assert.Equal(".doc.pdf.txt", site.Sql("select content from garmerix_FjKey"));
+        Assert.Contains(".doc.pdf.txt", await admin.Get("SystemManage/FjKey.aspx"));
     }
 
     [Fact]

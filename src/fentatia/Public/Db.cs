@@ -116,6 +116,19 @@ namespace fentatia.Public
         }
 
         /// <summary>
+        /// 返回带参数（?）查询的GridView数据源（不分页）
+        /// </summary>
+        public object GetGrid_Pages_not(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                DataSet ds = new DataSet();
+                new OleDbDataAdapter(Command(sql, conn, values)).Fill(ds);
+                return ds.Tables[0].DefaultView;
+            }
+        }
+
+        /// <summary>
         /// 返回GridView的数据源（不分页）
         /// </summary>
         public object GetGrid_Pages_not(string sql)
