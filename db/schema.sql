@@ -343,7 +343,11 @@ CREATE TABLE garmerix_JiGou (
     LineW nvarchar(50),
     Name nvarchar(50),
     ParentNodesID int,
-    QxString nvarchar(500)
+    QxString nvarchar(500),
+    BianZhiS nvarchar(50),
+    GangWeiBZ nvarchar(50),
+    XiaJiBm nvarchar(500),
+    remark ntext
 )
 GO
 -- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
@@ -1558,4 +1562,42 @@ GO
 INSERT INTO garmerix_Respon (Name, remark) VALUES ('系统管理员', '拥有全部权限')
 GO
 INSERT INTO garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, BuMenId, BuMen, Respon, ResponId, ResponQx) VALUES ('admin', '21232F297A57A5A743894A0E4A801FC3', '系统管理员', '系统管理员', '是', 1, '0001', 1, '示例公司', '系统管理员', 1, 'bbbb1,bbbb1a,bbbb1b,bbbb1c,bbbb1d,bbbb2,bbbb2a,bbbb2b,bbbb2c,bbbb2d,bbbb3,bbbb3a,bbbb3b,bbbb4,bbbb4a,bbbb4b,bbbb5,bbbb5a,bbbb5b,bbbb6,bbbb6a,bbbb6b,bbbb7,bbbb7a,bbbb8,bbbb8a,bbbb9,bbbb9a,cccc1a,cccc1c,dddd1,dddd2,dddd3,dddd4,dddd5,dddd6,dddd7,dddd8,dddd9,eeee1,eeee2,eeee3,eeee4,eeee5,eeee6,eeee7,hhhh1,hhhh1a,hhhh2,hhhh2a,hhhh3,hhhh3a,iiii1,iiii2,iiii3,iiii4,iiii5,iiii5a,iiii5b,iiii6,iiii6a,iiii6b,jjjj1,jjjj3,jjjj4,jjjj5,jjjj6,kkkk1,kkkk1a,kkkk1b,kkkk2,kkkk2a,kkkk2c,kkkk3,kkkk3a,kkkk3b,kkkk3c,kkkk4,kkkk4a,kkkk4b,kkkk4c,kkkk5,kkkk5a,kkkk5b,kkkk5c,kkkk6a,kkkk7,kkkk8,nnnn1,nnnn2,nnnn3,nnnn4,nnnn5,nnnn6,nnnn7,nnnn8,nnnn9,nnnna1,nnnna2,nnnna3,nnnna4,nnnna5,nnnna6,nnnna7,nnnna8,nnnna9,nnnnb1,nnnnb3,nnnnb4,nnnnb5')
+GO
+
+-- Organisation and pickers (JiGouManage, OpenWindows)
+-- garmerix_Xz_bxlb: insurance types (保险类别) chosen in OpenWindows/open_bxlx.aspx
+CREATE TABLE garmerix_Xz_bxlb (
+    id int identity(1,1) primary key,
+    LeiXing nvarchar(50),
+    ZhouQi nvarchar(50),
+    BaoXianJE decimal(18,2)
+)
+GO
+-- garmerix_Xz_jjxmsz / jsxmsz / tcxmsz: piece-rate, bonus and commission wage items (计件/计时/提成项目设置)
+CREATE TABLE garmerix_Xz_jjxmsz (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    Moneys decimal(18,2)
+)
+GO
+CREATE TABLE garmerix_Xz_jsxmsz (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    Moneys decimal(18,2)
+)
+GO
+CREATE TABLE garmerix_Xz_tcxmsz (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    Moneys decimal(18,2)
+)
+GO
+-- garmerix_Kecheng: training courses (培训课程) chosen in OpenWindows/open_Kecheng.aspx
+CREATE TABLE garmerix_Kecheng (
+    id int identity(1,1) primary key,
+    KeChengMC nvarchar(100)
+)
 GO

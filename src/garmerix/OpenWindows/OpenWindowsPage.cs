@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.OleDb;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace garmerix.OpenWindows
+{
+    /// <summary>
+    /// 选择窗口的公共部分：查询框 name、查询按钮 Button4、分页列表 GridView1、隐藏的 requeststr（打开时传入的值）。
+    /// 列表每行的单选按钮带着选中行的值，由窗口的脚本交回打开它的页面。
+    /// 子类给出列表的SQL语句（条件用 ? 占位）和条件的值。
+    /// </summary>
+    public abstract class OpenWindowsPage : System.Web.UI.Page
+    {
+        protected HtmlForm Form1;
+        protected TextBox name;
+        protected Button Button4;
+        protected GridView GridView1;
+        protected TextBox requeststr;
+        /// <summary>部门下拉菜单（有的窗口没有）</summary>
+        protected DropDownList Unit;
+
+        /// <summary>部门下拉菜单选中部门时，按这一列筛选</summary>
+        protected virtual string UnitColumn
+        {
+            get { return "BuMenId"; }
+        }
+
+        /// <summary>列表的SQL语句，查询条件用 ? 占位</summary>
+        protected abstract string ListSql { get; }
+
+        /// <summary>占位的值，默认是查询框的关键字</summary>
+        protected virtual object[] ListValues
+        {
+            get { return new object[] { "%" + name.Text.Trim() + "%" }; }
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                requeststr.Text = Request.QueryString["requeststr"];
+                if (Unit != null)
+                {
+                    BindUnit(Unit);
+                }
+                FirstLoad();
+                bind();
+            }
+        }
+
+        /// <summary>第一次打开时绑定下拉菜单等</summary>
+        protected virtual void FirstLoad()
+        {
+        }
+
+        protected void bind()
+        {
+            string sql = ListSql;
+            List<object> values = new List<object>(ListValues);
+            if (Unit != null && Unit.SelectedValue != "")
+            {
+                sql = sql.Insert(sql.IndexOf(" order by"), " and " + UnitColumn + "=?");
+                values.Add(int.Parse(Unit.SelectedValue));
+            }
+            GridView1.DataSource = GetTable(sql, values.ToArray()).DefaultView;
+            GridView1.DataBind();
+        }
+
+        protected void Button4_Click(object sender, EventArgs e)
+        {
+            GridView1.PageIndex = 0;
+            bind();
+        }
+
+        protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            GridView1.PageIndex = e.NewPageIndex;
+            bind();
+        }
+
+        /// <summary>部门下拉菜单：第一项“全部部门”的值为空</summary>
+        private void BindUnit(DropDownList unit)
+        {
+            unit.DataSource = GetTable("select id,JgName from garmerix_JiGou order by id asc").DefaultView;
+            unit.DataValueField = "id";
+            unit.DataTextField = "JgName";
+            unit.DataBind();
+            unit.Items.Insert(0, new ListItem("全部部门", ""));
+        }
+
+        /// <summary>按参数执行查询，返回结果表</summary>
+        public static DataTable GetTable(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["OleDbConnectionString"].ConnectionString))
+            {
+                OleDbCommand cmd = new OleDbCommand(sql, conn);
+                foreach (object value in values)
+                {
+                    cmd.Parameters.AddWithValue("?", value);
+                }
+                DataSet ds = new DataSet();
+                new OleDbDataAdapter(cmd).Fill(ds);
+                return ds.Tables[0];
+            }
+        }
+    }
+}
