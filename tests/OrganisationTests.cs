@@ -186,4 +186,35 @@ public class OrganisationTests(SiteFixture site)
         html = await client.Post("Button6");
         Assert.DoesNotMatch("TargetListBox[^<]*>\\s*<option", html);
     }
+
+    [Fact]
+    public async Task WorkflowAndGroupPickersListSearchAndChoose()
+    {
+        site.Sql("insert into t_WorkFlowstep (flownumber, isOpen, TopScope, wnameset) values ('WF1', 1, 1, '选请假流程'), ('WF2', 1, 1, '选报销流程'), ('WF3', 0, 1, '选停用流程')");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("OpenWindows/open_WorkFlowName.aspx");
+        var html = await client.Post("Button4", ("name", ""));
+        Assert.Contains("value='选请假流程|WF1'", html);
+        Assert.Contains("选报销流程", html);
+        Assert.DoesNotContain("选停用流程", html);
+        html = await client.Post("Button4", ("name", "请假"));
+        Assert.DoesNotContain("选报销流程", html);
+        var choose = await Assert.ThrowsAsync<HttpRequestException>(() => client.Post("Button4", ("requeststr", "WF1")));
+        Assert.Contains("HireManage/AddWorkFlow_show_lc.aspx?FlowNumber=WF1", choose.Message);
+
+        site.Sql("insert into Bas_Person (Number, Name) values ('G1', '选组员甲'), ('G2', '选组员乙'), ('H1', '选外组丙')");
+        html = await client.Get("OpenWindows/open_jsxmsz.aspx?obj=G|");
+        Assert.Contains("value='G1|选组员甲'", html);
+        Assert.DoesNotContain("选外组丙", html);
+        html = await client.Post("Button4", ("name", "乙"));
+        Assert.Contains("G2|选组员乙", html);
+        Assert.DoesNotContain("选组员甲", html);
+
+        site.Sql("insert into SYS_Adjust ([text]) values ('G: and Number=''G2'' ')");
+        await client.Get("OpenWindows/open_AddWorkFlowUser_User.aspx?obj=G|");
+        html = await client.Post("Button1");
+        Assert.Contains("G2@选组员乙", html);
+        Assert.DoesNotContain("G1@选组员甲", html);
+        Assert.Contains("value=\"G2,\"", html);
+    }
 }

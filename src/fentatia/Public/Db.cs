@@ -86,6 +86,41 @@ namespace fentatia.Public
         }
 
         /// <summary>
+        /// 执行增删改语句，值用 ? 占位按顺序给出；返回影响的行数
+        /// </summary>
+        public int ExeSql(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                conn.Open();
+                return Command(sql, conn, values).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 查询，值用 ? 占位按顺序给出；返回结果表
+        /// </summary>
+        public DataTable GetTable(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(ConnStr))
+            {
+                DataSet ds = new DataSet();
+                new OleDbDataAdapter(Command(sql, conn, values)).Fill(ds);
+                return ds.Tables[0];
+            }
+        }
+
+        private static OleDbCommand Command(string sql, OleDbConnection conn, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
+            foreach (object value in values)
+            {
+                cmd.Parameters.AddWithValue("?", value);
+            }
+            return cmd;
+        }
+
+        /// <summary>
         /// 返回GridView的数据源（不分页）
         /// </summary>
         public object GetGrid_Pages_not(string sql)

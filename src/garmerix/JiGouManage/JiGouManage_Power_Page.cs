@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.OleDb;
 
 namespace garmerix.JiGouManage
 {
@@ -26,25 +24,16 @@ namespace garmerix.JiGouManage
             return (str ?? "").Replace("'", "''");
         }
 
-        /// <summary>执行增删改语句（条件值用 ? 占位），返回影响的行数</summary>
+        /// <summary>执行增删改语句（值用 ? 占位），返回影响的行数</summary>
         protected int Execute(string sql, params object[] values)
         {
-            using (OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["OleDbConnectionString"].ConnectionString))
-            {
-                conn.Open();
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                foreach (object value in values)
-                {
-                    cmd.Parameters.AddWithValue("?", value);
-                }
-                return cmd.ExecuteNonQuery();
-            }
+            return new fentatia.Public.Db().ExeSql(sql, values);
         }
 
-        /// <summary>查询（条件值用 ? 占位），返回结果表</summary>
+        /// <summary>查询（值用 ? 占位），返回结果表</summary>
         protected DataTable GetTable(string sql, params object[] values)
         {
-            return garmerix.OpenWindows.OpenWindowsPage.GetTable(sql, values);
+            return new fentatia.Public.Db().GetTable(sql, values);
         }
     }
 }

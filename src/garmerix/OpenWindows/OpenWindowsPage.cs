@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.Data;
-using System.Data.OleDb;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
@@ -15,6 +12,7 @@ namespace garmerix.OpenWindows
     /// </summary>
     public abstract class OpenWindowsPage : System.Web.UI.Page
     {
+        protected fentatia.Public.Db List = new fentatia.Public.Db();
         protected HtmlForm Form1;
         protected TextBox name;
         protected Button Button4;
@@ -66,7 +64,7 @@ namespace garmerix.OpenWindows
                 sql = sql.Insert(sql.IndexOf(" order by"), " and " + UnitColumn + "=?");
                 values.Add(int.Parse(Unit.SelectedValue));
             }
-            GridView1.DataSource = GetTable(sql, values.ToArray()).DefaultView;
+            GridView1.DataSource = List.GetTable(sql, values.ToArray()).DefaultView;
             GridView1.DataBind();
         }
 
@@ -85,27 +83,11 @@ namespace garmerix.OpenWindows
         /// <summary>部门下拉菜单：第一项“全部部门”的值为空</summary>
         private void BindUnit(DropDownList unit)
         {
-            unit.DataSource = GetTable("select id,JgName from garmerix_JiGou order by id asc").DefaultView;
+            unit.DataSource = List.GetTable("select id,JgName from garmerix_JiGou order by id asc").DefaultView;
             unit.DataValueField = "id";
             unit.DataTextField = "JgName";
             unit.DataBind();
             unit.Items.Insert(0, new ListItem("全部部门", ""));
-        }
-
-        /// <summary>按参数执行查询，返回结果表</summary>
-        public static DataTable GetTable(string sql, params object[] values)
-        {
-            using (OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["OleDbConnectionString"].ConnectionString))
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                foreach (object value in values)
-                {
-                    cmd.Parameters.AddWithValue("?", value);
-                }
-                DataSet ds = new DataSet();
-                new OleDbDataAdapter(cmd).Fill(ds);
-                return ds.Tables[0];
-            }
         }
     }
 }

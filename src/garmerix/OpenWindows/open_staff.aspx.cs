@@ -70,7 +70,7 @@ namespace garmerix.OpenWindows
         /// </summary>
         protected void ListTreeView_SelectedNodeChanged(object sender, EventArgs e)
         {
-            SourceListBox.DataSource = OpenWindowsPage.GetTable("select id,XingMing from garmerix_Staff where CHARINDEX((select QxString from garmerix_JiGou where id=?),(select QxString from garmerix_JiGou where garmerix_JiGou.id=garmerix_Staff.YinPinBMId)) > 0 order by id asc", int.Parse(ListTreeView.SelectedValue)).DefaultView;
+            SourceListBox.DataSource = List.GetTable("select id,XingMing from garmerix_Staff where CHARINDEX((select QxString from garmerix_JiGou where id=?),(select QxString from garmerix_JiGou where garmerix_JiGou.id=garmerix_Staff.YinPinBMId)) > 0 order by id asc", int.Parse(ListTreeView.SelectedValue)).DefaultView;
             SourceListBox.DataValueField = "id";
             SourceListBox.DataTextField = "XingMing";
             SourceListBox.DataBind();

@@ -25,7 +25,7 @@ namespace garmerix.OpenWindows
                 else
                 {
 
-                    Response.Redirect("AddWorkFlow_show_lc.aspx?FlowNumber=" + HttpUtility.UrlEncode(requeststr.Text));
+                    Response.Redirect("../HireManage/AddWorkFlow_show_lc.aspx?FlowNumber=" + HttpUtility.UrlEncode(requeststr.Text));
                 }
             }
         }
