@@ -217,4 +217,14 @@ public class OrganisationTests(SiteFixture site)
         Assert.DoesNotContain("G1@选组员甲", html);
         Assert.Contains("value=\"G2,\"", html);
     }
+
+    [Fact]
+    public async Task CommissionItemPickerListsTheItemsUnderTheSignedInStaffNumber()
+    {
+        site.Sql("insert into garmerix_Xz_tcxmsz (Number, Name, Moneys) values ('0001-1', '选提成甲', 5), ('0002-1', '选提成乙', 3)");
+        var client = await SignInTests.SignIn(site);
+        var html = await client.Get("OpenWindows/open_tcxmsz.aspx?requeststr=2");
+        Assert.Contains("|0001-1|选提成甲|", html);
+        Assert.DoesNotContain("选提成乙", html);
+    }
 }

@@ -12,6 +12,7 @@
                <asp:TextBox ID="TextBox2" runat="server" style="DISPLAY: none"></asp:TextBox>
             <asp:TextBox ID="requeststr" runat="server" style="DISPLAY: none"></asp:TextBox>
             <asp:TextBox ID="KeyBox" runat="server" style="DISPLAY: none"></asp:TextBox>
+            <asp:CheckBox ID="CheckBox1" runat="server" AutoPostBack="True" />
             <table>
                 <tr>
                     <td align="center" valign="top"><asp:ListBox ID="SourceListBox" runat="server" Height="411px" Width="157px"></asp:ListBox></td>

@@ -27,7 +27,7 @@ namespace garmerix.OpenWindows
             // A missing session user means not logged in; the URL, query string and posted form
             // are kept in session so the login page can send the user back here with the same
             // request.
-            if (Session["User"] == null)
+            if (Session["userName"] == null)
             {
                 System.Web.HttpContext.Current.Session.Add("RePage_url", System.Web.HttpContext.Current.Request.ServerVariables["URL"]);
                 System.Web.HttpContext.Current.Session.Add("RePage_Query_String", System.Web.HttpContext.Current.Request.ServerVariables["QUERY_STRING"]);
@@ -269,7 +269,7 @@ namespace garmerix.OpenWindows
         protected void Button4_Click(object sender, EventArgs e)
         {
             garmerix.BLL.Haoliguanli.OperaterUserBase opter = new garmerix.BLL.Haoliguanli.OperaterUserBase(this);
-            if (Session["User"] == null)
+            if (Session["userName"] == null)
             {
                 System.Web.HttpContext.Current.Session.Add("RePage_url", System.Web.HttpContext.Current.Request.ServerVariables["URL"]);
                 System.Web.HttpContext.Current.Session.Add("RePage_Query_String", System.Web.HttpContext.Current.Request.ServerVariables["QUERY_STRING"]);
@@ -316,7 +316,7 @@ namespace garmerix.OpenWindows
         protected void Button6_Click(object sender, EventArgs e)
         {
             garmerix.BLL.Haoliguanli.OperaterUserBase opter = new garmerix.BLL.Haoliguanli.OperaterUserBase(this);
-            if (Session["User"] == null)
+            if (Session["userName"] == null)
             {
                 System.Web.HttpContext.Current.Session.Add("RePage_url", System.Web.HttpContext.Current.Request.ServerVariables["URL"]);
                 System.Web.HttpContext.Current.Session.Add("RePage_Query_String", System.Web.HttpContext.Current.Request.ServerVariables["QUERY_STRING"]);

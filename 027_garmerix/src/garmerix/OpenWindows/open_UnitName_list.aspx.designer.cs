@@ -25,5 +25,7 @@ namespace garmerix.OpenWindows
         protected global::System.Web.UI.WebControls.Button Button6;
 
         protected global::System.Web.UI.WebControls.ListBox TargetListBox;
+
+        protected global::System.Web.UI.WebControls.CheckBox CheckBox1;
     }
 }

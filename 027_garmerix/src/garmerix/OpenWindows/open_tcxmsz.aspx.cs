@@ -22,7 +22,7 @@ namespace garmerix.OpenWindows
 
              #region 页面权限开始
 
-            if (Session["User"] == null)
+            if (Session["userName"] == null)
             {
                 System.Web.HttpContext.Current.Session.Add("RePage_url", System.Web.HttpContext.Current.Request.ServerVariables["URL"]);
                 System.Web.HttpContext.Current.Session.Add("RePage_Query_String", System.Web.HttpContext.Current.Request.ServerVariables["QUERY_STRING"]);
@@ -58,9 +58,9 @@ namespace garmerix.OpenWindows
 
             garmerix.BLL.qp.xxszGF szgf = new garmerix.BLL.qp.xxszGF();
             DataSet store = new DataSet();
-            // Selects items whose Number begins with the session "number", single quotes doubled.
+            // Selects items whose Number begins with the session "StaffNumer", single quotes doubled.
             // Throws if that session value is missing.
-            store = szgf.GetList("Name,Moneys,id,Number", " (Number like '" + Session["number"].ToString().Replace("'", "''") + "%') ");
+            store = szgf.GetList("Name,Moneys,id,Number", " (Number like '" + Session["StaffNumer"].ToString().Replace("'", "''") + "%') ");
             Session["store"] = store;
             GridView1.DataSource = store;
             GridView1.DataBind();
