@@ -10,9 +10,7 @@ namespace garmerix.BLL.qp
         /// <summary>按条件取提成项目的指定列</summary>
         public DataSet GetList(string fields, string strWhere)
         {
-            DataSet ds = new DataSet();
-            ds.Tables.Add(new fentatia.Public.Db().GetTable("select " + fields + " from garmerix_Xz_tcxmsz where " + strWhere + " order by Number"));
-            return ds;
+            return new fentatia.Public.Db().GetTable("select " + fields + " from garmerix_Xz_tcxmsz where " + strWhere + " order by Number").DataSet;
         }
     }
 }
