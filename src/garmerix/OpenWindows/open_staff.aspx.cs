@@ -1,53 +1,22 @@
 using System;
 using System.Data.OleDb;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using fentatia.Public;
 
 namespace garmerix.OpenWindows
 {
     /// <summary>
-    /// 选择员工（可多选）：左边按部门树列出员工，移到右边的已选列表；
-    /// requeststr 传入已选员工的id（逗号分隔），已选列表由窗口的脚本交回打开它的页面
+    /// 选择员工（可多选）：待选列表列出全部员工，选中部门树的部门时只列出该部门及其下级部门的员工
     /// </summary>
-    public partial class open_staff : System.Web.UI.Page
+    public partial class open_staff : ListBoxPage
     {
-        private Db List = new Db();
-        private BindDrowDownList list = new BindDrowDownList();
+        private fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
 
-        protected HtmlForm Form1;
-        protected TextBox TextBox1;
-        protected TextBox TextBox2;
-        protected TextBox requeststr;
-        protected TextBox KeyBox;
         protected TreeView ListTreeView;
-        protected ListBox SourceListBox;
-        protected ListBox TargetListBox;
-        protected Button Button1;
-        protected Button Button5;
-        protected Button Button4;
-        protected Button Button6;
 
-        protected void Page_Load(object sender, EventArgs e)
+        protected override void FirstLoad()
         {
-            if (!IsPostBack)
-            {
-                BindTree(ListTreeView.Nodes, 0);
-                list.Bind_DropDownList_ListBox(SourceListBox, "select id,XingMing from garmerix_Staff order by id asc", "id", "XingMing");
-                requeststr.Text = Request.QueryString["requeststr"];
-                if (!string.IsNullOrEmpty(requeststr.Text))
-                {
-                    foreach (string id in requeststr.Text.Split(','))
-                    {
-                        ListItem item = SourceListBox.Items.FindByValue(id.Trim());
-                        if (item != null)
-                        {
-                            item.Selected = true;
-                        }
-                    }
-                    ListBoxMove.Selected(SourceListBox, TargetListBox);
-                }
-            }
+            BindTree(ListTreeView.Nodes, 0);
+            list.Bind_DropDownList_ListBox(SourceListBox, "select id,XingMing from garmerix_Staff order by id asc", "id", "XingMing");
         }
 
         private void BindTree(TreeNodeCollection Nds, int IDStr)
@@ -66,7 +35,7 @@ namespace garmerix.OpenWindows
         }
 
         /// <summary>
-        /// 选中部门：列出该部门及其下级部门的员工（部门的 QxString 包含所选部门的 QxString）
+        /// 选中部门：列出该部门及其下级部门的员工（员工部门的 QxString 包含所选部门的 QxString）
         /// </summary>
         protected void ListTreeView_SelectedNodeChanged(object sender, EventArgs e)
         {
@@ -74,29 +43,6 @@ namespace garmerix.OpenWindows
             SourceListBox.DataValueField = "id";
             SourceListBox.DataTextField = "XingMing";
             SourceListBox.DataBind();
-        }
-
-        protected void Button1_Click(object sender, EventArgs e)
-        {
-            if (!ListBoxMove.Selected(SourceListBox, TargetListBox))
-            {
-                Response.Write("<script language=javascript>alert('此项已经存在！');</script>");
-            }
-        }
-
-        protected void Button5_Click(object sender, EventArgs e)
-        {
-            ListBoxMove.All(SourceListBox, TargetListBox);
-        }
-
-        protected void Button4_Click(object sender, EventArgs e)
-        {
-            ListBoxMove.Selected(TargetListBox, SourceListBox);
-        }
-
-        protected void Button6_Click(object sender, EventArgs e)
-        {
-            ListBoxMove.All(TargetListBox, SourceListBox);
         }
     }
 }
