@@ -44,7 +44,7 @@ namespace garmerix.JiGouManage
 
         private void ShowJiGou()
         {
-            DataTable dt = GetTable("select a.*,b.JgName as ParentName from garmerix_JiGou a left join garmerix_JiGou b on b.id=a.ParentNodesID where a.id=?", Id);
+            DataTable dt = List.GetTable("select a.*,b.JgName as ParentName from garmerix_JiGou a left join garmerix_JiGou b on b.id=a.ParentNodesID where a.id=?", Id);
             if (dt.Rows.Count > 0)
             {
                 DataRow dr = dt.Rows[0];
@@ -68,7 +68,7 @@ namespace garmerix.JiGouManage
         protected void Button4_Click(object sender, EventArgs e)
         {
             string xiaji = "";
-            foreach (DataRow dr in GetTable("select BianZhiS from garmerix_JiGou where ParentNodesID=? order by id asc", Id).Rows)
+            foreach (DataRow dr in List.GetTable("select BianZhiS from garmerix_JiGou where ParentNodesID=? order by id asc", Id).Rows)
             {
                 xiaji += (xiaji == "" ? "" : ",") + dr["BianZhiS"].ToString();
             }
@@ -92,17 +92,17 @@ namespace garmerix.JiGouManage
         /// </summary>
         protected void Button1_Click(object sender, EventArgs e)
         {
-            if (GetTable("select id from garmerix_JiGou where ParentNodesID=?", Id).Rows.Count > 0)
+            if (List.GetTable("select id from garmerix_JiGou where ParentNodesID=?", Id).Rows.Count > 0)
             {
                 Response.Write("<script language=javascript>alert('该部门下还有下级部门，不能删除！');</script>");
                 return;
             }
-            if (GetTable("select id from garmerix_Staff where YinPinBMId=?", Id).Rows.Count > 0)
+            if (List.GetTable("select id from garmerix_Staff where YinPinBMId=?", Id).Rows.Count > 0)
             {
                 Response.Write("<script language=javascript>alert('该部门下还有员工，不能删除！');</script>");
                 return;
             }
-            string parent = GetTable("select ParentNodesID from garmerix_JiGou where id=?", Id).Rows[0][0].ToString();
+            string parent = List.GetTable("select ParentNodesID from garmerix_JiGou where id=?", Id).Rows[0][0].ToString();
             Execute("delete from garmerix_JiGou where id=?", Id);
             List.InsertLog("删除机构[" + Name.Text + "]", "机构管理");
             Response.Write("<script language=javascript>alert('删除成功！');window.location='jgmain.aspx?id=" + parent + "';</script>");

@@ -34,7 +34,7 @@ namespace garmerix.JiGouManage
                 Number.Text = Request.QueryString["id"];
                 if (!string.IsNullOrEmpty(Number.Text))
                 {
-                    DataRow dr = GetTable("select * from garmerix_JiGou where id=?", int.Parse(Number.Text)).Rows[0];
+                    DataRow dr = List.GetTable("select * from garmerix_JiGou where id=?", int.Parse(Number.Text)).Rows[0];
                     Name.Text = dr["JgName"].ToString();
                     BianZhiS.Text = dr["BianZhiS"].ToString();
                     remark.Text = dr["remark"].ToString();
@@ -56,7 +56,7 @@ namespace garmerix.JiGouManage
 
         private string QxString(string id)
         {
-            DataTable dt = GetTable("select QxString from garmerix_JiGou where id=?", int.Parse(id));
+            DataTable dt = List.GetTable("select QxString from garmerix_JiGou where id=?", int.Parse(id));
             return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : ",";
         }
 
@@ -100,7 +100,7 @@ namespace garmerix.JiGouManage
             Execute("update garmerix_JiGou set JgName=?,Name=?,ParentNodesID=?,BianZhiS=?,remark=? where id=?",
                 Name.Text.Trim(), Name.Text.Trim(), int.Parse(ParentNodesID.SelectedValue), BianZhiS.Text.Trim(), remark.Text, int.Parse(Number.Text));
             string newQx = parentQx + Number.Text + ",";
-            foreach (DataRow dr in GetTable("select id,QxString from garmerix_JiGou where CHARINDEX(?,QxString)=1", oldQx).Rows)
+            foreach (DataRow dr in List.GetTable("select id,QxString from garmerix_JiGou where CHARINDEX(?,QxString)=1", oldQx).Rows)
             {
                 Execute("update garmerix_JiGou set QxString=? where id=?", newQx + dr["QxString"].ToString().Substring(oldQx.Length), Convert.ToInt32(dr["id"]));
             }

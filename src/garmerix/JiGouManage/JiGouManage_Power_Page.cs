@@ -1,10 +1,9 @@
 using System;
-using System.Data;
 
 namespace garmerix.JiGouManage
 {
     /// <summary>
-    /// 机构管理页面的基类：未登录（会话超时）时不显示页面；执行SQL语句、处理SQL字符串
+    /// 机构管理页面的基类：未登录（会话超时）时不显示页面；执行增删改语句、处理SQL字符串
     /// </summary>
     public class JiGouManage_Power_Page : System.Web.UI.Page
     {
@@ -28,12 +27,6 @@ namespace garmerix.JiGouManage
         protected int Execute(string sql, params object[] values)
         {
             return new fentatia.Public.Db().ExeSql(sql, values);
-        }
-
-        /// <summary>查询（值用 ? 占位），返回结果表</summary>
-        protected DataTable GetTable(string sql, params object[] values)
-        {
-            return new fentatia.Public.Db().GetTable(sql, values);
         }
     }
 }

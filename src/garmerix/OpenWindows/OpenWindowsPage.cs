@@ -83,10 +83,7 @@ namespace garmerix.OpenWindows
         /// <summary>部门下拉菜单：第一项“全部部门”的值为空</summary>
         private void BindUnit(DropDownList unit)
         {
-            unit.DataSource = List.GetTable("select id,JgName from garmerix_JiGou order by id asc").DefaultView;
-            unit.DataValueField = "id";
-            unit.DataTextField = "JgName";
-            unit.DataBind();
+            new fentatia.Public.BindDrowDownList().Bind_DropDownList_nothing(unit, "select id,JgName from garmerix_JiGou order by id asc", "id", "JgName");
             unit.Items.Insert(0, new ListItem("全部部门", ""));
         }
     }
