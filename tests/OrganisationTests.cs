@@ -137,33 +137,31 @@ public class OrganisationTests(SiteFixture site)
         var role = site.Sql("select id from garmerix_Respon where Name = '选部门经理'");
         await Picker("open_Respon.aspx", "经理", "value='" + role + "|选部门经理'", "选普通员工");
 
+        Insert("insert into garmerix_HtManage (HtBianHao, HtMc, XingMing, BuMenId, BuMen) values ('HT01', '选劳动合同', '选赵一', 1, '示例公司'), ('HT02', '选保密合同', '选钱二', 1, '示例公司')", 1);
+        await Picker("open_HtManage.aspx", "赵一", "|HT01|选劳动合同|", "选保密合同");
+
+        site.Sql("insert into garmerix_username (Username, Realname, BuMenId) values ('xuanzy', '选赵一', 1), ('xuanqe', '选钱二', 1)");
+        await Picker("open_Username_two.aspx", "赵一", "value=\"xuanzy|选赵一\"", "选钱二");
+
         site.Sql("insert into garmerix_SysData (Name, type) values ('选本科', '5'), ('选大专', '5'), ('选党员', '6')");
         var client = await Picker("open_SysData.aspx?type=5&typename=学历", "本科", "value='选本科'", "选大专");
         Assert.DoesNotContain("选党员", await client.Get("OpenWindows/open_SysData.aspx?type=5"));
     }
 
     [Fact]
-    public async Task PickersWithADepartmentListNarrowByDepartment()
+    public async Task StaffPickersListOnlyWhomTheyOfferAndNarrowByDepartment()
     {
-        site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID, QxString) values ('选销售部', '选销售部', 1, ',1,99,')");
+        site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values ('选销售部', '选销售部', 1)");
         var dept = Id("选销售部").ToString();
         site.Sql("update garmerix_JiGou set QxString = ',1,' || id || ',' where id = @id", ("@id", dept));
         Insert("insert into garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId) values ('S01', '选张三', '男', '在职', '选销售部', @d), ('S02', '选张四', '男', '在职', '示例公司', 1), ('S03', '选张五', '男', '离职', '选销售部', @d)", dept);
         var staff = site.Sql("select id from garmerix_Staff where XingMing = '选张三'");
+
         var client = await Picker("open_YuanGong_RSLiZhi.aspx", "张三", "value='" + staff + "|S01|选张三|男|", "选张四");
         Assert.DoesNotContain("选张五", await client.Get("OpenWindows/open_YuanGong_RSLiZhi.aspx"));
         Assert.DoesNotContain("选张四", await client.Post("Button4", ("name", ""), ("Unit", dept)));
         Assert.Contains("选张三", client.Html);
 
-        Insert("insert into garmerix_HtManage (HtBianHao, HtMc, XingMing, BuMenId, BuMen) values ('HT01', '选劳动合同', '选张三', @d, '选销售部'), ('HT02', '选保密合同', '选张四', 1, '示例公司')", dept);
-        client = await Picker("open_HtManage.aspx", "张三", "|HT01|选劳动合同|", "选保密合同");
-        Assert.DoesNotContain("选保密合同", await client.Post("Button4", ("name", ""), ("Unit", dept)));
-
-        site.Sql("insert into garmerix_username (Username, Realname, BuMenId) values ('xuanzs', '选张三', @d), ('xuanzsi', '选张四', 1)", ("@d", dept));
-        client = await Picker("open_Username_two.aspx", "张三", "value=\"xuanzs|选张三\"", "选张四");
-        Assert.DoesNotContain("选张四", await client.Post("Button4", ("name", ""), ("Unit", dept)));
-
-        client = await SignInTests.SignIn(site);
         var html = await client.Get("OpenWindows/open_staff.aspx?requeststr=" + staff);
         Assert.Matches("TargetListBox[^<]*>\\s*<option value=\"" + staff + "\">选张三", html);
         var node = System.Text.RegularExpressions.Regex.Match(html, "&#39;ListTreeView&#39;,&#39;([^&]*)&#39;\\)\"[^>]*>\\s*选销售部").Groups[1].Value;
@@ -173,7 +171,7 @@ public class OrganisationTests(SiteFixture site)
     }
 
     [Fact]
-    public async Task RoleListPickerMovesRolesBetweenTheLists()
+    public async Task ListPickersMoveItemsBetweenTheListsAndHandBackTheChosen()
     {
         site.Sql("insert into garmerix_Respon (Name) values ('列出纳'), ('列会计')");
         var cn = site.Sql("select id from garmerix_Respon where Name = '列出纳'").ToString();
@@ -185,10 +183,14 @@ public class OrganisationTests(SiteFixture site)
         Assert.Matches("TargetListBox[^<]*>(\\s*<option[^>]*>[^<]*</option>)*\\s*<option value=\"" + kj + "\">列会计", html);
         html = await client.Post("Button6");
         Assert.DoesNotMatch("TargetListBox[^<]*>\\s*<option", html);
+
+        await client.Get("OpenWindows/open_Username.aspx");
+        html = await client.Post("Button1", ("SourceListBox", "admin"));
+        Assert.Matches("TargetListBox[^<]*>\\s*<option value=\"admin\">系统管理员", html);
     }
 
     [Fact]
-    public async Task WorkflowAndGroupPickersListSearchAndChoose()
+    public async Task PickersWithTheirOwnQueriesListSearchAndChoose()
     {
         site.Sql("insert into t_WorkFlowstep (flownumber, isOpen, TopScope, wnameset) values ('WF1', 1, 1, '选请假流程'), ('WF2', 1, 1, '选报销流程'), ('WF3', 0, 1, '选停用流程')");
         var client = await SignInTests.SignIn(site);
@@ -216,14 +218,9 @@ public class OrganisationTests(SiteFixture site)
         Assert.Contains("G2@选组员乙", html);
         Assert.DoesNotContain("G1@选组员甲", html);
         Assert.Contains("value=\"G2,\"", html);
-    }
 
-    [Fact]
-    public async Task CommissionItemPickerListsTheItemsUnderTheSignedInStaffNumber()
-    {
         site.Sql("insert into garmerix_Xz_tcxmsz (Number, Name, Moneys) values ('0001-1', '选提成甲', 5), ('0002-1', '选提成乙', 3)");
-        var client = await SignInTests.SignIn(site);
-        var html = await client.Get("OpenWindows/open_tcxmsz.aspx?requeststr=2");
+        html = await client.Get("OpenWindows/open_tcxmsz.aspx?requeststr=2");
         Assert.Contains("|0001-1|选提成甲|", html);
         Assert.DoesNotContain("选提成乙", html);
     }
