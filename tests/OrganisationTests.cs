@@ -64,7 +64,7 @@ public class OrganisationTests(SiteFixture site)
     }
 
     [Fact]
-    public async Task DepartmentWithChildrenOrStaffIsNotDeletedAndANameIsRequired()
+    public async Task DepartmentWithChildrenOrStaffIsNotDeletedANameIsRequiredAndASignInIsNeeded()
     {
         var client = await SignInTests.SignIn(site);
         await client.Get("JiGouManage/jgmain_add.aspx?ParentNodesID=1");
@@ -85,6 +85,7 @@ public class OrganisationTests(SiteFixture site)
         await client.Post("Button1");
         Assert.Contains("该部门下还有员工，不能删除", client.Html);
         Assert.Equal(2L, site.Sql("select count(*) from garmerix_JiGou where JgName like '删%'"));
+        Assert.Contains("登陆超时", await new WebFormsClient(site).Get("JiGouManage/jgmain.aspx?id=" + kj));
     }
 
     [Fact]
