@@ -80,8 +80,9 @@ namespace garmerix.JiGouManage
                     Name.Text = "";
                     BianZhiS.Text = "";
                     remark.Text = "";
+                    string parent = ParentNodesID.SelectedValue;
                     list.Bind_DropDownList_nothing(ParentNodesID, "select id,JgName from garmerix_JiGou order by id asc", "id", "JgName");
-                    ParentNodesID.SelectedValue = Request.QueryString["ParentNodesID"] ?? ParentNodesID.Items[0].Value;
+                    ParentNodesID.SelectedValue = parent;
                     Response.Write("<script language=javascript>alert('保存成功！');</script>");
                 }
                 else
