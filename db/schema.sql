@@ -346,7 +346,11 @@ CREATE TABLE garmerix_JiGou (
     LineW nvarchar(50),
     Name nvarchar(50),
     ParentNodesID int,
-    QxString nvarchar(500)
+    QxString nvarchar(500),
+    BianZhiS nvarchar(50),
+    GangWeiBZ nvarchar(50),
+    XiaJiBm nvarchar(500),
+    remark ntext
 )
 GO
 -- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
@@ -1750,5 +1754,43 @@ CREATE TABLE garmerix_ZCGL (
     XCZhiCheng nvarchar(50),
     XCShiJian nvarchar(50),
     BeiZhu ntext
+)
+GO
+
+-- Organisation and pickers (JiGouManage, OpenWindows)
+-- garmerix_Xz_bxlb: insurance types (保险类别) chosen in OpenWindows/open_bxlx.aspx
+CREATE TABLE garmerix_Xz_bxlb (
+    id int identity(1,1) primary key,
+    LeiXing nvarchar(50),
+    ZhouQi nvarchar(50),
+    BaoXianJE decimal(18,2)
+)
+GO
+-- garmerix_Xz_jjxmsz / jsxmsz / tcxmsz: piece-rate, bonus and commission wage items (计件/计时/提成项目设置)
+CREATE TABLE garmerix_Xz_jjxmsz (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    Moneys decimal(18,2)
+)
+GO
+CREATE TABLE garmerix_Xz_jsxmsz (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    Moneys decimal(18,2)
+)
+GO
+CREATE TABLE garmerix_Xz_tcxmsz (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    Moneys decimal(18,2)
+)
+GO
+-- garmerix_Kecheng: training courses (培训课程) chosen in OpenWindows/open_Kecheng.aspx
+CREATE TABLE garmerix_Kecheng (
+    id int identity(1,1) primary key,
+    KeChengMC nvarchar(100)
 )
 GO

@@ -72,14 +72,14 @@ namespace fentatia.Public
         }
 
         /// <summary>
-        /// 执行带参数的增删改语句：SQL中的值写作 ?，按顺序取 values
+        /// 执行带参数的增删改语句：SQL中的值写作 ?，按顺序取 values；返回影响的行数
         /// </summary>
-        public void ExeSql(string sql, params object[] values)
+        public int ExeSql(string sql, params object[] values)
         {
             using (OleDbConnection conn = new OleDbConnection(ConnStr))
             {
                 conn.Open();
-                Command(sql, conn, values).ExecuteNonQuery();
+                return Command(sql, conn, values).ExecuteNonQuery();
             }
         }
 
