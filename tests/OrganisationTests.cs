@@ -158,8 +158,11 @@ public class OrganisationTests(SiteFixture site)
         Insert("insert into garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId) values ('S01', '选张三', '男', '在职', '选销售部', @d), ('S02', '选张四', '男', '在职', '示例公司', 1), ('S03', '选张五', '男', '离职', '选销售部', @d)", dept);
         var staff = site.Sql("select id from garmerix_Staff where XingMing = '选张三'");
 
-        var client = await Picker("open_YuanGong_RSLiZhi.aspx", "张三", "value='" + staff + "|S01|选张三|男|", "选张四");
-        Assert.DoesNotContain("选张五", await client.Get("OpenWindows/open_YuanGong_RSLiZhi.aspx"));
+        var client = await SignInTests.SignIn(site);
+        await client.Get("OpenWindows/open_YuanGong_RSLiZhi.aspx");
+        Assert.Contains("value='" + staff + "|S01|选张三|男|", await client.Post("Button4", ("name", "选张")));
+        Assert.Contains("选张四", client.Html);
+        Assert.DoesNotContain("选张五", client.Html);
         Assert.DoesNotContain("选张四", await client.Post("Button4", ("name", ""), ("Unit", dept)));
         Assert.Contains("选张三", client.Html);
 
