@@ -14,18 +14,6 @@ public class DeskTests(SiteFixture site)
         return await SignInTests.SignIn(site, user, "admin");
     }
 
-    /// <summary>Inserts a row holding dates (the stand-in's triggers keep datetime columns in one text form).</summary>
-    private void Insert(string sql, params (string, object)[] parameters)
-    {
-        using var db = new SqliteConnection("Data Source=" + site.DbPath);
-        db.Open();
-        db.CreateFunction("tsql_dtnorm", (object value) => value);
-        var cmd = db.CreateCommand();
-        cmd.CommandText = sql;
-        foreach (var (name, value) in parameters) cmd.Parameters.AddWithValue(name, value);
-        cmd.ExecuteNonQuery();
-    }
-
     private static string Day(int days) => DateTime.Today.AddDays(days).ToString("yyyy-MM-dd HH:mm:ss");
 
     private static string Desk(string html) => Regex.Match(html, @"<span id=""Label"">.*?</span>", RegexOptions.Singleline).Value;
@@ -33,9 +21,9 @@ public class DeskTests(SiteFixture site)
     [Fact]
     public async Task DeskShowsTheRemindersOfTheAccountsModules()
     {
-        Insert("insert into garmerix_Staff (XingMing, ChuShengRiQi) values ('生日甲', @d)", ("@d", DateTime.Today.AddYears(-30).AddDays(3).ToString("yyyy-MM-dd HH:mm:ss")));
-        Insert("insert into garmerix_HtManage (XingMing, HeTongqxsj) values ('合同甲', @d)", ("@d", Day(5)));
-        Insert("insert into garmerix_HtManage (XingMing, HeTongqxsj) values ('合同乙', @d)", ("@d", Day(200)));
+        site.Sql("insert into garmerix_Staff (XingMing, ChuShengRiQi) values ('生日甲', @d)", ("@d", DateTime.Today.AddYears(-30).AddDays(3).ToString("yyyy-MM-dd HH:mm:ss")));
+        site.Sql("insert into garmerix_HtManage (XingMing, HeTongqxsj) values ('合同甲', @d)", ("@d", Day(5)));
+        site.Sql("insert into garmerix_HtManage (XingMing, HeTongqxsj) values ('合同乙', @d)", ("@d", Day(200)));
         var client = await SignInAs("desk1");
         site.Sql("insert into garmerix_DIYMould (Name, TiXing, LookMuch, Paixun, Username) values ('员工生日', 7, 5, 9001, 'desk1'), ('合同到期', 30, 5, 9002, 'desk1')");
 
@@ -51,7 +39,7 @@ public class DeskTests(SiteFixture site)
     [Fact]
     public async Task AddingMovingAndSettingModulesChangesTheDesk()
     {
-        Insert("insert into garmerix_Xz_ygbxgl (XingMing, ShiXiaoSj) values ('保险甲', @d), ('保险乙', @e)", ("@d", Day(2)), ("@e", Day(4)));
+        site.Sql("insert into garmerix_Xz_ygbxgl (XingMing, ShiXiaoSj) values ('保险甲', @d), ('保险乙', @e)", ("@d", Day(2)), ("@e", Day(4)));
         var client = await SignInAs("desk2");
         await client.Get("DIYMould/DIYMould.aspx");
         await client.Post("ImageButton1");
@@ -105,7 +93,7 @@ public class DeskTests(SiteFixture site)
     {
         var client = await SignInAs("desk5");
         foreach (var title in new[] { "消息一", "消息二" })
-            Insert("insert into garmerix_Messages (title, content, sendusername, sendrealname, acceptusername, acceptrealname, sfck, itimes) values (@t, '内容', 'admin', '系统管理员', 'desk5', 'desk5', '否', @d)",
+            site.Sql("insert into garmerix_Messages (title, content, sendusername, sendrealname, acceptusername, acceptrealname, sfck, itimes) values (@t, '内容', 'admin', '系统管理员', 'desk5', 'desk5', '否', @d)",
                 ("@t", title), ("@d", Day(0)));
 
         var desk = Desk(await client.Get("main_d.aspx"));
@@ -128,8 +116,8 @@ public class DeskTests(SiteFixture site)
     [Fact]
     public async Task MorePagesListAllTheItemsOfTheirInterval()
     {
-        Insert("insert into garmerix_HtManage (XingMing, HeTongqxsj) values ('到期丙', @a), ('到期丁', @b), ('到期戊', @c)", ("@a", Day(1)), ("@b", Day(20)), ("@c", Day(90)));
-        Insert("insert into garmerix_peoplezpjh (Title, Jhkssj) values ('招聘计划甲', @d)", ("@d", Day(6)));
+        site.Sql("insert into garmerix_HtManage (XingMing, HeTongqxsj) values ('到期丙', @a), ('到期丁', @b), ('到期戊', @c)", ("@a", Day(1)), ("@b", Day(20)), ("@c", Day(90)));
+        site.Sql("insert into garmerix_peoplezpjh (Title, Jhkssj) values ('招聘计划甲', @d)", ("@d", Day(6)));
         var client = await SignInAs("desk6");
         site.Sql("insert into garmerix_DIYMould (Name, TiXing, LookMuch, Paixun, Username) values ('合同到期', 30, 1, 9201, 'desk6'), ('招聘计划开始', 7, 4, 9202, 'desk6')");
         var desk = Desk(await client.Get("main_d.aspx"));
@@ -151,7 +139,7 @@ public class DeskTests(SiteFixture site)
     public async Task TrialPageRefusesOnceTheTrialIsOver()
     {
         System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
-        Insert("insert into TD_Sid (sid, sValidTime, iPrice, WPCONW_rReName, sCreateTime) values (0, @d, 0, '1', 'updatetime')", ("@d", Day(-30)));
+        site.Sql("insert into TD_Sid (sid, sValidTime, iPrice, WPCONW_rReName, sCreateTime) values (0, @d, 0, '1', 'updatetime')", ("@d", Day(-30)));
         var html = await new WebFormsClient(site).Get("DIYMould/syhtdq.aspx");
         Assert.Contains("location.replace('../public/ok.htm?t=sTryEnd')", html);
         Assert.DoesNotContain("t=syhtdq", html);

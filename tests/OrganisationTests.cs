@@ -8,18 +8,6 @@ public class OrganisationTests(SiteFixture site)
 {
     private long Id(string name) => (long)site.Sql("select id from garmerix_JiGou where JgName = @n", ("@n", name));
 
-    /// <summary>Inserts into a table with datetime columns, whose trigger calls the stand-in's tsql_dtnorm, given here as it is (no dates are written).</summary>
-    private void Insert(string sql, object dept)
-    {
-        using var db = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=" + site.DbPath);
-        db.Open();
-        db.CreateFunction("tsql_dtnorm", (object v) => v);
-        var cmd = db.CreateCommand();
-        cmd.CommandText = sql;
-        cmd.Parameters.AddWithValue("@d", dept);
-        cmd.ExecuteNonQuery();
-    }
-
     [Fact]
     public async Task AdministratorBuildsAndChangesTheDepartmentTree()
     {
@@ -76,7 +64,7 @@ public class OrganisationTests(SiteFixture site)
         await client.Get("JiGouManage/jgmain_add.aspx?ParentNodesID=" + cw);
         await client.Post("Button1", ("Name", "删会计组"), ("ParentNodesID", cw.ToString()));
         var kj = Id("删会计组");
-        Insert("insert into garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId) values ('D01', '删会计', '男', '在职', '删会计组', @d)", kj);
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId) values ('D01', '删会计', '男', '在职', '删会计组', @d)", ("@d", kj));
 
         await client.Get("JiGouManage/jgmain.aspx?id=" + cw);
         await client.Post("Button1");
@@ -138,7 +126,7 @@ public class OrganisationTests(SiteFixture site)
         var role = site.Sql("select id from garmerix_Respon where Name = '选部门经理'");
         await Picker("open_Respon.aspx", "经理", "value='" + role + "|选部门经理'", "选普通员工");
 
-        Insert("insert into garmerix_HtManage (HtBianHao, HtMc, XingMing, BuMenId, BuMen) values ('HT01', '选劳动合同', '选赵一', 1, '示例公司'), ('HT02', '选保密合同', '选钱二', 1, '示例公司')", 1);
+        site.Sql("insert into garmerix_HtManage (HtBianHao, HtMc, XingMing, BuMenId, BuMen) values ('HT01', '选劳动合同', '选赵一', 1, '示例公司'), ('HT02', '选保密合同', '选钱二', 1, '示例公司')", ("@d", 1));
         await Picker("open_HtManage.aspx", "赵一", "|HT01|选劳动合同|", "选保密合同");
 
         site.Sql("insert into garmerix_username (Username, Realname, BuMenId) values ('xuanzy', '选赵一', 1), ('xuanqe', '选钱二', 1)");
@@ -155,7 +143,7 @@ public class OrganisationTests(SiteFixture site)
         site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values ('选销售部', '选销售部', 1)");
         var dept = Id("选销售部").ToString();
         site.Sql("update garmerix_JiGou set QxString = ',1,' || id || ',' where id = @id", ("@id", dept));
-        Insert("insert into garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId) values ('S01', '选张三', '男', '在职', '选销售部', @d), ('S02', '选张四', '男', '在职', '示例公司', 1), ('S03', '选张五', '男', '离职', '选销售部', @d)", dept);
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, YgZhuangTai, YinPinBM, YinPinBMId) values ('S01', '选张三', '男', '在职', '选销售部', @d), ('S02', '选张四', '男', '在职', '示例公司', 1), ('S03', '选张五', '男', '离职', '选销售部', @d)", ("@d", dept));
         var staff = site.Sql("select id from garmerix_Staff where XingMing = '选张三'");
 
         var client = await SignInTests.SignIn(site);

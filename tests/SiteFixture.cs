@@ -55,11 +55,14 @@ public sealed class SiteFixture : IDisposable
         }
     }
 
-    /// <summary>Runs one statement on the database file and returns the first column of the first row.</summary>
+    /// <summary>Runs one statement on the database file and returns the first column of the first row.
+    /// The stand-in's triggers keep datetime columns in one text form through its function tsql_dtnorm;
+    /// here it passes a value on as it is, so dates are written as "yyyy-MM-dd HH:mm:ss".</summary>
     public object Sql(string sql, params (string, object)[] parameters)
     {
         using var db = new SqliteConnection("Data Source=" + DbPath);
         db.Open();
+        db.CreateFunction("tsql_dtnorm", (object value) => value);
         var cmd = db.CreateCommand();
         cmd.CommandText = sql;
         foreach (var (name, value) in parameters) cmd.Parameters.AddWithValue(name, value);

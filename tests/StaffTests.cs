@@ -6,22 +6,10 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class StaffTests(SiteFixture site)
 {
-    /// <summary>site.Sql for tables with datetime columns: their triggers call the stand-in's tsql_dtnorm.</summary>
-    private object Sql(string sql, params (string, object)[] parameters)
-    {
-        using var db = new SqliteConnection("Data Source=" + site.DbPath);
-        db.Open();
-        db.CreateFunction("tsql_dtnorm", (object v) => v);
-        var cmd = db.CreateCommand();
-        cmd.CommandText = sql;
-        foreach (var (name, value) in parameters) cmd.Parameters.AddWithValue(name, value);
-        return cmd.ExecuteScalar();
-    }
-
     /// <summary>Signs in as a personnel clerk with the administrator's rights (the sign-in tests count the administrator's own sign-ins).</summary>
     private async Task<WebFormsClient> SignIn()
     {
-        Sql("insert into garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, Respon, ResponQx) select 'renshi', Password, '人事专员', '人事专员', '是', StaffId, StaffNumer, Respon, ResponQx"
+        site.Sql("insert into garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, Respon, ResponQx) select 'renshi', Password, '人事专员', '人事专员', '是', StaffId, StaffNumer, Respon, ResponQx"
             + " from garmerix_username where Username = 'admin' and not exists (select 1 from garmerix_username where Username = 'renshi')");
         return await SignInTests.SignIn(site, "renshi", "admin");
     }
@@ -31,7 +19,7 @@ public class StaffTests(SiteFixture site)
     {
         site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values (@d, @d, 1)", ("@d", dept));
         var bm = (long)site.Sql("select max(id) from garmerix_JiGou");
-        Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', '在职', @d, @b, '职员', '科员')",
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu) values (@g, @n, '男', '110101199001010011', '在职', @d, @b, '职员', '科员')",
             ("@g", "G" + name), ("@n", name), ("@d", dept), ("@b", bm));
         return (bm, (long)site.Sql("select max(id) from garmerix_Staff"));
     }
@@ -56,7 +44,7 @@ public class StaffTests(SiteFixture site)
     public async Task StaffListSearchNarrowsTheRows()
     {
         var (bm, _) = Staff("查询部", "王查询");
-        Sql("insert into garmerix_Staff (GongHao, XingMing, YgZhuangTai, YinPinBMId) values ('G2', '赵其他', '在职', @b)", ("@b", bm));
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, YgZhuangTai, YinPinBMId) values ('G2', '赵其他', '在职', @b)", ("@b", bm));
         var client = await SignIn();
         var all = await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm);
         Assert.Contains("王查询", all);

@@ -17,6 +17,7 @@
 				<Nodes>
 					<asp:TreeNode Expanded="False" SelectAction="Expand" ImageUrl="~/images/menu/homepage.gif" Text="机构管理">
 						<asp:TreeNode ImageUrl="~/images/menu/homepage.gif" Text="<a href='JiGouManage/jgmain.aspx' target='rform' onclick='parent.UploadComplete();' >组织机构</a>" SelectAction="None"></asp:TreeNode>
+						<asp:TreeNode ImageUrl="~/images/menu/homepage.gif" Text="<a href='OpenWindows/jigou.aspx' onclick='parent.UploadComplete();' >机构树</a>" SelectAction="None"></asp:TreeNode>
 					</asp:TreeNode>
 					<asp:TreeNode Expanded="False" SelectAction="Expand" ImageUrl="~/images/menu/person_info.gif" Text="员工管理">
 						<asp:TreeNode ImageUrl="~/images/menu/person_info.gif" Text="<a href='HumanManage/ZZGL_bm.aspx' onclick='parent.UploadComplete();' >转正管理</a>" SelectAction="None"></asp:TreeNode>
