@@ -20,7 +20,7 @@
 						<asp:TreeNode ImageUrl="~/images/menu/homepage.gif" Text="<a href='OpenWindows/jigou.aspx' onclick='parent.UploadComplete();' >机构树</a>" SelectAction="None"></asp:TreeNode>
 					</asp:TreeNode>
 					<asp:TreeNode Expanded="False" SelectAction="Expand" ImageUrl="~/images/menu/person_info.gif" Text="员工管理">
-						<asp:TreeNode ImageUrl="~/images/menu/person_info.gif" Text="<a href='HumanManage/ZZGL_bm.aspx' onclick='parent.UploadComplete();' >转正管理</a>" SelectAction="None"></asp:TreeNode>
+						<asp:TreeNode ImageUrl="~/images/menu/person_info.gif" Text="<a href='HumanManage/ZZGL_bm.aspx' onclick='parent.UploadComplete();' >证照管理</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/person_info.gif" Text="<a href='HumanManage/YGJC_bm.aspx' onclick='parent.UploadComplete();' >员工奖惩</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/person_info.gif" Text="<a href='HumanManage/RSDiaoYong_bm.aspx' onclick='parent.UploadComplete();' >人事调动</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/person_info.gif" Text="<a href='HumanManage/RSFuZhi_bm.aspx' onclick='parent.UploadComplete();' >人事复职</a>" SelectAction="None"></asp:TreeNode>
@@ -48,8 +48,8 @@
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/RS_fx_fz_list.aspx' target='rform' onclick='parent.UploadComplete();' >复职记录</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Rs_fx_ld.aspx' target='rform' onclick='parent.UploadComplete();' >流动分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/YGJC_fx_lx.aspx' target='rform' onclick='parent.UploadComplete();' >奖惩类型分析</a>" SelectAction="None"></asp:TreeNode>
-						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/ZZGL_rqfx.aspx' target='rform' onclick='parent.UploadComplete();' >转正日期分析</a>" SelectAction="None"></asp:TreeNode>
-						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/ZZGL_rqfx_dq.aspx' target='rform' onclick='parent.UploadComplete();' >转正到期分析</a>" SelectAction="None"></asp:TreeNode>
+						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/ZZGL_rqfx.aspx' target='rform' onclick='parent.UploadComplete();' >证照日期分析</a>" SelectAction="None"></asp:TreeNode>
+						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/ZZGL_rqfx_dq.aspx' target='rform' onclick='parent.UploadComplete();' >证照到期分析</a>" SelectAction="None"></asp:TreeNode>
 					</asp:TreeNode>
 					<asp:TreeNode Expanded="False" SelectAction="Expand" ImageUrl="~/images/menu/finance.gif" Text="合同统计分析">
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_htnffx.aspx' target='rform' onclick='parent.UploadComplete();' >合同年份分析</a>" SelectAction="None"></asp:TreeNode>

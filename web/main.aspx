@@ -29,6 +29,7 @@
             <a href="Staffdivtable.aspx" target="leftFrame" onclick="UploadComplete();">员工自助</a>
             <a href="SystemManagetable.aspx" target="leftFrame" onclick="UploadComplete();">系统管理</a>
             <a href="main_d.aspx" target="rform">我的桌面</a>
+            <a href="SystemManage/SystemPassword.aspx" target="rform">修改密码</a>
         </td>
     </tr>
     </table>
