@@ -101,13 +101,14 @@ public class SystemManageTests(SiteFixture site)
     public async Task DictionaryValueIsAddedAndChanged()
     {
         var admin = await Admin();
-        Assert.Contains("岗位", await admin.Get("SystemManage/SysData_add.aspx?type=2"));
-        Assert.Contains("提交成功", await admin.Post("Button1", ("Name", "软件工程师")));
-        long id = (long)site.Sql("select id from garmerix_SysData where type = '2' and Name = '软件工程师'");
+        Assert.Contains("学历", await admin.Get("SystemManage/SysData_add.aspx?type=1"));
+        Assert.Contains("提交成功", await admin.Post("Button1", ("Name", "函授本科")));
+        long id = (long)site.Sql("select id from garmerix_SysData where type = '1' and Name = '函授本科'");
 
-        Assert.Contains("软件工程师", await admin.Get("SystemManage/SysData_update.aspx?type=2&id=" + id));
-        await admin.Post("Button1", ("Name", "高级软件工程师"));
-        Assert.Equal("高级软件工程师", site.Sql("select Name from garmerix_SysData where id = @id", ("@id", id)));
+        Assert.Contains("函授本科", await admin.Get("SystemManage/SysData_update.aspx?type=1&id=" + id));
+        await admin.Post("Button1", ("Name", "函授研究生"));
+        Assert.Equal("函授研究生", site.Sql("select Name from garmerix_SysData where id = @id", ("@id", id)));
+        Assert.Contains("<option value=\"函授研究生\">", await admin.Get("HumanManage/Staff_list_update.aspx?id=1"));
     }
 
     [Fact]
