@@ -22,8 +22,8 @@ namespace garmerix
             
             BindTheTree(TreeView1.Nodes, UserPerStr);
             // 菜单链接调用的脚本：在左边框架中打开单位通讯录的分类树和工资查询的年月树
-            ClientScript.RegisterClientScriptBlock(GetType(), "menu", "function openfrom1() { parent.UploadComplete(); location.href = 'Staffdiy/CompanyGroupAll_bm.aspx'; }\n" +
-                "function openfrom3() { parent.UploadComplete(); location.href = 'Staffdiy/gzcx_nf.aspx'; }\n", true);
+            ClientScript.RegisterClientScriptBlock(GetType(), "menu", MenuPage.OpenInMenu("openfrom1", "Staffdiy/CompanyGroupAll_bm.aspx") +
+                MenuPage.OpenInMenu("openfrom3", "Staffdiy/gzcx_nf.aspx"), true);
 
 
         }

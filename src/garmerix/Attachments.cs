@@ -39,7 +39,7 @@ namespace garmerix
         }
 
         /// <summary>
-        /// 附件的下载链接（查看页的“附件”一栏）
+        /// 附件的下载链接（查看页的“附件”一栏），经 file_down.aspx 下载
         /// </summary>
         public static string Links(string key)
         {
@@ -47,7 +47,7 @@ namespace garmerix
             fentatia.Public.Db List = new fentatia.Public.Db();
             System.Data.OleDb.OleDbDataReader files = List.GetList("select * from garmerix_fileupload where KeyField=?", key);
             while (files.Read())
-                links += "<a href=\"../" + files["NewName"] + "\" target=\"_blank\">" + List.TbToLb(files["Name"].ToString()) + "</a> ";
+                links += "<a href=\"../file_down.aspx?number=" + HttpUtility.UrlEncode(files["NewName"].ToString()) + "\" target=\"_blank\">" + List.TbToLb(files["Name"].ToString()) + "</a> ";
             files.Close();
             return links;
         }

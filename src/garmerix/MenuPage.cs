@@ -16,6 +16,8 @@ namespace garmerix
         protected TreeView TreeView9;
         protected HtmlForm form1;
 
+        fentatia.Public.Db List = new fentatia.Public.Db();
+
         /// <summary>
         /// 菜单链接调用的脚本函数
         /// </summary>
@@ -27,7 +29,7 @@ namespace garmerix
         /// <summary>
         /// 菜单链接函数：在内容框架（rform）中打开页面
         /// </summary>
-        protected static string OpenInContent(string function, string url)
+        public static string OpenInContent(string function, string url)
         {
             return "function " + function + "() { parent.UploadComplete(); parent.rform.location.href = '" + url + "'; }\n";
         }
@@ -35,7 +37,7 @@ namespace garmerix
         /// <summary>
         /// 菜单链接函数：在菜单所在的左边框架中打开部门树（*_bm.aspx），树的节点再在 rform 中打开列表
         /// </summary>
-        protected static string OpenInMenu(string function, string url)
+        public static string OpenInMenu(string function, string url)
         {
             return "function " + function + "() { parent.UploadComplete(); location.href = '" + url + "'; }\n";
         }
@@ -56,7 +58,7 @@ namespace garmerix
             int i = 0;
             while (i < Nds.Count)
             {
-                if (UserPerStr.IndexOf(Nds[i].Value) < 0)
+                if (!List.StrIFInStr(Nds[i].Value, UserPerStr))
                 {
                     Nds.Remove(Nds[i]);
                     i--;

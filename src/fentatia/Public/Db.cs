@@ -120,12 +120,7 @@ namespace fentatia.Public
         /// </summary>
         public object GetGrid_Pages_not(string sql, params object[] values)
         {
-            using (OleDbConnection conn = new OleDbConnection(ConnStr))
-            {
-                DataSet ds = new DataSet();
-                new OleDbDataAdapter(Command(sql, conn, values)).Fill(ds);
-                return ds.Tables[0].DefaultView;
-            }
+            return GetTable(sql, values).DefaultView;
         }
 
         /// <summary>
