@@ -6,14 +6,6 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class StaffTests(SiteFixture site)
 {
-    /// <summary>Signs in as a personnel clerk with the administrator's rights (the sign-in tests count the administrator's own sign-ins).</summary>
-    private async Task<WebFormsClient> SignIn()
-    {
-        site.Sql("insert into garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, Respon, ResponQx) select 'renshi', Password, '人事专员', '人事专员', '是', StaffId, StaffNumer, Respon, ResponQx"
-            + " from garmerix_username where Username = 'admin' and not exists (select 1 from garmerix_username where Username = 'renshi')");
-        return await SignInTests.SignIn(site, "renshi", "admin");
-    }
-
     /// <summary>A department under the seeded company and a staff member in it; returns (department id, staff id).</summary>
     private (long, long) Staff(string dept, string name)
     {
@@ -28,7 +20,7 @@ public class StaffTests(SiteFixture site)
     public async Task BrowseByDepartmentOpenRecordChangeAndSave()
     {
         var (bm, id) = Staff("档案部", "李档案");
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         Assert.Contains("ZZGLFrom_list.aspx?BuMenId=" + bm, await client.Get("HumanManage/ZZGL_bm.aspx"));
         Assert.Contains("李档案", await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm));
         Assert.Contains("Staff_list_update.aspx?id=" + id, client.Html);
@@ -45,7 +37,7 @@ public class StaffTests(SiteFixture site)
     {
         var (bm, _) = Staff("查询部", "王查询");
         site.Sql("insert into garmerix_Staff (GongHao, XingMing, YgZhuangTai, YinPinBMId) values ('G2', '赵其他', '在职', @b)", ("@b", bm));
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         var all = await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm);
         Assert.Contains("王查询", all);
         Assert.Contains("赵其他", all);
@@ -58,7 +50,7 @@ public class StaffTests(SiteFixture site)
     public async Task RewardOfAnAddedTypeIsListedForThePersonAndChangesAsEdited()
     {
         var (_, id) = Staff("奖惩部", "陈奖惩");
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/YGJC_type_add.aspx");
         await client.Post("Button1", ("name", "年度嘉奖"), ("type", "奖励"));
         Assert.Equal(1L, site.Sql("select type from garmerix_YGJCLX where Name='年度嘉奖'"));
@@ -83,7 +75,7 @@ public class StaffTests(SiteFixture site)
     [Fact]
     public async Task RewardTypeWithoutNameIsRefused()
     {
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/YGJC_type_add.aspx");
         await client.Post("Button1", ("name", ""), ("type", "惩罚"));
         Assert.Contains("类型名称不能为空", client.Html);
@@ -95,7 +87,7 @@ public class StaffTests(SiteFixture site)
     {
         var (_, id) = Staff("调出部", "周调动");
         var (to, _) = Staff("调入部", "吴同事");
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/RSDiaoYong_add.aspx?id=" + id);
         Assert.Contains("value=\"调出部\"", client.Html);
         await client.Post("Button1", ("Biaoti", "周调动调岗"), ("DiaoDongLX", "调岗"), ("DiaoDongSj", "2026-02-01"), ("BeiZhu", "<p>工作需要</p>"),
@@ -112,7 +104,7 @@ public class StaffTests(SiteFixture site)
     public async Task LeavingMovesToTheLeftListAndReinstatementBringsBack()
     {
         var (bm, id) = Staff("离职部", "孙离职");
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/Staff_list_show_yglz_add.aspx?Number=" + id);
         Assert.Contains("value=\"孙离职\"", client.Html);
         await client.Post("Button1", ("LiZhiSJ", "2026-03-01"), ("LiZhiLX", "辞职"), ("QuXiang", "深造"));
@@ -136,7 +128,7 @@ public class StaffTests(SiteFixture site)
     {
         var (_, id) = Staff("证照部", "郑证照");
         site.Sql("insert into garmerix_SysData (Name, type) values ('上岗证', '51')");
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/ZZGL_add.aspx?id=" + id);
         Assert.Contains("value=\"郑证照\"", client.Html);
         await client.Post("Button1", ("Leixing", "上岗证"), ("Bianhao", "ZZ-001"), ("Mingcheng", "电工上岗证"), ("XianZhi", "有"),
@@ -154,7 +146,7 @@ public class StaffTests(SiteFixture site)
     public async Task TitleIsRecordedAndChanged()
     {
         var (_, id) = Staff("职称部", "钱职称");
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/ZCGL_update.aspx?StaffId=" + id);
         Assert.Contains("value=\"钱职称\"", client.Html);
         await client.Post("Button1", ("ZhiCheng", "助理工程师"), ("ShiJian", "2026-04-01"), ("FangShi", "考评"));
@@ -175,7 +167,7 @@ public class StaffTests(SiteFixture site)
         var (bm, id) = Staff("短信部", "冯短信");
         site.Sql("update garmerix_JiGou set QxString = @q where id = @b", ("@q", ",1," + bm + ","), ("@b", bm));
         site.Sql("update garmerix_Staff set LianXIDianHua = '13800002222' where id = @id", ("@id", id));
-        var client = await SignIn();
+        var client = await SignInTests.SignIn(site);
         await client.Get("HumanManage/SMS_SEND.aspx");
         var node = System.Text.RegularExpressions.Regex.Match(client.Html, @"__doPostBack\(&#39;ListTreeView&#39;,&#39;([^&]*)&#39;\)[^>]*>\s*短信部").Groups[1].Value;
         await client.Post("x", ("__EVENTTARGET", "ListTreeView"), ("__EVENTARGUMENT", node));

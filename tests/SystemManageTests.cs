@@ -6,17 +6,9 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class SystemManageTests(SiteFixture site)
 {
-    /// <summary>Signs in as a second administrator (admin's password and codes), so that admin's own sign-in log stays as SignInTests expects.</summary>
-    private Task<WebFormsClient> Admin()
-    {
-        site.Sql("insert into garmerix_username (Username, Password, XingMing, Iflogin, StaffId, ResponQx) select 'xtgly', Password, '管理员', '是', StaffId, ResponQx " +
-            "from garmerix_username where Username = 'admin' and not exists (select 1 from garmerix_username where Username = 'xtgly')");
-        return SignInTests.SignIn(site, "xtgly", "admin");
-    }
-
     private async Task<WebFormsClient> AddAccount(string user, string password, string iflogin, string respon = "")
     {
-        var admin = await Admin();
+        var admin = await SignInTests.SignIn(site);
         await admin.Get("SystemManage/username_add.aspx");
         await admin.Post("Button1", ("Username", user), ("Password", password), ("XingMing", user + "姓名"), ("StaffId", "1"),
             ("Iflogin", iflogin), ("Respon", respon));
@@ -68,7 +60,7 @@ public class SystemManageTests(SiteFixture site)
         Assert.Equal("/main.aspx", (await SignInTests.SignIn(site, "sunqi", "new2")).Page.AbsolutePath);
 
         long id = (long)site.Sql("select id from garmerix_username where Username = 'sunqi'");
-        var admin = await Admin();
+        var admin = await SignInTests.SignIn(site);
         Assert.Contains("sunqi", await admin.Get("SystemManage/username_updateps.aspx?id=" + id));
         Assert.Contains("原密码错误", await admin.Post("Button1", ("oldPassword", "old1"), ("Password", "new3")));
         Assert.Contains("修改成功", await admin.Post("Button1", ("oldPassword", "new2"), ("Password", "new3")));
@@ -79,7 +71,7 @@ public class SystemManageTests(SiteFixture site)
     [Fact]
     public async Task RoleGetsCodesAndDepartmentsAndIsGivenToAnAccount()
     {
-        var admin = await Admin();
+        var admin = await SignInTests.SignIn(site);
         await admin.Get("SystemManage/Respon_add.aspx");
         Assert.Contains("hidePopWin", await admin.Post("Button1", ("Name", "考勤专员"), ("remark", "只管考勤")));
         long role = (long)site.Sql("select id from garmerix_Respon where Name = '考勤专员'");
@@ -100,7 +92,7 @@ public class SystemManageTests(SiteFixture site)
     [Fact]
     public async Task DictionaryValueIsAddedAndChanged()
     {
-        var admin = await Admin();
+        var admin = await SignInTests.SignIn(site);
         Assert.Contains("学历", await admin.Get("SystemManage/SysData_add.aspx?type=1"));
         Assert.Contains("提交成功", await admin.Post("Button1", ("Name", "函授本科")));
         long id = (long)site.Sql("select id from garmerix_SysData where type = '1' and Name = '函授本科'");
@@ -114,7 +106,7 @@ public class SystemManageTests(SiteFixture site)
     [Fact]
     public async Task AttachmentKeyIsSet()
     {
-        var admin = await Admin();
+        var admin = await SignInTests.SignIn(site);
         Assert.Contains(".xlsx", await admin.Get("SystemManage/FjKey.aspx"));
         Assert.Contains("提交成功", await admin.Post("Button1", ("content", ".doc.pdf.txt")));
         Assert.Equal(".doc.pdf.txt", site.Sql("select content from garmerix_FjKey"));
@@ -124,7 +116,7 @@ public class SystemManageTests(SiteFixture site)
     [Fact]
     public async Task DatabaseIsBackedUpListedAndRestored()
     {
-        var admin = await Admin();
+        var admin = await SignInTests.SignIn(site);
         await admin.Get("SystemManage/DataBackBf.aspx");
         Assert.Contains("备份成功", await admin.Post("Button1"));
         string name = (string)site.Sql("select DataName from garmerix_DataBackList order by Settimes desc limit 1");
