@@ -1285,30 +1285,45 @@ CREATE TABLE tb_TrainClass (
     TrainClassidxuhao int
 )
 GO
--- tb_TrainJg_Result: training result / trainee evaluation header (培训结果)
+-- tb_TrainJg_Result: training lecturers (培训讲师); columns in the order Training.SetSave writes them (XingBie: 0 男, 1 女; MyID: the adding account)
 CREATE TABLE tb_TrainJg_Result (
     ResultID int identity(1,1) primary key,
-    BeiZhu ntext,
+    XingMing nvarchar(50),
+    XingBie int,
+    SheHuiTX nvarchar(50),
+    LianXiDH nvarchar(50),
     Email nvarchar(100),
     JiGouMC nvarchar(50),
-    LianXiDH nvarchar(50),
-    SheHuiTX nvarchar(50),
-    XingBie int,
-    XingMing nvarchar(50)
+    BeiZhu ntext,
+    MyID int
 )
 GO
--- tb_TrainJg_ResultDateJS: training result details (selected courses/lessons)
+-- tb_TrainJg_ResultDateJS: a lecturer's institution (ResultRef = tb_TrainJI_Gradation.JID, RefMC its name; ResultID the lecturer); columns in the order Training.SetSave writes them
 CREATE TABLE tb_TrainJg_ResultDateJS (
+    ResultRef int,
+    RefMC nvarchar(100),
     ResultID int,
-    ResultRef int
+    ResultMC nvarchar(50),
+    BeiZhu1 nvarchar(50),
+    BeiZhu2 nvarchar(50),
+    BeiZhu3 nvarchar(50),
+    MyID int
 )
 GO
--- tb_TrainJI_Gradation: training institutions (培训机构)
+-- tb_TrainJI_Gradation: training institutions (培训机构); MyID: the adding account, ShowID 0: shown
 CREATE TABLE tb_TrainJI_Gradation (
-    JID int,
+    JID int identity(1,1) primary key,
     JiGouMC nvarchar(50),
+    LianXiRen nvarchar(50),
+    LianXiDH nvarchar(50),
+    WangZhi nvarchar(100),
+    Email nvarchar(100),
+    JieShao ntext,
+    PeiXunJJ ntext,
+    BeiJing ntext,
+    BeiZhu ntext,
     MyID int,
-    ShowID int
+    ShowID int default 0
 )
 GO
 -- tb_Unit: units (单位) for selection lists

@@ -53,7 +53,7 @@ namespace garmerix.TrainManage
 			{
 				for(int i=0;i<ds.Tables[0].Rows.Count;i++)
 				{
-					showjg += "  <td width=\"45%\" height=\"25\" align=\"left\"> <INPUT  name=\"lesson_name"+ds.Tables[0].Rows[i]["JID"]+"\" maxlength=\"100\" type=\"radio\" value=\"low\">"+ds.Tables[0].Rows[i]["JiGouMC"]+"</td>";
+					showjg += "  <td width=\"45%\" height=\"25\" align=\"left\"> <INPUT  id=\"lesson_name"+ds.Tables[0].Rows[i]["JID"]+"\" name=\"lesson_name\" maxlength=\"100\" type=\"radio\" value=\""+ds.Tables[0].Rows[i]["JID"]+"\">"+ds.Tables[0].Rows[i]["JiGouMC"]+"</td>";
 					showjg += "</tr>";
 				}
 			}

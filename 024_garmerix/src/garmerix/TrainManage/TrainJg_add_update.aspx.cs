@@ -18,7 +18,7 @@ namespace garmerix.TrainManage
         /// </summary>
         protected void Button1_Click(object sender, EventArgs e)
         {
-        
+            SaveJs();
         }
     }
 }

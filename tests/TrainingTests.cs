@@ -1,0 +1,47 @@
+using Xunit;
+
+namespace Garmerix.Tests;
+
+[Collection("site")]
+public class TrainingTests(SiteFixture site)
+{
+    [Fact]
+    public async Task InstitutionWithATrainerIsAddedChangedListedAndExported()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("TrainManage/TrainJg.aspx");
+        await client.Post("Button2", ("JiGouMC", "星火培训中心"), ("LianXiRen", "孙联系"), ("LianXiDH", "010-1111"));
+        var jid = site.Sql("select JID from tb_TrainJI_Gradation where JiGouMC='星火培训中心'");
+        Assert.Contains("星火培训中心", await client.Get("TrainManage/TrainJg.aspx"));
+
+        await client.Get("TrainManage/TrainJg.aspx?id=" + jid);
+        Assert.Contains("value=\"孙联系\"", client.Html);
+        await client.Post("Button2", ("JiGouMC", "星火培训中心"), ("LianXiRen", "孙联系"), ("LianXiDH", "010-2222"));
+        Assert.Contains("010-2222", await client.Get("TrainManage/TrainJg.aspx"));
+
+        await client.Get("TrainManage/TrainJg_add_update.aspx");
+        Assert.Contains("value=\"" + jid + "\">星火培训中心", client.Html);
+        await client.Post("Button1", ("XingMing", "周讲师"), ("XingBie", "女"), ("SheHuiTX", "讲师"), ("lesson_name", jid.ToString()));
+        var rid = site.Sql("select ResultID from tb_TrainJg_Result where XingMing='周讲师'");
+        Assert.Contains("周讲师", await client.Get("TrainManage/TrainJg_show.aspx?id=" + jid));
+        Assert.Contains("TrainJg_js_update.aspx?ID=" + rid, await client.Get("TrainManage/TrainJg_js.aspx"));
+
+        await client.Get("TrainManage/TrainJg_js_update.aspx?ID=" + rid);
+        Assert.Contains("value=\"周讲师\"", client.Html);
+        await client.Post("Button1", ("XingMing", "周讲师"), ("XingBie", "女"), ("SheHuiTX", "教授"), ("lesson_name", jid.ToString()));
+        Assert.Contains("教授", await client.Get("TrainManage/TrainJg_add_show.aspx?ResultID=" + rid));
+        var export = await client.Get("TrainManage/TrainJg_add_dc.aspx?id=" + jid);
+        Assert.Contains("星火培训中心", export);
+        Assert.Contains("教授", export);
+    }
+
+    [Fact]
+    public async Task InstitutionWithoutNameIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("TrainManage/TrainJg.aspx");
+        await client.Post("Button2", ("JiGouMC", " "), ("LianXiRen", "无名"));
+        Assert.Contains("机构名称不能为空", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from tb_TrainJI_Gradation where LianXiRen='无名'"));
+    }
+}

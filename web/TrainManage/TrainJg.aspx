@@ -1,0 +1,76 @@
+<%@ Page Language="C#" Inherits="garmerix.TrainManage.TrainJg" EnableEventValidation="false" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1">培训机构 <a href="TrainJg_js.aspx">培训讲师</a> <a href="TrainJg_add_dc.aspx">导出讲师</a></td></tr>
+      <tr><td>
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
+            PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
+            OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
+            <PagerSettings Visible="False" />
+            <Columns>
+                <asp:BoundField DataField="JiGouMC" HeaderText="机构名称" SortExpression="JiGouMC" />
+                <asp:BoundField DataField="LianXiRen" HeaderText="联系人" SortExpression="LianXiRen" />
+                <asp:BoundField DataField="LianXiDH" HeaderText="联系电话" />
+                <asp:BoundField DataField="Email" HeaderText="Email" />
+                <asp:TemplateField HeaderText="相关操作">
+                    <ItemTemplate>
+                        <asp:Label ID="WFNId" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "id")) %>'></asp:Label>
+                        <asp:Label ID="Label2" runat="server"></asp:Label>
+                    </ItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+      </td></tr>
+      <tr><td>
+        <asp:LinkButton ID="btnFirst" runat="server" OnClick="PagerButtonClick">首页</asp:LinkButton>
+        <asp:LinkButton ID="btnPrev" runat="server" OnClick="PagerButtonClick">上一页</asp:LinkButton>
+        <asp:LinkButton ID="btnNext" runat="server" OnClick="PagerButtonClick">下一页</asp:LinkButton>
+        <asp:LinkButton ID="btnLast" runat="server" OnClick="PagerButtonClick">尾页</asp:LinkButton>
+        页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click1" Text="跳转" />
+        共有<font color=red><%=garmerix.TrainManage.TrainJg.CountsLabel%></font>条数据
+        当前为第<font color=red><%=garmerix.TrainManage.TrainJg.CurrentlyPageLabel%></font>页
+        共<font color=red><%=garmerix.TrainManage.TrainJg.AllPageLabel%></font>页
+      </td></tr>
+    </table>
+    <table width="100%">
+      <tr><td class="table1" colspan="4">新增/修改机构</td></tr>
+      <tr>
+        <td>机构名称</td><td><asp:TextBox ID="JiGouMC" runat="server" Width="90%"></asp:TextBox></td>
+        <td>联系人</td><td><asp:TextBox ID="LianXiRen" runat="server" Width="90%"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td>联系电话</td><td><asp:TextBox ID="LianXiDH" runat="server" Width="90%"></asp:TextBox></td>
+        <td>Email</td><td><asp:TextBox ID="Email" runat="server" Width="90%"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td>网址</td><td colspan="3"><asp:TextBox ID="WangZhi" runat="server" Width="95%"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td>机构介绍</td><td colspan="3"><asp:TextBox ID="JieShao" runat="server" TextMode="MultiLine" Width="95%" Height="50px"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td>培训简介</td><td colspan="3"><asp:TextBox ID="PeiXunJJ" runat="server" TextMode="MultiLine" Width="95%" Height="50px"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td>机构背景</td><td colspan="3"><asp:TextBox ID="BeiJing" runat="server" TextMode="MultiLine" Width="95%" Height="50px"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td>备注</td><td colspan="3"><asp:TextBox ID="BeiZhu" runat="server" TextMode="MultiLine" Width="95%" Height="50px"></asp:TextBox></td>
+      </tr>
+      <tr>
+        <td colspan="4" align="center"><asp:Button ID="Button2" runat="server" Text="确 定" CssClass="button_blue" OnClick="Button2_Click" /></td>
+      </tr>
+    </table>
+    </form>
+</body>
+</html>
