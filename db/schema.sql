@@ -716,6 +716,16 @@ CREATE TABLE garmerix_TrainJx_yg (
     XingMing nvarchar(50)
 )
 GO
+-- garmerix_TrainKj: training courseware (培训课件): name, category, content, attachment, remark
+CREATE TABLE garmerix_TrainKj (
+    ID int identity(1,1) primary key,
+    KeJianMC nvarchar(100),
+    KeJianLB nvarchar(50),
+    d_content ntext,
+    fujian nvarchar(255),
+    Beizhu ntext
+)
+GO
 -- garmerix_username: login accounts (用户); id and Number..Remark added from the fields of the account form (025 username_add.aspx)
 CREATE TABLE garmerix_username (
     id int identity(1,1) primary key,

@@ -36,6 +36,29 @@ public class TrainingTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task CoursewareIsAddedFromTheMenuListedAndShown()
+    {
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("'TrainManage/trainkj.aspx?Master='", await client.Get("TrainManagetable.aspx"));
+        await client.Get("TrainManage/trainkj.aspx?Master=");
+        await client.Post("ImageButton1");
+        Assert.Contains("UpdateTrainKJ.aspx?method=Add", client.Page.ToString());
+        await client.Post("Button1", ("KeJianMC", "安全生产课件"), ("KeJianLB", "安全"), ("d_content", "第一章消防"));
+        Assert.Contains("安全生产课件", client.Html);
+
+        await client.Post("ImageButton6", ("GridView1$ctl02$CheckSelect", "on"));
+        Assert.Contains("TrainKj_show.aspx", client.Page.ToString());
+        Assert.Contains("第一章消防", client.Html);
+    }
+
+    [Fact]
+    public async Task CoursewareIsOnlyListedWithItsMasterParameter()
+    {
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("你的权限不够", await client.Get("TrainManage/trainkj.aspx"));
+    }
+
+    [Fact]
     public async Task InstitutionWithoutNameIsRefused()
     {
         var client = await SignInTests.SignIn(site);
