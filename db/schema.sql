@@ -726,6 +726,68 @@ CREATE TABLE garmerix_TrainKj (
     Beizhu ntext
 )
 GO
+-- garmerix_TrainPlan: training plans (培训计划); Bianhao: plan number, the key its change page saves by
+CREATE TABLE garmerix_TrainPlan (
+    id int identity(1,1) primary key,
+    Bianhao nvarchar(50),
+    Mingcheng nvarchar(100),
+    Kaishi datetime,
+    Jieshu datetime,
+    PeixunLX nvarchar(50),
+    PeixunFS nvarchar(50),
+    Nianfen nvarchar(50),
+    PeixunDD nvarchar(100),
+    Zhuciren nvarchar(50),
+    Jiluren nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    PeixunMB ntext,
+    PeixunNR ntext,
+    PeixunFY nvarchar(50),
+    ZixunFy nvarchar(50),
+    QitaFY nvarchar(50),
+    FeiYongZJ nvarchar(50),
+    PeiXunFY1 nvarchar(50),
+    ZixunFY1 nvarchar(50),
+    QiTaFY1 nvarchar(50),
+    FeiYongZJ1 nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan_kc: a training plan's courses (培训课程); Jiluren..DanWeiId: who added the row
+CREATE TABLE garmerix_TrainPlan_kc (
+    ID int identity(1,1) primary key,
+    PlanId int,
+    KeChengMC nvarchar(100),
+    KaiShiRQ datetime,
+    JieZhiRQ datetime,
+    PeiXunKJ nvarchar(100),
+    PeiXunKJID nvarchar(50),
+    JiangShi nvarchar(50),
+    JiangShiID nvarchar(50),
+    SouKeFS nvarchar(50),
+    PeiXunFF nvarchar(50),
+    BeiZhu ntext,
+    Jiluren nvarchar(50),
+    JilurenId nvarchar(50),
+    DanWei nvarchar(50),
+    DanWeiId nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan_yg: a training plan's trainees (培训学员); Jiluren..DanWeiId: who added the row
+CREATE TABLE garmerix_TrainPlan_yg (
+    ID int identity(1,1) primary key,
+    PlanId int,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    BuMen nvarchar(50),
+    Jiluren nvarchar(50),
+    JilurenId nvarchar(50),
+    DanWei nvarchar(50),
+    DanWeiId nvarchar(50)
+)
+GO
 -- garmerix_username: login accounts (用户); id and Number..Remark added from the fields of the account form (025 username_add.aspx)
 CREATE TABLE garmerix_username (
     id int identity(1,1) primary key,

@@ -59,6 +59,57 @@ public class TrainingTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task PlanWithATraineeAndACourseIsMadeChangedShownAndItsTraineesExported()
+    {
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, YinPinBM, YgZhuangTai) values ('PX001', '钱学员', '男', '生产部', '在职')");
+        site.Sql("insert into garmerix_SysData (Name, type) values ('2026', '31')");
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("TrainManage/TrainPlan.aspx", await client.Get("TrainManagetable.aspx"));
+        await client.Get("TrainManage/TrainPlan_add.aspx");
+        await client.Post("Button2", ("Bianhao", "PX-01"), ("Mingcheng", "入职培训"), ("Kaishi", "2026-03-01"), ("Jieshu", "2026-03-05"), ("Nianfen", "2026"));
+        var id = site.Sql("select id from garmerix_TrainPlan where Bianhao='PX-01'");
+        Assert.Contains("TrainPlan_update.aspx?ID=" + id, client.Html);
+        Assert.Contains("TrainPlan_show.aspx?ID=" + id, await client.Get("TrainManage/TrainPlan.aspx"));
+
+        await client.Get("TrainManage/TrainPlan_update.aspx?ID=" + id);
+        Assert.Contains("value=\"入职培训\"", client.Html);
+        await client.Post("x", ("__EVENTTARGET", "LinkButton1"));
+        await client.Post("x", ("__EVENTTARGET", "LinkButton3"));
+        var yg = site.Sql("select ID from garmerix_TrainPlan_yg where PlanId=@p", ("@p", id));
+        var kc = site.Sql("select ID from garmerix_TrainPlan_kc where PlanId=@p", ("@p", id));
+        await client.Get("TrainManage/TrainPlan_update_stu.aspx?ID=" + yg);
+        await client.Post("Button1", ("StaffNumer", "PX001"));
+        await client.Get("TrainManage/TrainPlan_kc_update.aspx?ID=" + kc);
+        await client.Post("Button1", ("KeChengMC", "企业文化"), ("KaiShiRQ", "2026-03-01"), ("JieZhiRQ", "2026-03-02"), ("JiangShi", "吴讲师"));
+
+        await client.Get("TrainManage/TrainPlan_update.aspx?ID=" + id);
+        Assert.Contains("钱学员", client.Html);
+        Assert.Contains("企业文化", client.Html);
+        await client.Post("Button2", ("Bianhao", "PX-01"), ("Mingcheng", "新员工入职培训"), ("Kaishi", "2026-03-01"), ("Jieshu", "2026-03-06"), ("Nianfen", "2026"));
+        Assert.Contains("修改成功", client.Html);
+        var show = await client.Get("TrainManage/TrainPlan_show.aspx?ID=" + id);
+        Assert.Contains("新员工入职培训", show);
+        Assert.Contains("钱学员", show);
+        Assert.Contains("吴讲师", show);
+        var export = await client.Get("TrainManage/TrainPlan_yg_dc.aspx?ID=" + id);
+        Assert.Contains("PX001", export);
+        Assert.Contains("新员工入职培训", export);
+    }
+
+    [Fact]
+    public async Task PlanWithoutNameOrEndingBeforeItsStartIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("TrainManage/TrainPlan_add.aspx");
+        await client.Post("Button2", ("Bianhao", "PX-02"), ("Mingcheng", ""), ("Kaishi", "2026-03-01"), ("Jieshu", "2026-03-05"));
+        Assert.Contains("计划编号和培训名称不能为空", client.Html);
+        await client.Get("TrainManage/TrainPlan_add.aspx");
+        await client.Post("Button2", ("Bianhao", "PX-02"), ("Mingcheng", "倒序计划"), ("Kaishi", "2026-03-05"), ("Jieshu", "2026-03-01"));
+        Assert.Contains("培训结束时间不能早于开始时间", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_TrainPlan where Bianhao='PX-02'"));
+    }
+
+    [Fact]
     public async Task InstitutionWithoutNameIsRefused()
     {
         var client = await SignInTests.SignIn(site);

@@ -12,7 +12,8 @@ namespace garmerix
         {
             get
             {
-                return OpenInMenu("openfrom2", "TrainManage/TrainKq_bm.aspx") +
+                return OpenInContent("openfrom1", "TrainManage/TrainPlan.aspx") +
+                    OpenInMenu("openfrom2", "TrainManage/TrainKq_bm.aspx") +
                     OpenInContent("openfrom3", "TrainManage/TrainXy.aspx");
             }
         }

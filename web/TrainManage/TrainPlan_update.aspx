@@ -28,7 +28,7 @@
 
         <asp:TextBox ID="PeixunFS" runat="server" Width="80%"></asp:TextBox>
 
-        <asp:DropDownList ID="Nianfen" runat="server" Width="95%"></asp:DropDownList>
+        <asp:DropDownList ID="Nianfen" runat="server" Width="95%" DataSourceID="SqlDataSource2" DataTextField="Name" DataValueField="Name" AppendDataBoundItems="true"><asp:ListItem Value=""></asp:ListItem></asp:DropDownList>
 
         <asp:TextBox ID="PeixunDD" runat="server" Width="95%"></asp:TextBox>
 
@@ -42,7 +42,7 @@
 
         <asp:TextBox ID="PeixunNR" runat="server" Height="51px" TextMode="MultiLine" Width="95%"></asp:TextBox>
 
-                                    <asp:LinkButton ID="LinkButton1" runat="server">新增员工</asp:LinkButton>
+                                    <asp:LinkButton ID="LinkButton1" runat="server" OnClick="LinkButton1_Click">新增员工</asp:LinkButton>
                                     
                                     <img src="../images/menu/folder.gif" />
                                     <asp:LinkButton ID="LinkButton2" runat="server">导出员工</asp:LinkButton>
@@ -72,7 +72,7 @@
                                             </asp:BoundField>
                                             <asp:TemplateField HeaderText="相关操作">
                                                 <ItemTemplate>
-<asp:LinkButton ID="Xiugai" runat="server" CommandName="Xiugai" CommandArgument='<%# Eval("ID") %>'>修改</asp:LinkButton>&nbsp;&nbsp;<asp:LinkButton ID="ShanChu" runat="server" CommandName="ShanChu" CommandArgument='<%# Eval("ID") %>'>删除</asp:LinkButton> <asp:Label ID="rowid" runat="server" Visible="False" Width="0px" Text='<%# Eval("id") %>'></asp:Label>
+<asp:LinkButton ID="Xiugai" runat="server" CommandName="Xiugai" CommandArgument='<%# Eval("ID") %>'>修改</asp:LinkButton>&nbsp;&nbsp;<asp:LinkButton ID="shanchu" runat="server" CommandName="ShanChu" CommandArgument='<%# Eval("ID") %>'>删除</asp:LinkButton> <asp:Label ID="rowid" runat="server" Visible="False" Width="0px" Text='<%# Eval("id") %>'></asp:Label>
                                                 </ItemTemplate>
                                                 <HeaderStyle CssClass="newtitle" ForeColor="White" Width="100px" Wrap="False" />
                                                 <ItemStyle HorizontalAlign="Center" Width="100px" Wrap="False" />
@@ -85,7 +85,7 @@
                                         <AlternatingRowStyle BackColor="#E6EDF7" />
                                     </asp:GridView>
 
-                                    <asp:LinkButton ID="LinkButton3" runat="server">新增课程</asp:LinkButton>
+                                    <asp:LinkButton ID="LinkButton3" runat="server" OnClick="LinkButton3_Click">新增课程</asp:LinkButton>
                                     
                                     <img src="../images/menu/folder.gif" />
                                     <asp:LinkButton ID="LinkButton4" runat="server">导出课程</asp:LinkButton>
@@ -119,7 +119,7 @@
                                             </asp:BoundField>
                                             <asp:TemplateField HeaderText="相关操作">
                                                 <ItemTemplate>
-<asp:LinkButton ID="Xiugai" runat="server" CommandName="Xiugai" CommandArgument='<%# Eval("ID") %>'>修改</asp:LinkButton>&nbsp;&nbsp;<asp:LinkButton ID="ShanChu" runat="server" CommandName="ShanChu" CommandArgument='<%# Eval("ID") %>'>删除</asp:LinkButton> <asp:Label ID="rowid" runat="server" Visible="False" Width="0px" Text='<%# Eval("id") %>'></asp:Label>
+<asp:LinkButton ID="Xiugai" runat="server" CommandName="Xiugai" CommandArgument='<%# Eval("ID") %>'>修改</asp:LinkButton>&nbsp;&nbsp;<asp:LinkButton ID="shanchu" runat="server" CommandName="ShanChu" CommandArgument='<%# Eval("ID") %>'>删除</asp:LinkButton> <asp:Label ID="rowid" runat="server" Visible="False" Width="0px" Text='<%# Eval("id") %>'></asp:Label>
                                                 </ItemTemplate>
                                                 <HeaderStyle CssClass="newtitle" ForeColor="White" Width="100px" Wrap="False" />
                                                 <ItemStyle HorizontalAlign="Center" Width="100px" Wrap="False" />
@@ -155,6 +155,13 @@
 <asp:TextBox ID="Number" runat="server" style="DISPLAY: none"></asp:TextBox>
 
 <asp:TextBox ID="BuMenId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+<asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionString %>" SelectCommand="select ID,XingMing,XingBie,BuMen from garmerix_TrainPlan_yg where PlanId=@ID order by ID">
+    <SelectParameters><asp:QueryStringParameter Name="ID" QueryStringField="ID" /></SelectParameters>
+</asp:SqlDataSource>
+<asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionString %>" SelectCommand="select Name from garmerix_SysData where type='31' order by id"></asp:SqlDataSource>
+<asp:SqlDataSource ID="SqlDataSource4" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionString %>" SelectCommand="select ID,KeChengMC,KaiShiRQ,JieZhiRQ,JiangShi from garmerix_TrainPlan_kc where PlanId=@ID order by ID">
+    <SelectParameters><asp:QueryStringParameter Name="ID" QueryStringField="ID" /></SelectParameters>
+</asp:SqlDataSource>
     </form>
 </body>
 </html>

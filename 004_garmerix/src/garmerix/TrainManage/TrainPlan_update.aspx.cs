@@ -16,7 +16,7 @@ namespace garmerix.TrainManage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["User_ID"] == null || Convert.ToInt32(Session["User_ID"]) == 12)
+            if (Session["myid"] == null || Convert.ToInt32(Session["myid"]) == 12)
             {
                 Response.Write("<script>alert('您没有登陆,请重新登陆!');history.go(-1);top.location='../index.aspx';</script>");
                 return;
@@ -115,7 +115,7 @@ namespace garmerix.TrainManage
                 this.Jieshu.Text = Jieshu;
                 this.PeixunLX.Text = PeixunLX;
                 this.PeixunFS.Text = PeixunFS;
-                this.Nianfen.SelectedIndex = Convert.ToInt32(Nianfen);
+                this.Nianfen.SelectedValue = Nianfen;
                 this.PeixunDD.Text = PeixunDD;
                 this.Zhuciren.Text = Zhuciren;
                 this.Jiluren.Text = Jiluren;
@@ -151,7 +151,7 @@ namespace garmerix.TrainManage
         #region 新增员工按钮
         protected void LinkButton1_Click(object sender, EventArgs e)
         {
-            Lib.cls_planinfo.Save_PlanInfo_stu(Convert.ToInt32(Request.QueryString["ID"]), Session["User_XingMing"].ToString(), Session["User_ID"].ToString(), Session["DanWei"].ToString(), Session["DanWeiID"].ToString());
+            Lib.cls_planinfo.Save_PlanInfo_stu(Convert.ToInt32(Request.QueryString["ID"]), Session["realname"].ToString(), Session["myid"].ToString(), Session["DanWei"].ToString(), Session["DanWeiID"].ToString());
             this.GridView1.DataSourceID = "SqlDataSource1";
             this.GridView1.DataBind();
         }
@@ -348,7 +348,7 @@ namespace garmerix.TrainManage
         #region 新增课程按钮
         protected void LinkButton3_Click(object sender, EventArgs e)
         {
-            Lib.cls_planinfo.Save_PlanInfo_co(Convert.ToInt32(Request.QueryString["ID"]), Session["User_XingMing"].ToString(), Session["User_ID"].ToString(), Session["DanWei"].ToString(), Session["DanWeiID"].ToString());
+            Lib.cls_planinfo.Save_PlanInfo_co(Convert.ToInt32(Request.QueryString["ID"]), Session["realname"].ToString(), Session["myid"].ToString(), Session["DanWei"].ToString(), Session["DanWeiID"].ToString());
             this.GridView2.DataSourceID = "SqlDataSource4";
             this.GridView2.DataBind();
         }
@@ -454,7 +454,7 @@ namespace garmerix.TrainManage
             if (e.CommandName == "Xiugai")
             {
                 int id = Convert.ToInt32(e.CommandArgument);
-                Response.Redirect("TrainPlan_update_co.aspx?ID=" + id, true);
+                Response.Redirect("TrainPlan_kc_update.aspx?ID=" + id, true);
             }
             else if (e.CommandName == "ShanChu")
             {
