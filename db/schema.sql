@@ -702,9 +702,11 @@ CREATE TABLE garmerix_SysFieldDIYAdd (
     PaiXun int
 )
 GO
--- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工)
+-- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工); KqId: the attendance record (garmerix_TrainKq) the row belongs to, ChuQinZK: attendance
 CREATE TABLE garmerix_TrainJx_yg (
     id int identity(1,1) primary key,
+    KqId int,
+    ChuQinZK nvarchar(20),
     BeiZhu ntext,
     BuMen nvarchar(50),
     KaoPingQk nvarchar(20),
@@ -724,6 +726,16 @@ CREATE TABLE garmerix_TrainKj (
     d_content ntext,
     fujian nvarchar(255),
     Beizhu ntext
+)
+GO
+-- garmerix_TrainKq: attendance records of a training plan (培训考勤): plan, time, course
+CREATE TABLE garmerix_TrainKq (
+    ID int identity(1,1) primary key,
+    PeiXunJhId int,
+    PeiXunJH nvarchar(100),
+    KqShijian datetime,
+    Kecheng nvarchar(100),
+    KechengId nvarchar(50)
 )
 GO
 -- garmerix_TrainPlan: training plans (培训计划); Bianhao: plan number, the key its change page saves by

@@ -110,6 +110,35 @@ public class TrainingTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task AttendanceOfAPlansTraineesIsRecordedChangedAndListed()
+    {
+        site.Sql("insert into garmerix_TrainPlan (Bianhao, Mingcheng, Kaishi, Jieshu) values ('KQ-01', '消防培训', '2026-04-01', '2026-04-02')");
+        var plan = site.Sql("select id from garmerix_TrainPlan where Bianhao='KQ-01'");
+        site.Sql("insert into garmerix_TrainPlan_yg (PlanId, StaffId, StaffNumer, XingMing, XingBie, BuMen) values (@p, 901, 'KQ901', '孙出勤', '女', '安全部')", ("@p", plan));
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("TrainManage/TrainKq_kqjl.aspx", await client.Get("TrainManagetable.aspx"));
+        Assert.Contains("TrainKq_kqjl.aspx?id=" + plan, await client.Get("TrainManage/TrainPlan.aspx"));
+        await client.Get("TrainManage/TrainKq_kqjl.aspx?id=" + plan);
+        await client.Post("ImageButton1");
+        Assert.Contains("value=\"消防培训\"", client.Html);
+        await client.Post("Button2", ("PeiXunJH", "消防培训"), ("KqShijian", "2026-04-01 09:00"), ("Kecheng", "灭火器使用"));
+        var kq = site.Sql("select ID from garmerix_TrainKq where PeiXunJhId=@p", ("@p", plan));
+        Assert.Contains("TrainKq_kqjl_update.aspx?PeiXunJhId=" + plan + "&ID=" + kq, client.Html);
+        var row = site.Sql("select id from garmerix_TrainJx_yg where KqId=@k and XingMing='孙出勤'", ("@k", kq));
+
+        await client.Get("TrainManage/TrainJx_kqjl_add_update.aspx?id=" + row);
+        await client.Post("Button1", ("StaffNumer", "KQ901"), ("XingMing", "孙出勤"), ("KaoPingQk", "通过"), ("BeiZhu", "迟到十分钟"));
+        Assert.Contains("提交成功", client.Html);
+        var update = await client.Get("TrainManage/TrainKq_kqjl_update.aspx?PeiXunJhId=" + plan + "&ID=" + kq);
+        Assert.Contains("孙出勤", update);
+        Assert.Contains("迟到十分钟", update);
+        await client.Post("Button2", ("PeiXunJH", "消防培训"), ("KqShijian", "2026-04-02 09:00"), ("Kecheng", "疏散演练"));
+        var list = await client.Get("TrainManage/TrainKq_kqjl.aspx?id=" + plan);
+        Assert.Contains("疏散演练", list);
+        Assert.DoesNotContain("灭火器使用", list);
+    }
+
+    [Fact]
     public async Task InstitutionWithoutNameIsRefused()
     {
         var client = await SignInTests.SignIn(site);

@@ -13,7 +13,7 @@ namespace garmerix
             get
             {
                 return OpenInContent("openfrom1", "TrainManage/TrainPlan.aspx") +
-                    OpenInMenu("openfrom2", "TrainManage/TrainKq_bm.aspx") +
+                    OpenInContent("openfrom2", "TrainManage/TrainKq_kqjl.aspx") +
                     OpenInContent("openfrom3", "TrainManage/TrainXy.aspx");
             }
         }

@@ -18,7 +18,7 @@ namespace garmerix.TrainManage
             if (e.Row.RowType == DataControlRowType.DataRow)
             {
                 string id = ((Label)e.Row.FindControl("WFNId")).Text;
-                ((Label)e.Row.FindControl("Label2")).Text = "<a href=\"TrainPlan_show.aspx?ID=" + id + "\">查看</a> <a href=\"TrainPlan_update.aspx?ID=" + id + "\">修改</a> <a href=\"TrainPlan_yg_dc.aspx?ID=" + id + "\">导出学员</a>";
+                ((Label)e.Row.FindControl("Label2")).Text = "<a href=\"TrainPlan_show.aspx?ID=" + id + "\">查看</a> <a href=\"TrainPlan_update.aspx?ID=" + id + "\">修改</a> <a href=\"TrainPlan_yg_dc.aspx?ID=" + id + "\">导出学员</a> <a href=\"TrainKq_kqjl.aspx?id=" + id + "\">考勤</a>";
             }
         }
     }
