@@ -800,6 +800,29 @@ CREATE TABLE garmerix_TrainPlan_yg (
     DanWeiId nvarchar(50)
 )
 GO
+-- garmerix_TrainXy: training agreements (培训协议) signed with an employee; Number: the agreement's attachment key (pxxy+Number)
+CREATE TABLE garmerix_TrainXy (
+    id int identity(1,1) primary key,
+    PeiXunZT nvarchar(100),
+    PeiXunNF nvarchar(50),
+    PeiXunJhNumber nvarchar(50),
+    PeiXunMC nvarchar(100),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    YuanGong nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BmId nvarchar(50),
+    BmMC nvarchar(50),
+    ZhiWu nvarchar(50),
+    GangWei nvarchar(50),
+    XieYiLX nvarchar(50),
+    QdRiqi datetime,
+    FuWuNx nvarchar(50),
+    d_content ntext,
+    Number nvarchar(50)
+)
+GO
 -- garmerix_username: login accounts (用户); id and Number..Remark added from the fields of the account form (025 username_add.aspx)
 CREATE TABLE garmerix_username (
     id int identity(1,1) primary key,

@@ -139,6 +139,38 @@ public class TrainingTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task AgreementWithATraineeIsSignedListedAndChanged()
+    {
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("TrainManage/TrainXy.aspx", await client.Get("TrainManagetable.aspx"));
+        await client.Get("TrainManage/TrainXy.aspx");
+        await client.Post("ImageButton1");
+        await client.Post("Button1", ("PeiXunZT", "出国进修协议"), ("StaffId", "77"), ("StaffNumer", "XY77"), ("YuanGong", "郑协议"),
+            ("QdRiqi", "2026-05-01"), ("FuWuNx", "3"), ("d_content", "服务期三年"));
+        Assert.Contains("添加成功", client.Html);
+        Assert.Contains("出国进修协议", await client.Get("TrainManage/TrainXy.aspx"));
+
+        await client.Post("ImageButton2", ("GridView1$ctl02$CheckSelect", "on"));
+        Assert.Contains("value=\"郑协议\"", client.Html);
+        Assert.Contains("服务期三年", client.Html);
+        await client.Post("Button1", ("PeiXunZT", "出国进修协议（修订）"), ("StaffId", "77"), ("StaffNumer", "XY77"), ("YuanGong", "郑协议"),
+            ("QdRiqi", "2026-05-01"), ("FuWuNx", "5"), ("d_content", "服务期五年"));
+        Assert.Contains("修改成功", client.Html);
+        Assert.Contains("出国进修协议（修订）", await client.Get("TrainManage/TrainXy.aspx"));
+        Assert.Equal("5", site.Sql("select FuWuNx from garmerix_TrainXy where StaffNumer='XY77'"));
+    }
+
+    [Fact]
+    public async Task AgreementWithoutSubjectOrEmployeeIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("TrainManage/TrainXy_add.aspx");
+        await client.Post("Button1", ("PeiXunZT", "无员工协议"), ("YuanGong", ""));
+        Assert.Contains("协议主题和员工不能为空", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_TrainXy where PeiXunZT='无员工协议'"));
+    }
+
+    [Fact]
     public async Task InstitutionWithoutNameIsRefused()
     {
         var client = await SignInTests.SignIn(site);
