@@ -133,7 +133,7 @@ namespace SqlServerStandIn
     }
 
     /// <summary>The SQLite database, shared by all connections (statements run one at a time).</summary>
-    sealed class Store : ITranslateContext
+    sealed partial class Store : ITranslateContext
     {
         readonly SqliteConnection conn;
         readonly object gate = new object();
@@ -262,7 +262,7 @@ namespace SqlServerStandIn
             Exec("BEGIN");
             foreach (var batch in batches)
             {
-                if (batch.Trim().Length == 0) continue;
+                if (batch.Trim().Length == 0 || KeepProcedure(batch)) continue;
                 foreach (var stmt in Translator.Split(Translator.Parse(batch)))
                 {
                     var r = Run(stmt, none, opts, true);
@@ -283,6 +283,7 @@ namespace SqlServerStandIn
                 stringParams = new HashSet<string>(ps.Where(p => p.IsString && p.Name != null).Select(p => p.Name.ToLowerInvariant()));
                 var backup = BackupRestore.Match(sql);
                 if (backup.Success) { results.Add(BackupOrRestore(backup, ps)); return results; }
+                if (KeepProcedure(sql)) { results.Add(new Result()); return results; }
                 List<List<Node>> stmts;
                 try { stmts = Translator.Split(Translator.Parse(sql)); }
                 catch (Exception e) when (!(e is OutOfMemoryException))
@@ -291,12 +292,7 @@ namespace SqlServerStandIn
                     results.Add(new Result { Error = e.Message, ErrorNumber = 102 });
                     return results;
                 }
-                foreach (var stmt in stmts)
-                {
-                    var r = Run(stmt, ps, opts);
-                    results.Add(r);
-                    if (r.Error != null) break;
-                }
+                RunStatements(stmts, new List<Param>(ps), opts, results);
             }
             return results;
         }

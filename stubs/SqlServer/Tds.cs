@@ -234,7 +234,13 @@ namespace SqlServerStandIn
             string pn = proc.ToLowerInvariant();
             if (pn.StartsWith("dbo.")) pn = pn.Substring(4);
             if (pn.StartsWith("sys.")) pn = pn.Substring(4);
-            if (pn != "sp_executesql" || ps.Count == 0)
+            if (pn != "sp_executesql" && !proc.StartsWith("#"))
+            {
+                WriteResults(w, store.ExecuteProcedure(proc, ps, options), true);
+                Send(w);
+                return;
+            }
+            if (ps.Count == 0)
             {
                 string msg = proc.StartsWith("#")
                     ? "The SQL Server stand-in only runs sp_executesql (got procedure id " + proc.Substring(1) + ")."
