@@ -13,7 +13,7 @@ namespace SqlServerStandIn
 {
     sealed partial class Store
     {
-        static readonly Regex CreateProc = new Regex(@"^\s*CREATE\s+PROC(?:EDURE)?\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?", RegexOptions.IgnoreCase);
+        static readonly Regex CreateProc = new Regex(@"^(?:\s*--[^\n]*\n)*\s*CREATE\s+PROC(?:EDURE)?\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?", RegexOptions.IgnoreCase);
 
         /// <summary>Keeps a CREATE PROCEDURE batch; false when the batch is something else.</summary>
         bool KeepProcedure(string batch)
