@@ -32,6 +32,15 @@ namespace garmerix.SystemManage
             "员工职务", "合同类型", "合同解除类别", "合同恢复类别", "合同试用类别", "合同转正类别", "合同变更类别", "合同续签类别", "合同年份", "初选工种",
             "调动类型", "离职类型", "复职类型", "证照类型", "发证机构", "职称取得方式", "考核类型", "考核期间", "开户行" };
 
+        /// <summary>
+        /// 类别编号的名称，编号无效时为空
+        /// </summary>
+        internal static string TypeName(string type)
+        {
+            int n;
+            return int.TryParse(type, out n) && n > 0 && n < TypeNames.Length ? TypeNames[n] : "";
+        }
+
         #region "页面加载"
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -43,8 +52,7 @@ namespace garmerix.SystemManage
             if (!Page.IsPostBack)
             {
                 type = Convert.ToString(Request.QueryString["type"]);
-                int n;
-                typename = int.TryParse(type, out n) && n > 0 && n < TypeNames.Length ? TypeNames[n] : "";
+                typename = TypeName(type);
                 Button2.Attributes["onclick"] = "javascript:return showwait();";
             }
         }
