@@ -9,7 +9,7 @@ namespace garmerix
         {
             get
             {
-                return OpenInContent("openfrom1", "SystemManage/username_add.aspx");
+                return OpenInContent("openfrom1", "SystemManage/responbm.aspx");
             }
         }
     }
