@@ -5,7 +5,8 @@ using System.Web.UI.WebControls;
 namespace garmerix.SystemManage
 {
     /// <summary>
-    /// 数据备份列表：garmerix_DataBackList 中的备份记录，新的在前；由此进入数据备份（DataBackBf.aspx）
+    /// 数据备份列表：garmerix_DataBackList 中的备份记录，新的在前；由此进入数据备份（DataBackBf.aspx），
+    /// 数据还原列表（DataRevertList.aspx）同样列出，由此进入数据还原（DataRevertHyOpen.aspx）
     /// </summary>
     public class DataBackList : System.Web.UI.Page
     {

@@ -1,0 +1,40 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="garmerix.SystemManage.DataLjUrl" EnableEventValidation="false" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head id="Head1" runat="server">
+<title>人力资源管理系统</title>
+<link href="../css/public.css" type="text/css" rel="stylesheet" />
+<link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+           <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table width="100%" cellspacing="0" cellpadding="0" class="list">
+      <tr bgcolor="#E0E0E0">
+        <td height="31" align="right">服务器地址：</td>
+        <td><asp:TextBox ID="LjUr" runat="server" Width="300px"></asp:TextBox></td>
+      </tr>
+      <tr bgcolor="#E0E0E0">
+        <td height="31" align="right">用户名：</td>
+        <td><asp:TextBox ID="LjUser" runat="server" Width="300px"></asp:TextBox></td>
+      </tr>
+      <tr bgcolor="#E0E0E0">
+        <td height="31" align="right">密码：</td>
+        <td><asp:TextBox ID="LjPas" runat="server" Width="300px"></asp:TextBox></td>
+      </tr>
+      <tr bgcolor="#E0E0E0">
+        <td height="31" align="right">备份的数据库名：</td>
+        <td><asp:TextBox ID="BfName" runat="server" Width="300px"></asp:TextBox></td>
+      </tr>
+      <tr bgcolor="#E0E0E0">
+        <td height="31" align="right">&nbsp;</td>
+        <td class="tdcolor">
+            <asp:Button ID="Button1" runat="server" Text="确 定" CssClass="button_blue" onclick="Button1_Click" />
+        </td>
+      </tr>
+    </table>
+    </form>
+</body>
+</html>
