@@ -1,0 +1,46 @@
+<%@ Page Language="C#" Inherits="garmerix.SystemManage.SystemLog" EnableEventValidation="false" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1">用户名：<asp:TextBox ID="SearchUser" runat="server" Width="120px"></asp:TextBox>
+          操作模块：<asp:TextBox ID="SearchModule" runat="server" Width="120px"></asp:TextBox>
+          <asp:Button ID="Button2" runat="server" Text="查 询" CssClass="button_blue" OnClick="Button2_Click" /></td></tr>
+      <tr><td>
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
+            PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
+            OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
+            <PagerSettings Visible="False" />
+            <Columns>
+                <asp:BoundField DataField="Username" HeaderText="用户名" SortExpression="Username" />
+                <asp:BoundField DataField="Realname" HeaderText="姓名" SortExpression="Realname" />
+                <asp:BoundField DataField="LogContent" HeaderText="操作内容" SortExpression="LogContent" />
+                <asp:BoundField DataField="LogModule" HeaderText="操作模块" SortExpression="LogModule" />
+                <asp:BoundField DataField="IP" HeaderText="IP地址" SortExpression="IP" />
+                <asp:BoundField DataField="NowTimes" HeaderText="操作时间" SortExpression="NowTimes" />
+            </Columns>
+            <EmptyDataTemplate><div align="center">无相关数据！</div></EmptyDataTemplate>
+        </asp:GridView>
+      </td></tr>
+      <tr><td>
+        <asp:LinkButton ID="btnFirst" runat="server" OnClick="PagerButtonClick">首页</asp:LinkButton>
+        <asp:LinkButton ID="btnPrev" runat="server" OnClick="PagerButtonClick">上一页</asp:LinkButton>
+        <asp:LinkButton ID="btnNext" runat="server" OnClick="PagerButtonClick">下一页</asp:LinkButton>
+        <asp:LinkButton ID="btnLast" runat="server" OnClick="PagerButtonClick">尾页</asp:LinkButton>
+        页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click1" Text="跳转" />
+        共有<font color=red><%=garmerix.SystemManage.SystemLog.CountsLabel%></font>条数据
+        当前为第<font color=red><%=garmerix.SystemManage.SystemLog.CurrentlyPageLabel%></font>页
+        共<font color=red><%=garmerix.SystemManage.SystemLog.AllPageLabel%></font>页
+      </td></tr>
+    </table>
+    </form>
+</body>
+</html>
