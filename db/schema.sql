@@ -269,6 +269,14 @@ CREATE TABLE garmerix_Htfx (
     color nvarchar(20)
 )
 GO
+-- garmerix_Htfx_zzgz: salary ranges of the confirmed-salary analysis (转正工资区间), written by Htfx_sz_zzgz_add
+CREATE TABLE garmerix_Htfx_zzgz (
+    id int identity(1,1) primary key,
+    name nvarchar(50),
+    firstmoney decimal(18,2),
+    lastmoney decimal(18,2)
+)
+GO
 -- garmerix_HtManage: labour contracts (合同管理)
 CREATE TABLE garmerix_HtManage (
     id int identity(1,1) primary key,

@@ -56,6 +56,7 @@
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_htztfx.aspx' target='rform' onclick='parent.UploadComplete();' >合同状态分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_syjbgzfx.aspx' target='rform' onclick='parent.UploadComplete();' >试用期基本工资分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_zzjbgzfx.aspx' target='rform' onclick='parent.UploadComplete();' >转正基本工资分析</a>" SelectAction="None"></asp:TreeNode>
+						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_sz_zzgz_add.aspx' target='rform' onclick='parent.UploadComplete();' >转正工资区间设置</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_list_show.aspx' target='rform' onclick='parent.UploadComplete();' >合同分析明细</a>" SelectAction="None"></asp:TreeNode>
 					</asp:TreeNode>
 				</Nodes>

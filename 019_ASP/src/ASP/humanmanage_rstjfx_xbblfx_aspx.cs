@@ -73,7 +73,6 @@ namespace ASP {
             __ctrl.ID = "Xml1";
             // The Xml control gets its document and transform elsewhere. With neither set, it
             // renders nothing.
-            __ctrl.Width = System.Web.UI.WebControls.Unit.Percentage(100);
             return __ctrl;
         }
         
