@@ -1802,3 +1802,38 @@ CREATE TABLE garmerix_Kecheng (
     KeChengMC nvarchar(100)
 )
 GO
+CREATE PROCEDURE Pro_DTjgfx_fx
+    @Number nvarchar(50), @DTjgfx_fx_Title nvarchar(50) = NULL, @nUserID nvarchar(50) = NULL, @nRoleType nvarchar(50) = NULL
+AS
+BEGIN
+    -- Pro_DTjgfx_fx: staff structure by position (员工构造分析, Rstjfx_yggzfx): @Number 911101 lists the positions with their headcount;
+    -- 911102 breaks the position @DTjgfx_fx_Title down by ethnic group with the latest birth date and the most common age, title and education
+    SET NOCOUNT ON
+    SELECT '职务' AS NationalityName, ZhiWu, count(id) AS NationalityNameNum, NULL AS maxBirthdayName, NULL AS maxNianlingName, NULL AS maxNianlingNameNum,
+        NULL AS maxZhichengName, NULL AS maxZhichengNum, NULL AS maxXueliName, NULL AS maxXueliNum
+    FROM garmerix_Staff WHERE YgZhuangTai='在职' AND @Number='911101' GROUP BY ZhiWu
+    UNION ALL
+    SELECT isnull(s.MinZhu, '') AS NationalityName, s.ZhiWu, count(s.id) AS NationalityNameNum, max(s.ChuSheng) AS maxBirthdayName,
+        (SELECT TOP 1 datediff(year, t.ChuSheng, getdate()) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY datediff(year, t.ChuSheng, getdate()) ORDER BY count(t.id) DESC) AS maxNianlingName,
+        (SELECT TOP 1 count(t.id) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY datediff(year, t.ChuSheng, getdate()) ORDER BY count(t.id) DESC) AS maxNianlingNameNum,
+        (SELECT TOP 1 t.ZhiCheng FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.ZhiCheng ORDER BY count(t.id) DESC) AS maxZhichengName,
+        (SELECT TOP 1 count(t.id) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.ZhiCheng ORDER BY count(t.id) DESC) AS maxZhichengNum,
+        (SELECT TOP 1 t.WenHua FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.WenHua ORDER BY count(t.id) DESC) AS maxXueliName,
+        (SELECT TOP 1 count(t.id) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.WenHua ORDER BY count(t.id) DESC) AS maxXueliNum
+    FROM garmerix_Staff s WHERE s.YgZhuangTai='在职' AND s.ZhiWu=@DTjgfx_fx_Title AND @Number='911102' GROUP BY s.ZhiWu, s.MinZhu
+END
+GO
+CREATE PROCEDURE Pro_HumanManage_List
+    @Number nvarchar(50), @StaffId nvarchar(50) = NULL, @QUERY_BuMenId nvarchar(50) = NULL, @nUserID nvarchar(50) = NULL, @nRoleType nvarchar(50) = NULL
+AS
+BEGIN
+    -- Pro_HumanManage_List: one reward or punishment of a person (员工奖惩明细, YGJC_fx_lx_list_show): @Number is the record's number
+    -- followed by 911101 (911101 alone: the person's first record), @StaffId the person
+    SET NOCOUNT ON
+    SELECT s.GongHao AS StaffNumer, s.XingMing, s.XingBie, s.ShenFen, s.YinPinBM AS BuMen, s.YinPinZW AS GangWei, s.ZhiWu,
+        j.jcShijian AS JcShijian, j.jcXiangmu AS JcXiangmu, j.jcShuxing AS JcShuxing, j.jcNeirong AS JcNeirong
+    FROM humen_zhy_jcgl j, garmerix_Staff s
+    WHERE j.Ygnumber=s.GongHao AND s.id=@StaffId AND (@Number='911101' OR @Number=cast(j.number AS nvarchar(20)) + '911101')
+    ORDER BY j.jcShijian
+END
+GO

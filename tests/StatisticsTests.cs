@@ -24,7 +24,7 @@ public class StatisticsTests(SiteFixture site)
     private static string[] Row(string html, string text)
     {
         var row = html.Split("<tr").Select(r => r.Split("</tr>")[0]).Last(r => r.Contains(text));
-        return Regex.Matches(row, @"<td[^>]*>(.*?)</td>", RegexOptions.Singleline)
+        return Regex.Matches(row, @"<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline)
             .Select(m => Regex.Replace(m.Groups[1].Value, "<[^>]+>", "").Trim()).ToArray();
     }
 
@@ -39,6 +39,7 @@ public class StatisticsTests(SiteFixture site)
         Staff(bm, "统计一部", "乙统计", "女", "未婚", "统计专员");
         Staff(bm2, "统计二部", "丙统计", "女", "离异", "统计主管");
         Staff(bm2, "统计二部", "丁统计", "男", "已婚", "统计主管");
+        site.Sql("update garmerix_Staff set MinZhu='统计族', ChuSheng='1990-05-01', ZhiCheng='中级', WenHua='本科' where ZhiWu='统计专员'");
         var client = await SignInTests.SignIn(site);
 
         var quota = await client.Get("HumanManage/Rstjfx_bmbzfx.aspx");
@@ -55,6 +56,9 @@ public class StatisticsTests(SiteFixture site)
         var positions = await client.Get("HumanManage/Rstjfx_zwfx.aspx");
         Assert.Contains("<set name='统计专员' value='2'/>", positions);
         Assert.Equal("2", Row(positions, "统计主管")[1]);
+
+        var structure = await client.Get("HumanManage/Rstjfx_yggzfx.aspx");
+        Assert.Equal(new[] { "统计专员", "统计族", "1990-05-01", (DateTime.Today.Year - 1990).ToString(), "2人", "中级", "2人", "本科", "2人" }, Row(structure, "统计族"));
     }
 
     [Fact]
@@ -111,6 +115,10 @@ public class StatisticsTests(SiteFixture site)
         var html = await client.Get("HumanManage/YGJC_fx_lx.aspx");
         Assert.Contains("<set name='统计嘉奖' value='2'/>", html);
         Assert.Contains("<set name='统计警告' value='1'/>", html);
+
+        var id = Staff(Dept("奖惩统计部"), "奖惩统计部", "甲");
+        Assert.Contains("统计嘉奖", await client.Get("HumanManage/YGJC_fx_lx_list_show.aspx?StaffId=" + id + "&Number=9101"));
+        Assert.Contains("查询条件没有匹配结果", await client.Get("HumanManage/YGJC_fx_lx_list_show.aspx?StaffId=" + id + "&Number=9103"));
     }
 
     [Fact]
