@@ -129,6 +129,7 @@ public class TrainingTests(SiteFixture site)
         await client.Get("TrainManage/TrainJx_kqjl_add_update.aspx?id=" + row);
         await client.Post("Button1", ("StaffNumer", "KQ901"), ("XingMing", "孙出勤"), ("KaoPingQk", "通过"), ("BeiZhu", "迟到十分钟"));
         Assert.Contains("提交成功", client.Html);
+        Assert.Contains("TrainJx_kqjl_add_update.aspx?id=" + row, await client.Get("TrainManage/TrainJx.aspx"));
         var update = await client.Get("TrainManage/TrainKq_kqjl_update.aspx?PeiXunJhId=" + plan + "&ID=" + kq);
         Assert.Contains("孙出勤", update);
         Assert.Contains("迟到十分钟", update);

@@ -14,7 +14,8 @@ namespace garmerix
             {
                 return OpenInContent("openfrom1", "TrainManage/TrainPlan.aspx") +
                     OpenInContent("openfrom2", "TrainManage/TrainKq_kqjl.aspx") +
-                    OpenInContent("openfrom3", "TrainManage/TrainXy.aspx");
+                    OpenInContent("openfrom3", "TrainManage/TrainXy.aspx") +
+                    OpenInContent("openfrom4", "TrainManage/TrainJx.aspx");
             }
         }
 

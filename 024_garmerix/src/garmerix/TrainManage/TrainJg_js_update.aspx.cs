@@ -150,7 +150,7 @@ namespace garmerix.TrainManage
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
 		
-			Response.Redirect("trainjg.aspx");
+			Response.Redirect("TrainJg.aspx");
 		}
 
 		//转换为数字编号
