@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false" CodeBehind="RS_fx_rz_list_show.aspx.cs"  Inherits="garmerix.HumanManage.RS_fx_rz_list_show" %>
 
-<%@ Register Assembly="garmerix" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
