@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true"  CodeBehind="TrainKq_kqjl.aspx.cs" Inherits="garmerix.TrainManage.TrainKq_kqjl" EnableEventValidation="false" %>
-<%@ register tagprefix="FCKeditorV2" namespace="FredCK.FCKeditorV2" assembly="garmerix" %>
+<%@ register tagprefix="FCKeditorV2" namespace="FredCK.FCKeditorV2" assembly="FredCK.FCKeditorV2" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -1,6 +1,6 @@
 <%@ page language="C#" autoeventwireup="true" inherits="garmerix.TrainManage.TrainKq_kqjl_update" enableEventValidation="false" enableSessionState="True" validaterequest="false" %>
 
-<%@ Register assembly="garmerix" namespace="FredCK.FCKeditorV2" tagprefix="FCKeditorV2" %>
+<%@ Register assembly="FredCK.FCKeditorV2" namespace="FredCK.FCKeditorV2" tagprefix="FCKeditorV2" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 <html xmlns="http://www.w3.org/1999/xhtml">
