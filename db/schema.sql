@@ -304,6 +304,7 @@ CREATE TABLE garmerix_HtManage (
 GO
 -- garmerix_HtXuQian: contract renewals (合同续签)
 CREATE TABLE garmerix_HtXuQian (
+    id int identity(1,1) primary key,
     BuMen nvarchar(50),
     BuMenId int,
     GangWei nvarchar(50),

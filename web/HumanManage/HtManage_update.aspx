@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="garmerix.HumanManage.HtManage_update" CodeBehind="HtManage_update.aspx.cs" EnableEventValidation="false" %>
-<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
+<%@ Register Assembly="garmerix" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -17,7 +17,7 @@ namespace garmerix.HumanManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["StaffName"] == null)
+            if (Session["realname"] == null)
             {
                 doing.InnerHtml = "对不起，你没有权限进行该操作。请与系统管理员联系！";
             }
@@ -27,7 +27,7 @@ namespace garmerix.HumanManage
                 {
                     this.JcSj.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
 
-                    ims.str_sql = Number.Text;
+                    ims.str_sql = Number.Text = Convert.ToString(Request.QueryString["Number"]);
                     ims.GetDocData();
                     if (ims.dsrows < 1)//不存在
                     {

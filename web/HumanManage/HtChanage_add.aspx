@@ -1,0 +1,46 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="garmerix.HumanManage.HtChanage_add" EnableEventValidation="false" %>
+<%@ Register Assembly="garmerix" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<script type="text/javascript">
+function chknull()
+{
+    if (document.getElementById("HtId").value == "") { alert("请选择合同！"); return false; }
+    if (document.getElementById("BgSj").value == "" || document.getElementById("BgLb").value == "") { alert("变更时间和变更类别不能为空！"); return false; }
+    return showwait();
+}
+</script>
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <asp:TextBox ID="Number" runat="server" Visible="False"></asp:TextBox>
+    <table width="100%" cellpadding="0" cellspacing="0">
+        <tr><td class="newtd2" colspan="4" style="text-align: center"><strong>合同变更</strong></td></tr>
+        <tr><td class="newtd1">合同编号：</td><td class="newtd2"><asp:TextBox ID="HtNum" runat="server" Width="80%"></asp:TextBox>
+                <input id="Button6" type="button" value="选择合同" onclick="window.open('../OpenWindows/open_HtManage.aspx');" /></td>
+            <td class="newtd1">合同名称：</td><td class="newtd2"><asp:TextBox ID="HtMc" runat="server" Width="90%"></asp:TextBox></td></tr>
+        <tr><td class="newtd1">签约时间：</td><td class="newtd2"><asp:TextBox ID="QySj" runat="server" Width="95%"></asp:TextBox></td>
+            <td class="newtd1">工号：</td><td class="newtd2"><asp:TextBox ID="StaffNumer" runat="server" Width="90%"></asp:TextBox></td></tr>
+        <tr><td class="newtd1">姓名：</td><td class="newtd2"><asp:TextBox ID="XingMing" runat="server" Width="90%"></asp:TextBox></td>
+            <td class="newtd1">性别：</td><td class="newtd2"><asp:TextBox ID="XingBie" runat="server" Width="90%"></asp:TextBox></td></tr>
+        <tr><td class="newtd1">身份证号：</td><td class="newtd2"><asp:TextBox ID="ShenFen" runat="server" Width="90%"></asp:TextBox></td>
+            <td class="newtd1">部门：</td><td class="newtd2"><asp:TextBox ID="BuMen" runat="server" Width="95%"></asp:TextBox></td></tr>
+        <tr><td class="newtd1">岗位：</td><td class="newtd2"><asp:TextBox ID="GangWei" runat="server" Width="90%"></asp:TextBox></td>
+            <td class="newtd1">职务：</td><td class="newtd2"><asp:TextBox ID="ZhiWu" runat="server" Width="90%"></asp:TextBox></td></tr>
+        <tr><td class="newtd1"><font color="red">变更时间：</font></td><td class="newtd2"><asp:TextBox ID="BgSj" runat="server" Width="80%"></asp:TextBox></td>
+            <td class="newtd1"><font color="red">变更类别：</font></td><td class="newtd2"><asp:TextBox ID="BgLb" runat="server" Width="80%"></asp:TextBox></td></tr>
+        <tr><td class="newtd1">变更内容：</td><td class="newtd2" colspan="3"><FCKeditorV2:FCKeditor ID="BgNr" runat="server" ToolbarSet="Fentatia1"></FCKeditorV2:FCKeditor></td></tr>
+        <tr><td class="newtd2" colspan="4" style="text-align: center">
+            <asp:Button ID="Button1" runat="server" Text="确 定" CssClass="button_blue" OnClick="Button1_Click" />
+            &nbsp; &nbsp; &nbsp;<asp:Button ID="Button2" runat="server" Text="返 回" CssClass="button_blue" OnClick="Button2_Click" /></td></tr>
+    </table>
+    <asp:TextBox ID="HtId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+    <asp:TextBox ID="StaffId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+    <asp:TextBox ID="BuMenId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+    </form>
+</body>
+</html>

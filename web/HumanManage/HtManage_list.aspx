@@ -1,0 +1,55 @@
+<%@ Page Language="C#" Inherits="garmerix.HumanManage.HtManage_list" EnableEventValidation="false" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1"><a href="HtManage_qy.aspx">签订合同</a> <a href="Htmanage_zz.aspx">合同解除记录</a>
+          员工姓名：<asp:TextBox ID="SearchName" runat="server" Width="120px"></asp:TextBox>
+          <asp:Button ID="Button2" runat="server" Text="查 询" CssClass="button_blue" OnClick="Button2_Click" />
+          <asp:ImageButton ID="ImageButton3" runat="server" Visible="false" ImageUrl="~/images/button_del.jpg" OnClick="ImageButton3_Click" /></td></tr>
+      <tr><td>
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
+            PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
+            OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
+            <PagerSettings Visible="False" />
+            <Columns>
+                <asp:BoundField DataField="HtBianHao" HeaderText="合同编码" SortExpression="HtBianHao" />
+                <asp:BoundField DataField="HtMc" HeaderText="合同名称" SortExpression="HtMc" />
+                <asp:BoundField DataField="XingMing" HeaderText="姓名" SortExpression="XingMing" />
+                <asp:BoundField DataField="BuMen" HeaderText="部门" SortExpression="BuMen" />
+                <asp:BoundField DataField="HtLeiXing" HeaderText="合同类型" SortExpression="HtLeiXing" />
+                <asp:BoundField DataField="HeTongSj" HeaderText="合同日期" SortExpression="HeTongSj" DataFormatString="{0:yyyy-MM-dd}" HtmlEncode="False" />
+                <asp:BoundField DataField="HeTongqxsj" HeaderText="合同到期" SortExpression="HeTongqxsj" DataFormatString="{0:yyyy-MM-dd}" HtmlEncode="False" />
+                <asp:BoundField DataField="HtZt" HeaderText="合同状态" SortExpression="HtZt" />
+                <asp:TemplateField HeaderText="操作">
+                    <ItemTemplate>
+                        <asp:Label ID="WFNId" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "id")) %>'></asp:Label>
+                        <asp:Label ID="StaffId" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "StaffId")) %>'></asp:Label>
+                        <asp:Label ID="Label2" runat="server"></asp:Label>
+                    </ItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+      </td></tr>
+      <tr><td>
+        <asp:LinkButton ID="btnFirst" runat="server" OnClick="PagerButtonClick">首页</asp:LinkButton>
+        <asp:LinkButton ID="btnPrev" runat="server" OnClick="PagerButtonClick">上一页</asp:LinkButton>
+        <asp:LinkButton ID="btnNext" runat="server" OnClick="PagerButtonClick">下一页</asp:LinkButton>
+        <asp:LinkButton ID="btnLast" runat="server" OnClick="PagerButtonClick">尾页</asp:LinkButton>
+        页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click1" Text="跳转" />
+        共有<font color=red><%=garmerix.HumanManage.HtManage_list.CountsLabel%></font>条数据
+        当前为第<font color=red><%=garmerix.HumanManage.HtManage_list.CurrentlyPageLabel%></font>页
+        共<font color=red><%=garmerix.HumanManage.HtManage_list.AllPageLabel%></font>页
+      </td></tr>
+    </table>
+    </form>
+</body>
+</html>
