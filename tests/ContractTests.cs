@@ -70,6 +70,9 @@ public class ContractTests(SiteFixture site)
         var changes = await client.Get("HumanManage/HtChanage.aspx?id=" + id);
         Assert.Contains("岗位变更", changes);
         Assert.Contains("职员改为主管", changes);
+        var all = await client.Get("HumanManage/HtChanage_list.aspx");
+        Assert.Contains("HtChanage_show.aspx?htid=" + id, all);
+        Assert.Contains("岗位变更", await client.Get("HumanManage/HtChanage_show.aspx?htid=" + id));
     }
 
     [Fact]
@@ -99,5 +102,17 @@ public class ContractTests(SiteFixture site)
         await client.Post("Button1", ("HtNum", "HT-JC-1"), ("HtMc", "劳动合同"), ("QySj", "2026-01-01"), ("JcSj", "2026-09-30"), ("JcLb", "协商解除"), ("JcNr", "本人申请"));
         Assert.Contains("添加成功", client.Html);
         Assert.Contains("协商解除", await client.Get("HumanManage/Htmanage_zz.aspx"));
+    }
+
+    [Fact]
+    public async Task ReportOpensTheContractFromTheList()
+    {
+        var (bm, staff) = Staff("报表部", "周报表");
+        var client = await SignInTests.SignIn(site);
+        var id = await Sign(client, bm, staff, "周报表", "HT-BB-1");
+        Assert.Contains("HtXxbb.aspx?htid=" + id, await client.Get("HumanManage/HtManage_list.aspx?BuMenId=" + bm));
+        var report = await client.Get("HumanManage/HtXxbb.aspx?htid=" + id);
+        Assert.Contains("value=\"" + id + "\"", report);
+        Assert.Contains("value=\"" + staff + "\"", report);
     }
 }

@@ -57,6 +57,14 @@ namespace garmerix
             List.InsertLog("新增员工奖惩[" + ((TextBox)FindControl("XingMing")).Text + "]", "员工奖惩");
         }
 
+        /// <summary>
+        /// 值是否为空
+        /// </summary>
+        protected bool isNull(string str)
+        {
+            return str == null || str.Trim() == "";
+        }
+
         private void SetText(string id, object value)
         {
             TextBox box = FindControl(id) as TextBox;

@@ -34,7 +34,7 @@ namespace garmerix.HumanManage
                 string id = ((Label)e.Row.FindControl("WFNId")).Text;
                 string staffId = ((Label)e.Row.FindControl("StaffId")).Text;
                 ((Label)e.Row.FindControl("Label2")).Text = "<a href=\"HtManage_show.aspx?id=" + id + "\">查看</a> <a href=\"HtManage_update.aspx?id=" + id
-                    + "\">修改</a> <a href=\"HtChanage.aspx?id=" + id + "\">变更</a> <a href=\"HtManage_xq.aspx?id=" + id + "\">续签</a> <a href=\"HtManage_zz_add.aspx?Number=" + staffId + "\">解除</a>";
+                    + "\">修改</a> <a href=\"HtChanage.aspx?id=" + id + "\">变更</a> <a href=\"HtManage_xq.aspx?id=" + id + "\">续签</a> <a href=\"HtManage_zz_add.aspx?Number=" + staffId + "\">解除</a> <a href=\"HtXxbb.aspx?htid=" + id + "\">报表</a>";
             }
         }
     }

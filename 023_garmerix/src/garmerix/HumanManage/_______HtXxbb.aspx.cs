@@ -46,7 +46,7 @@ namespace garmerix.HumanManage
             else
             {
                 Response.Write("<script>");
-                Response.Write("window.open('index.aspx','_top')");
+                Response.Write("window.open('../index.aspx','_top')");
                 Response.Write("</script>");
             }
         }
