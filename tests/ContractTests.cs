@@ -115,4 +115,30 @@ public class ContractTests(SiteFixture site)
         Assert.Contains("value=\"" + id + "\"", report);
         Assert.Contains("value=\"" + staff + "\"", report);
     }
+
+    [Fact]
+    public async Task RenewalOfAChosenContractFromTheRenewalMenu()
+    {
+        var (bm, staff) = Staff("续签二部", "钱续签");
+        var client = await SignInTests.SignIn(site);
+        var id = await Sign(client, bm, staff, "钱续签", "HT-XQ-2");
+        Assert.Contains("HtXuQian_add.aspx", await client.Get("HumanManage/HtXuQian_bm.aspx"));
+        await client.Get("HumanManage/HtXuQian_list.aspx");
+        await client.Get("HumanManage/HtXuQian_add.aspx");
+        await client.Post("Button1", ("HtId", id.ToString()), ("HtNum", "HT-XQ-2"), ("HtMc", "劳动合同"), ("StaffId", staff.ToString()), ("XingMing", "钱续签"),
+            ("XqShiJian", "2028-12-01"), ("XqLeiBie", "续签两年"), ("XqSxSj", "2029-01-01"), ("XqDqSj", "2030-12-31"));
+        Assert.Contains("提交成功", client.Html);
+        Assert.Contains("续签两年", await client.Get("HumanManage/HtManage_xq.aspx?id=" + id));
+        Assert.Contains("2030-12-31", await client.Get("HumanManage/HtManage_list.aspx?BuMenId=" + bm));
+    }
+
+    [Fact]
+    public async Task RenewalOfAContractThatDoesNotExistIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HumanManage/HtXuQian_add.aspx");
+        await client.Post("Button1", ("HtId", "999999"), ("HtNum", "HT-NONE"), ("XqShiJian", "2028-12-01"), ("XqSxSj", "2029-01-01"), ("XqDqSj", "2030-12-31"));
+        Assert.Contains("没有找到要操作的合同信息", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_HtXuQian where HtNum='HT-NONE'"));
+    }
 }

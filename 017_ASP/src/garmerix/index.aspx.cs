@@ -53,6 +53,7 @@ namespace garmerix
                     Response.Cookies["username"].Value = dr["Username"].ToString();
                     Response.Cookies["userpwd"].Value = PasswordEncrypt;
                     Response.Cookies["userid"].Value = dr["id"].ToString();
+                    Session["userid"] = dr["id"].ToString();
                     Session["FjKey"] = List.GetCount("select content from garmerix_FjKey");//允许上传的附件格式
                     List.InsertLog("登陆系统[" + Session["realname"] + "]", "登陆系统");//插入操作记录
 

@@ -11,7 +11,6 @@ namespace garmerix.HumanManage
     /// </summary>
     public class HtChanage_list : ListPage
     {
-        protected HtmlGenericControl doing;
         protected HtmlImage IMG2;
         protected HtmlImage IMG1;
         protected TextBox StartTime;

@@ -16,5 +16,20 @@ namespace garmerix.HumanManage
             num = ds.Tables[0].Rows.Count;
             return num > 0;
         }
+
+        /// <summary>
+        /// 查询结果的数据集；查询出错时返回 null
+        /// </summary>
+        public static DataSet reDataSet(string sql)
+        {
+            try
+            {
+                return ((DataView)new fentatia.Public.Db().GetGrid_Pages_not(sql)).Table.DataSet;
+            }
+            catch (System.Data.Common.DbException)
+            {
+                return null;
+            }
+        }
     }
 }

@@ -1,0 +1,22 @@
+namespace garmerix.HumanManage
+{
+    public partial class HtXuQian_list
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl doing;
+        protected global::System.Web.UI.HtmlControls.HtmlImage IMG2;
+        protected global::System.Web.UI.WebControls.ImageButton ImageButton3;
+        protected global::System.Web.UI.HtmlControls.HtmlImage IMG1;
+        protected global::System.Web.UI.WebControls.TextBox StartTime;
+        protected global::System.Web.UI.WebControls.TextBox EndTime;
+        protected global::System.Web.UI.WebControls.Button Button2;
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+        protected global::System.Web.UI.WebControls.LinkButton btnFirst;
+        protected global::System.Web.UI.WebControls.LinkButton btnPrev;
+        protected global::System.Web.UI.WebControls.LinkButton btnNext;
+        protected global::System.Web.UI.WebControls.LinkButton btnLast;
+        protected global::System.Web.UI.WebControls.TextBox GoPage;
+        protected global::System.Web.UI.WebControls.Button Button1;
+    }
+}
