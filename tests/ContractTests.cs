@@ -102,6 +102,10 @@ public class ContractTests(SiteFixture site)
         await client.Post("Button1", ("HtNum", "HT-JC-1"), ("HtMc", "劳动合同"), ("QySj", "2026-01-01"), ("JcSj", "2026-09-30"), ("JcLb", "协商解除"), ("JcNr", "本人申请"));
         Assert.Contains("添加成功", client.Html);
         Assert.Contains("协商解除", await client.Get("HumanManage/Htmanage_zz.aspx"));
+        Assert.Contains("HtManage_bg_show.aspx?StaffId=" + staff + "&amp;HtNum=HT-JC-1", client.Html);
+        var shown = await client.Get("HumanManage/HtManage_bg_show.aspx?StaffId=" + staff + "&HtNum=HT-JC-1");
+        Assert.Contains("协商解除", shown);
+        Assert.Contains("孙解除", shown);
     }
 
     [Fact]

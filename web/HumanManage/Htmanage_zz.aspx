@@ -25,6 +25,12 @@
                 <asp:BoundField DataField="JcSj" HeaderText="解除时间" SortExpression="JcSj" DataFormatString="{0:yyyy-MM-dd}" HtmlEncode="False" />
                 <asp:BoundField DataField="JcLb" HeaderText="解除类别" SortExpression="JcLb" />
                 <asp:BoundField DataField="JcNr" HeaderText="解除内容" />
+                <asp:TemplateField HeaderText="操作">
+                    <ItemTemplate>
+                        <a href='HtManage_bg_show.aspx?StaffId=<%# Eval("StaffId") %>&amp;HtNum=<%# HttpUtility.UrlEncode(Convert.ToString(Eval("HtNum"))) %>'>查看</a>
+                        <a href='HtManage_hf_show.aspx?StaffId=<%# Eval("StaffId") %>&amp;HtNum=<%# HttpUtility.UrlEncode(Convert.ToString(Eval("HtNum"))) %>'>文书</a>
+                    </ItemTemplate>
+                </asp:TemplateField>
             </Columns>
         </asp:GridView>
       </td></tr>
