@@ -173,6 +173,15 @@ CREATE TABLE g_wages_fjlb (
     guidename nvarchar(50)
 )
 GO
+-- garmerix_acl: pages (PageUrl, PageName) an account (YHCode) may use in a module (ModuleCode), read by garmerix.BLL.aclbll
+CREATE TABLE garmerix_acl (
+    id int identity(1,1) primary key,
+    YHCode nvarchar(50),
+    ModuleCode nvarchar(50),
+    PageUrl nvarchar(100),
+    PageName nvarchar(50)
+)
+GO
 -- garmerix_att: attendance/leave type dictionary (type=2 = leave types)
 CREATE TABLE garmerix_att (
     name nvarchar(50),
@@ -269,6 +278,15 @@ CREATE TABLE garmerix_Htfx (
     color nvarchar(20)
 )
 GO
+-- garmerix_htglifo: contract files uploaded on the contract edit page (合同文件), written by garmerix.BLL.htglifobll
+CREATE TABLE garmerix_htglifo (
+    id int identity(1,1) primary key,
+    HtNumer nvarchar(50),
+    Path nvarchar(200),
+    Exe nvarchar(20),
+    FileType nvarchar(50)
+)
+GO
 -- garmerix_HtManage: labour contracts (合同管理)
 CREATE TABLE garmerix_HtManage (
     id int identity(1,1) primary key,
@@ -299,7 +317,9 @@ CREATE TABLE garmerix_HtManage (
     XingBie nvarchar(50),
     XingMing nvarchar(50),
     ZhiWu nvarchar(50),
-    ZhuanZheng nvarchar(50)
+    ZhuanZheng nvarchar(50),
+    Modifier nvarchar(50),
+    ModifyTime datetime
 )
 GO
 -- garmerix_HtXuQian: contract renewals (合同续签)
@@ -332,6 +352,54 @@ CREATE TABLE garmerix_HtXuQian (
     XqShiJian datetime,
     XqSxSj datetime,
     ZhiWu nvarchar(50)
+)
+GO
+-- garmerix_humanalert: contract expiry reminders per account (合同到期提示), read and written by garmerix.BLL.humanalertbll
+CREATE TABLE garmerix_humanalert (
+    id int identity(1,1) primary key,
+    YHCode nvarchar(50),
+    HeTongNumer nvarchar(50),
+    HtQy int,
+    HtCk int,
+    HeTongSj datetime,
+    HeTongqxsj datetime,
+    HeTongMuDi nvarchar(50),
+    BuMenId int,
+    BuMen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    GangWeiId int,
+    GangWei nvarchar(50),
+    ZhiWuId int,
+    ZhiWu nvarchar(50),
+    HtMc nvarchar(50),
+    HtLeiXing nvarchar(50),
+    Checker nvarchar(50)
+)
+GO
+-- garmerix_humanalert1: contract actions (签约 qy, 修改 ui ...) with who and when (合同操作记录), written by garmerix.BLL.humanalert1bll
+CREATE TABLE garmerix_humanalert1 (
+    id int identity(1,1) primary key,
+    HuanNumer int,
+    HetongmudiNumer nvarchar(50),
+    DongZuoLeiBie nvarchar(20),
+    DongZuo nvarchar(50),
+    Saver nvarchar(50),
+    ShiChang datetime,
+    BuMenId int,
+    BuMen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    GangWeiId int,
+    GangWei nvarchar(50),
+    ZhiWuId int,
+    ZhiWu nvarchar(50),
+    HeTongMc nvarchar(50),
+    HeTongLeiXing nvarchar(50),
+    YesNoRead int,
+    TempInt int
 )
 GO
 -- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid
@@ -407,6 +475,14 @@ CREATE TABLE garmerix_nf (
     months nvarchar(2),
     ParentNodesID int,
     years nvarchar(4)
+)
+GO
+-- garmerix_nygl: choice lists by code (nycode), the choices in NyCcode separated by ^ (htlx contract types, htzt contract states), read by garmerix.BLL.nyglbll
+CREATE TABLE garmerix_nygl (
+    id int identity(1,1) primary key,
+    nycode nvarchar(20),
+    NyCcode nvarchar(500),
+    isshow int
 )
 GO
 -- garmerix_peoplerccb: talent pool / candidate CVs (人才储备)
@@ -1643,6 +1719,11 @@ GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (30, '一个月内')
 GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (10000, '已到期')
+GO
+-- Contracts (issue 15): the contract types and states the contract pages choose from (garmerix_nygl htlx, htzt)
+INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htlx', '固定期限^无固定期限^以完成一定工作任务为期限', 0)
+GO
+INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htzt', '试用中^试用到期^生效中^已到期^已解除', 0)
 GO
 -- HumanManage (staff records): rewards/punishments types (员工奖惩类型: type 1 奖励, -1 惩罚)
 CREATE TABLE garmerix_YGJCLX (

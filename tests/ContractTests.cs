@@ -95,7 +95,7 @@ public class ContractTests(SiteFixture site)
     {
         var (bm, staff) = Staff("解除部", "孙解除");
         var client = await SignInTests.SignIn(site);
-        await Sign(client, bm, staff, "孙解除", "HT-JC-1");
+        var id = await Sign(client, bm, staff, "孙解除", "HT-JC-1");
         Assert.Contains("HtManage_zz_add.aspx?Number=" + staff, await client.Get("HumanManage/HtManage_list.aspx?BuMenId=" + bm));
         await client.Get("HumanManage/HtManage_zz_add.aspx?Number=" + staff);
         Assert.Contains("value=\"孙解除\"", client.Html);
@@ -106,6 +106,13 @@ public class ContractTests(SiteFixture site)
         var shown = await client.Get("HumanManage/HtManage_bg_show.aspx?StaffId=" + staff + "&HtNum=HT-JC-1");
         Assert.Contains("协商解除", shown);
         Assert.Contains("孙解除", shown);
+
+        await client.Get("HumanManage/HtManage_update.aspx?id=" + id);
+        Assert.Contains("value=\"HT-JC-1\"", client.Html);
+        await client.Post("Button1", ("HtZt", "已解除"));
+        Assert.Equal("已解除", site.Sql("select HtZt from garmerix_HtManage where id=@id", ("@id", id)));
+        Assert.Contains("已解除", await client.Get("HumanManage/HtManage_list.aspx?BuMenId=" + bm));
+        Assert.Equal("2028-12-31 00:00:00", site.Sql("select HeTongqxsj from garmerix_HtManage where id=@id", ("@id", id)));
     }
 
     [Fact]

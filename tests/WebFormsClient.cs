@@ -31,7 +31,7 @@ public sealed class WebFormsClient
     {
         var form = new Dictionary<string, string>();
         foreach (Match m in Regex.Matches(Html, @"<input[^>]*type=""hidden""[^>]*>"))
-            form[Attr(m.Value, "name")] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
+            if (Attr(m.Value, "name") is { } name) form[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
         foreach (var (name, value) in values) form[name] = value;
         var input = Regex.Match(Html, @"<input[^>]*name=""" + Regex.Escape(button) + @"""[^>]*>").Value;
         if (Attr(input, "type") == "image") { form[button + ".x"] = "1"; form[button + ".y"] = "1"; }

@@ -58,6 +58,50 @@ namespace garmerix
         }
 
         /// <summary>
+        /// 模块编码
+        /// </summary>
+        protected virtual string ModuleCode
+        {
+            get { return ""; }
+        }
+
+        /// <summary>
+        /// 返回主页连接
+        /// </summary>
+        protected virtual string GoMainUrl
+        {
+            get { return "main_d.aspx"; }
+        }
+
+        /// <summary>
+        /// 绑定数据：登录超时时回到主页
+        /// </summary>
+        protected virtual void ChangeRepeater()
+        {
+            if (Session["username"] == null)
+            {
+                Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
+            }
+        }
+
+        /// <summary>
+        /// 按地址中的编号（id）查找记录的条件
+        /// </summary>
+        protected string getSearch()
+        {
+            return "where id='" + List.GetFormatStr(Request.QueryString["id"]) + "'";
+        }
+
+        /// <summary>
+        /// 扩展名是否是允许上传的附件格式（登录时读入的 FjKey）
+        /// </summary>
+        protected bool IsDataTxt(string extension)
+        {
+            return extension != "" && List.StrIFInStr(extension.ToLower(), Convert.ToString(Session["FjKey"]).ToLower());
+        }
+
+        /// <summary>
         /// 值是否为空
         /// </summary>
         protected bool isNull(string str)

@@ -20,7 +20,7 @@
         <tr><td class="newtd1">职务：</td><td class="newtd2"><asp:TextBox ID="ZhiWu" runat="server" Width="90%"></asp:TextBox></td>
             <td class="newtd1"><font color="red">合同编码：</font></td><td class="newtd2"><asp:TextBox ID="HtBianHao" runat="server" Width="90%"></asp:TextBox></td></tr>
         <tr><td class="newtd1"><font color="red">合同名称：</font></td><td class="newtd2"><asp:TextBox ID="HtMc" runat="server" Width="90%"></asp:TextBox></td>
-            <td class="newtd1">合同类型：</td><td class="newtd2"><asp:TextBox ID="HtLeiXing" runat="server" Width="90%"></asp:TextBox></td></tr>
+            <td class="newtd1">合同类型：</td><td class="newtd2"><asp:DropDownList ID="HtLeiXing" runat="server" Width="90%"></asp:DropDownList></td></tr>
         <tr><td class="newtd1">是否有期限：</td><td class="newtd2"><asp:DropDownList ID="QiXian" runat="server"><asp:ListItem>有</asp:ListItem><asp:ListItem>无</asp:ListItem></asp:DropDownList></td>
             <td class="newtd1">转正状态：</td><td class="newtd2"><asp:DropDownList ID="ZhuanZheng" runat="server"><asp:ListItem>已转正</asp:ListItem><asp:ListItem>未转正</asp:ListItem></asp:DropDownList></td></tr>
         <tr><td class="newtd1"><font color="red">签约时间：</font></td><td class="newtd2"><asp:TextBox ID="QinYue" runat="server" Width="80%"></asp:TextBox></td>

@@ -2,6 +2,8 @@ using System;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
+using garmerix.BLL;
+using garmerix.Model;
 
 namespace garmerix.HumanManage
 {
@@ -13,8 +15,8 @@ namespace garmerix.HumanManage
         protected HtmlHead Head1;
         protected HtmlForm form1;
         protected TextBox StaffId, StaffNumer, XingMing, XingBie, ShenFen, BuMenId, BuMen, GangWei, ZhiWu;
-        protected TextBox HtBianHao, HtMc, QinYue, ShiYongQx, ShiYongGz, ShiYongSj, ShiYongDq, HeTongQx, HeTongGz, HeTongSj, HeTongqxsj, HtLeiXing, HtNeiRong, HtBeiZhu;
-        protected DropDownList QiXian, ZhuanZheng, HtZt;
+        protected TextBox HtBianHao, HtMc, QinYue, ShiYongQx, ShiYongGz, ShiYongSj, ShiYongDq, HeTongQx, HeTongGz, HeTongSj, HeTongqxsj, HtNeiRong, HtBeiZhu;
+        protected DropDownList HtLeiXing, QiXian, ZhuanZheng, HtZt;
         protected Button Button1;
 
         private fentatia.Public.Db List = new fentatia.Public.Db();
@@ -25,6 +27,14 @@ namespace garmerix.HumanManage
             {
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 Response.End();
+            }
+            if (!IsPostBack)
+            {
+                nyglmodel ny = new nyglbll().GetModel("where isshow=0 and nycode='htlx'");
+                foreach (string str in ny.NyCcode.Split('^'))
+                {
+                    HtLeiXing.Items.Add(new ListItem(str));
+                }
             }
         }
 
@@ -37,7 +47,7 @@ namespace garmerix.HumanManage
             }
             List.ExeSql("insert into garmerix_HtManage (Number,Nianfen,StaffId,StaffNumer,XingMing,XingBie,ShenFen,BuMenId,BuMen,GangWei,ZhiWu,HtBianHao,HtMc,HtLeiXing,QiXian,ZhuanZheng,QinYue,HtZt,ShiYongQx,ShiYongGz,ShiYongSj,ShiYongDq,HeTongQx,HeTongGz,HeTongSj,HeTongqxsj,HtNeiRong,HtBeiZhu) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
                 DateTime.Now.ToString("yyyyMMddHHmmssfff"), DateTime.Parse(HeTongSj.Text.Trim()).Year, StaffId.Text.Trim(), StaffNumer.Text.Trim(), XingMing.Text.Trim(), XingBie.Text.Trim(), ShenFen.Text.Trim(),
-                BuMenId.Text.Trim(), BuMen.Text.Trim(), GangWei.Text.Trim(), ZhiWu.Text.Trim(), HtBianHao.Text.Trim(), HtMc.Text.Trim(), HtLeiXing.Text.Trim(), QiXian.Text, ZhuanZheng.Text,
+                BuMenId.Text.Trim(), BuMen.Text.Trim(), GangWei.Text.Trim(), ZhiWu.Text.Trim(), HtBianHao.Text.Trim(), HtMc.Text.Trim(), HtLeiXing.Text, QiXian.Text, ZhuanZheng.Text,
                 QinYue.Text.Trim(), HtZt.Text, ShiYongQx.Text.Trim(), ShiYongGz.Text.Trim(), DateOrNull(ShiYongSj.Text), DateOrNull(ShiYongDq.Text), HeTongQx.Text.Trim(), HeTongGz.Text.Trim(),
                 HeTongSj.Text.Trim(), HeTongqxsj.Text.Trim(), HtNeiRong.Text, HtBeiZhu.Text);
             List.InsertLog("新增合同管理-签订[" + HtBianHao.Text + "]", "合同管理-签订");

@@ -1,16 +1,12 @@
 using System;
 using System.Data.SqlClient;
-using Brettle.Web;
 using System.IO;
 
 using garmerix.Model;
 using garmerix.BLL;
-using zaldeza;
 
-using Com.Jallenix.Om;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
-using Jallenix;
 using FredCK.FCKeditorV2;
 namespace garmerix.HumanManage
 {
@@ -152,7 +148,7 @@ namespace garmerix.HumanManage
             if (Request.QueryString["htcomplete"] != ""&&Request.QueryString["htcomplete"]!= null)
             {
                 humanalertbll ab = new humanalertbll();
-                string yhcode = (string)this.Session["UserCode"];//人员编码 
+                string yhcode = (string)this.Session["userName"];//人员编码 
                 string htcomplete = this.Request.QueryString["htcomplete"];
                 if (htcomplete == "htdq")
                 {
@@ -207,7 +203,7 @@ namespace garmerix.HumanManage
                     hm1.YesNoRead = 0;
                     hm1.TempInt = 0;
 
-                    hm.Checker = this.Session["UserCode"].ToString();
+                    hm.Checker = this.Session["userName"].ToString();
                     hb.InsertOrUpdate(hm1);
                     type.Text = "qy";
                 }
@@ -254,7 +250,7 @@ namespace garmerix.HumanManage
              ahm.HetongmudiNumer = hm.HeTongMuDi;
              ahm.DongZuoLeiBie = "ui";
              ahm.DongZuo = "";
-             ahm.Saver = this.Session["UserCode"].ToString().Trim();
+             ahm.Saver = this.Session["userName"].ToString().Trim();
              ahm.ShiChang= DateTime.Now;
              ahm.BuMenId = hm.BuMenId;
              ahm.BuMen = hm.BuMen;
@@ -270,7 +266,7 @@ namespace garmerix.HumanManage
              ahm.YesNoRead = 0;
              ahm.TempInt = 0;
 
-             hm.Modifier = this.Session["UserCode"].ToString().Trim();//修改人
+             hm.Modifier = this.Session["userName"].ToString().Trim();//修改人
              hm.ModifyTime = DateTime.Now;//修改时间
              hm.HtLeiXing = NHtLeiXing;
              hm.QiXian = NQiXian;
