@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="garmerix.HumanManage.HtManage_xq_add" EnableEventValidation="false" %>
-<%@ Register Assembly="garmerix" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCKeditorV2" %>
 <html xmlns="http://www.w3.org/1999/xhtml" >
 <script type="text/javascript">
 function chknull()
