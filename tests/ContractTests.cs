@@ -152,4 +152,17 @@ public class ContractTests(SiteFixture site)
         Assert.Contains("没有找到要操作的合同信息", client.Html);
         Assert.Equal(0L, site.Sql("select count(*) from garmerix_HtXuQian where HtNum='HT-NONE'"));
     }
+
+    [Fact]
+    public async Task TerminationNeedsAPersonAndItsFields()
+    {
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("没有找到要操作的档案信息", await client.Get("HumanManage/HtManage_zz_add.aspx?Number=999999"));
+
+        var (_, staff) = Staff("解除二部", "吴解除");
+        await client.Get("HumanManage/HtManage_zz_add.aspx?Number=" + staff);
+        await client.Post("Button1", ("HtNum", "HT-JC-2"), ("HtMc", "劳动合同"), ("QySj", "2026-01-01"), ("JcLb", ""));
+        Assert.Contains("有部分为空", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from oa_humanmanage_contract where HtNum='HT-JC-2'"));
+    }
 }
