@@ -28,7 +28,7 @@
                 <asp:ListItem>试用中</asp:ListItem><asp:ListItem>试用到期</asp:ListItem><asp:ListItem>生效中</asp:ListItem><asp:ListItem>已到期</asp:ListItem><asp:ListItem>已解除</asp:ListItem></asp:DropDownList></td></tr>
         <tr><td class="newtd1">试用期限：</td><td class="newtd2"><asp:TextBox ID="ShiYongQx" runat="server" Width="90%"></asp:TextBox></td>
             <td class="newtd1">试用工资：</td><td class="newtd2"><asp:TextBox ID="ShiYongGz" runat="server" Width="90%"></asp:TextBox></td></tr>
-        <tr><td class="newtd1">试用期间：</td><td class="newtd2" colspan="3"><asp:TextBox ID="ShiYongSj" runat="server" Width="30%"></asp:TextBox> 到 <asp:TextBox ID="ShiYongDq" runat="server" Width="30%"></asp:TextBox>
+        <tr><td class="newtd1"><font color="red">试用期间：</font></td><td class="newtd2" colspan="3"><asp:TextBox ID="ShiYongSj" runat="server" Width="30%"></asp:TextBox> 到 <asp:TextBox ID="ShiYongDq" runat="server" Width="30%"></asp:TextBox>
              (<span style="color: #FF0000">日期格式:1900-01-01</span>)</td></tr>
         <tr><td class="newtd1">合同期限：</td><td class="newtd2"><asp:TextBox ID="HeTongQx" runat="server" Width="90%"></asp:TextBox></td>
             <td class="newtd1">合同工资：</td><td class="newtd2"><asp:TextBox ID="HeTongGz" runat="server" Width="90%"></asp:TextBox></td></tr>
