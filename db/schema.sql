@@ -516,8 +516,16 @@ GO
 -- garmerix_peoplezpjh: recruitment plan documents in a workflow (招聘计划)
 CREATE TABLE garmerix_peoplezpjh (
     id int identity(1,1) primary key,
+    FlowId int,
     FlowName nvarchar(50),
+    FlowNumber nvarchar(50),
+    FormId int,
     FormName nvarchar(50),
+    FqRealname nvarchar(50),
+    JkUsername nvarchar(500),
+    NowTimes datetime,
+    State nvarchar(20),
+    UpNodeId int,
     Gznr ntext,
     JBRObjectId nvarchar(500),
     JBRObjectName nvarchar(500),
@@ -745,6 +753,35 @@ CREATE TABLE garmerix_WorkFlowName (
     FlowName nvarchar(100),
     FlowUnitId nvarchar(500),
     FormId int
+)
+GO
+-- garmerix_WorkFlowLog: approval steps of a workflow document (审批记录: step, approver, time, opinion, attachment), by the document's Number
+CREATE TABLE garmerix_WorkFlowLog (
+    id int identity(1,1) primary key,
+    FormId int,
+    Number nvarchar(50),
+    FormName nvarchar(50),
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    SetTime datetime,
+    Content ntext,
+    OldName nvarchar(255),
+    NewName nvarchar(255)
+)
+GO
+-- garmerix_WorkFlowNode: the approval steps of a workflow (流程步骤): order, name, approvers, pass when one/all approve
+CREATE TABLE garmerix_WorkFlowNode (
+    id int identity(1,1) primary key,
+    FlowId int,
+    NodeNum int,
+    NodeName nvarchar(50),
+    NodeSite nvarchar(20),
+    JBRObjectId nvarchar(500),
+    JBRObjectName nvarchar(500),
+    SpModle nvarchar(50),
+    SpChoice nvarchar(50),
+    EndtimeSet nvarchar(20),
+    StopSp nvarchar(10)
 )
 GO
 -- garmerix_Xjgl: leave records (休假管理)
@@ -1793,4 +1830,10 @@ CREATE TABLE garmerix_Kecheng (
     id int identity(1,1) primary key,
     KeChengMC nvarchar(100)
 )
+GO
+-- Recruitment (招聘管理): the two workflows the request and plan forms go through (FormId 1 人员需求, 2 招聘计划),
+-- open to the company root; their steps are set up in 工作流设置
+INSERT INTO garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) VALUES ('人员需求审批流程', '1', 1)
+GO
+INSERT INTO garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) VALUES ('招聘计划审批流程', '1', 2)
 GO

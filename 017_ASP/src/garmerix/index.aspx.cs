@@ -50,6 +50,8 @@ namespace garmerix
                     Session["StaffId"] = dr["StaffId"].ToString();//这里存的是编号
                     Session["StaffNumer"] = dr["StaffNumer"].ToString();
                     Session["Respon"] = dr["Respon"].ToString();
+                    Session["GzdwId"] = dr["BuMenId"].ToString();//所在单位
+                    Session["admin"] = dr["id"].ToString();//帐号编号
                     Session["FjKey"] = List.GetCount("select content from garmerix_FjKey");//允许上传的附件格式
                     List.InsertLog("登陆系统[" + Session["realname"] + "]", "登陆系统");//插入操作记录
 

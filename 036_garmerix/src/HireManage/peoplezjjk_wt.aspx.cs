@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using fentatia.Public; 
-using fentatia.Admin; 
 
 namespace garmerix.HireManage
 {
