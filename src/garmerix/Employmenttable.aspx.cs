@@ -11,6 +11,7 @@ namespace garmerix
             {
                 return OpenInContent("openpeoplezjjk", "HireManage/peoplezjjk.aspx") +
                     OpenInContent("openpeoplezjjl", "HireManage/peoplezjjl.aspx") +
+                    OpenInContent("openpeoplezpjhjk", "HireManage/peoplezpjhjk.aspx") +
                     OpenInContent("openpeoplezpjhjl", "HireManage/peoplezpjhLog.aspx") +
                     OpenInContent("openfromzpmscx", "HireManage/peoplezpms_cx_dy.aspx") +
                     OpenInContent("openfromrylydj", "HireManage/peoplelydjFrom.aspx") +

@@ -34,7 +34,13 @@ namespace garmerix.HireManage
         protected TextBox FlowNumber;
         public string showjg;
 
-        fentatia.Public.Db List = new fentatia.Public.Db();
+        protected fentatia.Public.Db List = new fentatia.Public.Db();
+
+        /// <summary>单据表、表单编号（1 人员需求，2 招聘计划）、表单名称，提交后转到的列表</summary>
+        protected virtual string Table { get { return "garmerix_peoplezj"; } }
+        protected virtual int FormId { get { return 1; } }
+        protected virtual string FormName { get { return "人员需求申请"; } }
+        protected virtual string ListUrl { get { return "peoplezjjk.aspx"; } }
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -45,7 +51,10 @@ namespace garmerix.HireManage
             }
             if (!IsPostBack)
             {
-                System.Data.OleDb.OleDbDataReader dr = List.GetList("select * from garmerix_WorkFlowName where id=? and FormId=1", Request.QueryString["FlowId"]);
+                //所选的流程，没有选时为本单位可用的第一个流程
+                System.Data.OleDb.OleDbDataReader dr = Request.QueryString["FlowId"] != null
+                    ? List.GetList("select * from garmerix_WorkFlowName where id=? and FormId=?", Request.QueryString["FlowId"], FormId)
+                    : List.GetList("select * from garmerix_WorkFlowName where CHARINDEX(','+?+',', ','+FlowUnitId+',') > 0 and FormId=? order by id", Convert.ToString(Session["GzdwId"]), FormId);
                 if (dr.Read())
                 {
                     FlowName.Text = dr["FlowName"].ToString();
@@ -81,27 +90,27 @@ namespace garmerix.HireManage
                 Response.Write("<script language=javascript>alert('招聘人数必须为数字！');</script>");
                 return;
             }
-            WorkFlow flow = new WorkFlow("garmerix_peoplezj", 1);
+            WorkFlow flow = new WorkFlow(Table, FormId);
             DataRow node = flow.NextNode(FlowNumber.Text, -1);
             if (FlowNumber.Text == "" || node == null)
             {
                 Response.Write("<script language=javascript>alert('该流程还没有设置审批步骤！');</script>");
                 return;
             }
-            List.ExeSql("insert into garmerix_peoplezj (Number,Title,ZpBmId,ZpBmName,ZpZwName,Xinzi,Ygzw,Zprs,Zpfs,Jhkssj,Jhwcsj,Zwyq,Gznr,Remark,FlowId,FlowName,FlowNumber,FormId,FormName,FqRealname,Realname,Unit,NowTimes,JkUsername,State) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
+            List.ExeSql("insert into " + Table + " (Number,Title,ZpBmId,ZpBmName,ZpZwName,Xinzi,Ygzw,Zprs,Zpfs,Jhkssj,Jhwcsj,Zwyq,Gznr,Remark,FlowId,FlowName,FlowNumber,FormId,FormName,FqRealname,Realname,Unit,NowTimes,JkUsername,State) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
                 Number.Text, Title.Text.Trim(), ZpBmId.Text == "" ? null : ZpBmId.Text, ZpBmName.Text, ZpZwName.Text, Xinzi.Text, Ygzw.Text, zprs, Zpfs.Text,
-                DateOrNull(Jhkssj), DateOrNull(Jhwcsj), Zwyq.Text, Gznr.Value, Remark.Text, FlowNumber.Text, FlowName.Text, FlowNumber.Text, 1, "人员需求申请",
+                DateOrNull(Jhkssj), DateOrNull(Jhwcsj), Zwyq.Text, Gznr.Value, Remark.Text, FlowNumber.Text, FlowName.Text, FlowNumber.Text, FormId, FormName,
                 Session["realname"], Session["realname"], ZpBmName.Text, DateTime.Now, flow.Monitors(FlowNumber.Text, Session["username"].ToString()), "等待送审");
-            string id = List.GetTable("select id from garmerix_peoplezj where Number=?", Number.Text).Rows[0][0].ToString();
+            string id = List.GetTable("select id from " + Table + " where Number=?", Number.Text).Rows[0][0].ToString();
             flow.Send(id, node, "等待办理");
             flow.Log(Number.Text, "发起申请", Remark.Text, null);
-            List.InsertLog("人员需求申请[" + Title.Text.Trim() + "]", "招聘管理");
-            Response.Write("<script language=javascript>alert('提交成功！');location.href='peoplezjjk.aspx';</script>");
+            List.InsertLog(FormName + "[" + Title.Text.Trim() + "]", "招聘管理");
+            Response.Write("<script language=javascript>alert('提交成功！');location.href='" + ListUrl + "';</script>");
         }
 
         protected void Button2_Click(object sender, EventArgs e)
         {
-            Response.Redirect("peoplezj.aspx");
+            Response.Redirect(ListUrl);
         }
     }
 }

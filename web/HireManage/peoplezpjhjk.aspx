@@ -1,0 +1,37 @@
+<%@ Page Language="C#" Inherits="garmerix.HireManage.peoplezpjhjk" EnableEventValidation="false" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1">招聘计划流程监控</td></tr>
+      <tr><td>
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1" Width="100%" GridLines="none" Style="font-size: 12px">
+            <EmptyDataTemplate><div align="center">无相关数据！</div></EmptyDataTemplate>
+            <Columns>
+                <asp:BoundField DataField="Title" HeaderText="计划主题" />
+                <asp:BoundField DataField="ZpBmName" HeaderText="招聘部门" />
+                <asp:BoundField DataField="FqRealname" HeaderText="发起人" />
+                <asp:BoundField DataField="UpNodeName" HeaderText="当前步骤" />
+                <asp:BoundField DataField="State" HeaderText="状态" />
+                <asp:TemplateField HeaderText="流程操作">
+                    <ItemTemplate>
+                        <a href="peoplezpjhsp_bl_Next.aspx?id=<%# Eval("id") %>&amp;FlowNumber=<%# Eval("FlowNumber") %>">办理</a>
+                        <a href="peoplezpjh_show.aspx?id=<%# Eval("id") %>">查看</a>
+                        <a href="peoplezpjhjk_dp.aspx?id=<%# Eval("id") %>">点评</a>
+                        <a href="peoplezpjhjk_wt.aspx?id=<%# Eval("id") %>">委托</a>
+                        <a href="peoplezpjhLog.aspx?Number=<%# Eval("Number") %>">审批记录</a>
+                    </ItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+      </td></tr>
+    </table>
+    </form>
+</body>
+</html>
