@@ -418,6 +418,7 @@ CREATE TABLE garmerix_peoplerccb (
     ChuSheng datetime,
     DaoGangRQ datetime,
     Email nvarchar(100),
+    FileName nvarchar(255),
     GongZuoNianXian int,
     GongZuoShiJian datetime,
     GongZuoYQ nvarchar(50),

@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
 using fentatia.Public;
-using fentatia.Admin;
 
 namespace garmerix.HireManage
 {

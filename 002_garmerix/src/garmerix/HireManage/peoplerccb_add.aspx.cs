@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using AspNetPager;
 using System.Data.SqlClient;
 using garmerix.BLL.Utility;
 using garmerix.BLL.Hr_HireManage;
