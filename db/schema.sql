@@ -861,6 +861,18 @@ CREATE TABLE hetong (
     XqShiJian datetime
 )
 GO
+-- hireapply: job applications by applicant account (应聘申请), printed by 招聘面试统计查询 (peoplezpms_cx_dy.aspx)
+CREATE TABLE hireapply (
+    id int identity(1,1) primary key,
+    username nvarchar(50),
+    addtime datetime,
+    Name nvarchar(50),
+    CsBothDay datetime,
+    XueLi nvarchar(50),
+    ZhiWei nvarchar(50),
+    CsJieGuo nvarchar(50)
+)
+GO
 -- hr_join_cv: link table between posts and CVs (talent pool)
 CREATE TABLE hr_join_cv (
     CvId int,

@@ -5,8 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using garmerix.com;
-using garmerix.RecruitManage;
 
 namespace garmerix.HireManage
 {
