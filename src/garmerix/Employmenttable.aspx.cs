@@ -13,6 +13,7 @@ namespace garmerix
                     OpenInContent("openpeoplezjjl", "HireManage/peoplezjjl.aspx") +
                     OpenInContent("openpeoplezpjhjk", "HireManage/peoplezpjhjk.aspx") +
                     OpenInContent("openpeoplezpjhjl", "HireManage/peoplezpjhLog.aspx") +
+                    OpenInContent("openfromzpcxcx", "HireManage/peoplezpcx_show.aspx") +
                     OpenInContent("openfromzpmscx", "HireManage/peoplezpms_cx_dy.aspx") +
                     OpenInContent("openfromrylydj", "HireManage/peoplelydjFrom.aspx") +
                     OpenInContent("openfromrycbdj", "HireManage/peoplerccb_add.aspx") +
