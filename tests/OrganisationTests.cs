@@ -193,8 +193,8 @@ public class OrganisationTests(SiteFixture site)
         Assert.DoesNotContain("选停用流程", html);
         html = await client.Post("Button4", ("name", "请假"));
         Assert.DoesNotContain("选报销流程", html);
-        var choose = await Assert.ThrowsAsync<HttpRequestException>(() => client.Post("Button4", ("requeststr", "WF1")));
-        Assert.Contains("HireManage/AddWorkFlow_show_lc.aspx?FlowNumber=WF1", choose.Message);
+        await client.Post("Button4", ("requeststr", "WF1"));
+        Assert.EndsWith("HireManage/AddWorkFlow_show_lc.aspx?FlowNumber=WF1", client.Page.PathAndQuery);
 
         site.Sql("insert into Bas_Person (Number, Name) values ('G1', '选组员甲'), ('G2', '选组员乙'), ('H1', '选外组丙')");
         html = await client.Get("OpenWindows/open_jsxmsz.aspx?obj=G|");
