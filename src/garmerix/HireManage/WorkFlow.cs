@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Web;
+using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using fentatia.Public;
 
@@ -95,6 +96,22 @@ namespace garmerix.HireManage
         public void Refuse(object id)
         {
             List.ExeSql("update " + table + " set JBRObjectId='',JBRObjectName='',State='强制结束' where id=?", id);
+        }
+
+        /// <summary>
+        /// 把单据的各列显示到页面上同名的标签、文本框中（多行的职位要求、备注按原样换行，工作内容为编辑器的内容）
+        /// </summary>
+        public static void Show(Control page, DataRow row)
+        {
+            Db List = new Db();
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                ITextControl control = page.FindControl(column.ColumnName) as ITextControl;
+                if (control == null) continue;
+                string value = row[column].ToString();
+                control.Text = column.ColumnName == "Gznr" ? List.GetFormatStrbjq_show(value)
+                    : column.ColumnName == "Zwyq" || column.ColumnName == "Remark" ? List.TbToLb(value) : value;
+            }
         }
 
         /// <summary>

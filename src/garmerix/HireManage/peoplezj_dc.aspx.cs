@@ -41,28 +41,11 @@ namespace garmerix.HireManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 Response.End();
             }
-            System.Data.OleDb.OleDbDataReader dr = List.GetList("select * from garmerix_peoplezj where id=?", Request.QueryString["id"]);
-            if (dr.Read())
+            System.Data.DataTable dt = List.GetTable("select * from garmerix_peoplezj where id=?", Request.QueryString["id"]);
+            if (dt.Rows.Count > 0)
             {
-                Number.Text = dr["Number"].ToString();
-                Title.Text = dr["Title"].ToString();
-                ZpBmId.Text = dr["ZpBmId"].ToString();
-                ZpBmName.Text = dr["ZpBmName"].ToString();
-                ZpZwName.Text = dr["ZpZwName"].ToString();
-                Xinzi.Text = dr["Xinzi"].ToString();
-                Ygzw.Text = dr["Ygzw"].ToString();
-                Zprs.Text = dr["Zprs"].ToString();
-                Zpfs.Text = dr["Zpfs"].ToString();
-                Jhkssj.Text = dr["Jhkssj"].ToString();
-                Jhwcsj.Text = dr["Jhwcsj"].ToString();
-                Zwyq.Text = List.TbToLb(dr["Zwyq"].ToString());
-                Gznr.Text = List.GetFormatStrbjq_show(dr["Gznr"].ToString());
-                Remark.Text = List.TbToLb(dr["Remark"].ToString());
-                Realname.Text = dr["Realname"].ToString();
-                Unit.Text = dr["Unit"].ToString();
-                FlowNumber.Text = dr["FlowNumber"].ToString();
+                WorkFlow.Show(this, dt.Rows[0]);
             }
-            dr.Close();
         }
     }
 }

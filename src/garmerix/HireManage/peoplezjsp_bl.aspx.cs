@@ -58,33 +58,14 @@ namespace garmerix.HireManage
             }
             if (!IsPostBack)
             {
-                System.Data.OleDb.OleDbDataReader dr = List.GetList("select * from garmerix_peoplezj where id=?", Request.QueryString["id"]);
-                if (dr.Read())
+                DataTable dt = List.GetTable("select * from garmerix_peoplezj where id=?", Request.QueryString["id"]);
+                if (dt.Rows.Count > 0)
                 {
-                    Number.Text = dr["Number"].ToString();
-                    Title.Text = dr["Title"].ToString();
-                    ZpBmId.Text = dr["ZpBmId"].ToString();
-                    ZpBmName.Text = dr["ZpBmName"].ToString();
-                    ZpZwName.Text = dr["ZpZwName"].ToString();
-                    Xinzi.Text = dr["Xinzi"].ToString();
-                    Ygzw.Text = dr["Ygzw"].ToString();
-                    Zprs.Text = dr["Zprs"].ToString();
-                    Zpfs.Text = dr["Zpfs"].ToString();
-                    Jhkssj.Text = dr["Jhkssj"].ToString();
-                    Jhwcsj.Text = dr["Jhwcsj"].ToString();
-                    Zwyq.Text = List.TbToLb(dr["Zwyq"].ToString());
-                    Gznr.Text = List.GetFormatStrbjq_show(dr["Gznr"].ToString());
-                    Remark.Text = List.TbToLb(dr["Remark"].ToString());
-                    Realname.Text = dr["Realname"].ToString();
-                    Unit.Text = dr["Unit"].ToString();
-                    FlowName.Text = dr["FlowName"].ToString();
-                    FlowNumber.Text = dr["FlowNumber"].ToString();
-                    UpNodeName.Text = dr["UpNodeName"].ToString();
-                    UpNodeName1 = dr["UpNodeName"].ToString();
-                    Label1.Text = dr["JBRObjectName"].ToString();
-                    Label2.Text = dr["SpModle"].ToString();
+                    WorkFlow.Show(this, dt.Rows[0]);
+                    UpNodeName1 = UpNodeName.Text;
+                    Label1.Text = dt.Rows[0]["JBRObjectName"].ToString();
+                    Label2.Text = dt.Rows[0]["SpModle"].ToString();
                 }
-                dr.Close();
                 normalcontent.Items.Add("");
                 normalcontent.Items.Add("同意");
                 normalcontent.Items.Add("不同意");

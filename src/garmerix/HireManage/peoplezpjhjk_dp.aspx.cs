@@ -33,7 +33,8 @@ namespace garmerix.HireManage
             fjkey = Convert.ToString(Session["FjKey"]);
             if (!IsPostBack)
             {
-                Number.Text = List.GetCount("select Number from garmerix_peoplezpjh where id=" + Convert.ToInt32(Request.QueryString["id"]));
+                System.Data.DataTable dt = List.GetTable("select Number from garmerix_peoplezpjh where id=?", Request.QueryString["id"]);
+                Number.Text = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
                 normalcontent.Items.Add("");
                 normalcontent.Items.Add("同意");
                 normalcontent.Items.Add("不同意");
