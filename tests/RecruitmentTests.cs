@@ -60,6 +60,24 @@ public class RecruitmentTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task StepThatNeedsAllApproversWaitsForTheOthers()
+    {
+        site.Sql("insert into garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) values ('会签流程', '1', 1)");
+        var flow = site.Sql("select id from garmerix_WorkFlowName where FlowName='会签流程'");
+        site.Sql("insert into garmerix_WorkFlowNode (FlowId, NodeNum, NodeName, JBRObjectId, JBRObjectName, SpModle) values (@f, 1, '会签', 'admin,zhang,', '系统管理员,张三,', '只要全部人员通过审批即可向下流转')", ("@f", flow));
+        var client = await SignInTests.SignIn(site);
+        await client.Get("HireManage/peoplezj_add.aspx?FlowId=" + flow);
+        await client.Post("Button1", ("Title", "会签申请"), ("Zprs", "1"));
+        var id = site.Sql("select id from garmerix_peoplezj where Title='会签申请'");
+
+        await client.Get("HireManage/peoplezjsp_bl.aspx?id=" + id);
+        await client.Post("Button4", ("SpContent", "同意"));
+        Assert.Equal("zhang,", site.Sql("select JBRObjectId from garmerix_peoplezj where id=@id", ("@id", id)));
+        Assert.Equal("正在办理", site.Sql("select State from garmerix_peoplezj where id=@id", ("@id", id)));
+        Assert.DoesNotContain("会签申请", await client.Get("HireManage/peoplezjsp.aspx"));
+    }
+
+    [Fact]
     public async Task RequestWithoutTitleIsRefused()
     {
         var client = await SignInTests.SignIn(site);
