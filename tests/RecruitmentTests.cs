@@ -60,6 +60,18 @@ public class RecruitmentTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task DelegatedRequestPassesToTheDelegate()
+    {
+        var client = await SignInTests.SignIn(site);
+        var id = await Raise(client, "招聘司机");
+        Assert.Contains("peoplezjjk_wt.aspx?id=" + id, await client.Get("HireManage/peoplezjjk.aspx"));
+        await client.Get("HireManage/peoplezjjk_wt.aspx?id=" + id);
+        Assert.Contains("提交成功", await client.Post("Button1", ("WtUsername", "zhang"), ("WtRealname", "张三")));
+        Assert.Equal("zhang,", site.Sql("select JBRObjectId from garmerix_peoplezj where id=@id", ("@id", id)));
+        Assert.DoesNotContain("招聘司机", await client.Get("HireManage/peoplezjsp.aspx"));
+    }
+
+    [Fact]
     public async Task StepThatNeedsAllApproversWaitsForTheOthers()
     {
         site.Sql("insert into garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) values ('会签流程', '1', 1)");

@@ -9,13 +9,16 @@ namespace garmerix.BLL.Hr_HireManage
     public class hr_people_rccbBLL
     {
         /// <summary>
-        /// 日期项：空时为 null，不是日期时为 false
+        /// 日期项：空时为 null；不是日期时返回 false
         /// </summary>
-        static object DateOrNull(string s, out bool ok)
+        static bool ToDate(string s, out object value)
         {
             DateTime d;
-            ok = s == "" || DateTime.TryParse(s, out d);
-            return s != "" && ok ? (object)DateTime.Parse(s) : null;
+            value = null;
+            if (s == "") return true;
+            if (!DateTime.TryParse(s, out d)) return false;
+            value = d;
+            return true;
         }
 
         /// <summary>
@@ -27,12 +30,8 @@ namespace garmerix.BLL.Hr_HireManage
             {
                 return "姓名不能为空！";
             }
-            bool ok1, ok2, ok3, ok4;
-            object chuSheng = DateOrNull(m.ChuSheng, out ok1);
-            object gongZuoShiJian = DateOrNull(m.GongZuoShiJian, out ok2);
-            object biYeShiJian = DateOrNull(m.BiYeShiJian, out ok3);
-            object daoGangRQ = DateOrNull(m.DaoGangRQ, out ok4);
-            if (!(ok1 && ok2 && ok3 && ok4))
+            object chuSheng, gongZuoShiJian, biYeShiJian, daoGangRQ;
+            if (!(ToDate(m.ChuSheng, out chuSheng) & ToDate(m.GongZuoShiJian, out gongZuoShiJian) & ToDate(m.BiYeShiJian, out biYeShiJian) & ToDate(m.DaoGangRQ, out daoGangRQ)))
             {
                 return "日期格式不正确！";
             }
