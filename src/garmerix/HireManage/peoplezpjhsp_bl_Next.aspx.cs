@@ -94,12 +94,18 @@ namespace garmerix.HireManage
             }
             else
             {
+                DataRow node = List.GetTable("select * from garmerix_WorkFlowNode where id=?", FormName.SelectedValue).Rows[0];
+                if (szJBRObjectId.Text != node["JBRObjectId"].ToString())
+                {
+                    //选了别的步骤而页面没有刷新时，转交该步骤设定的办理人员
+                    BindJBR();
+                }
                 if (JBRObjectId.Text.Trim() == "")
                 {
                     Response.Write("<script language=javascript>alert('请选择办理人员！');</script>");
                     return;
                 }
-                flow.Send(row["id"], List.GetTable("select * from garmerix_WorkFlowNode where id=?", FormName.SelectedValue).Rows[0], "正在办理");
+                flow.Send(row["id"], node, "正在办理");
                 List.ExeSql("update garmerix_peoplezpjh set JBRObjectId=?,JBRObjectName=? where id=?", JBRObjectId.Text.Trim(), JBRObjectName.Text.Trim(), row["id"]);
             }
             flow.Log(row["Number"].ToString(), row["UpNodeName"].ToString(), "审批通过，转交：" + FormName.SelectedItem.Text, null);
