@@ -57,6 +57,8 @@ namespace garmerix
                     Response.Cookies["userpwd"].Value = PasswordEncrypt;
                     Response.Cookies["userid"].Value = dr["id"].ToString();
                     Session["userid"] = dr["id"].ToString();
+                    Session["GzdwId"] = dr["BuMenId"].ToString();//所在单位
+                    Session["admin"] = dr["id"].ToString();//帐号编号
                     Session["FjKey"] = List.GetCount("select content from garmerix_FjKey");//允许上传的附件格式
                     List.InsertLog("登陆系统[" + Session["realname"] + "]", "登陆系统");//插入操作记录
 
