@@ -220,6 +220,17 @@ CREATE TABLE garmerix_DIYMould (
     LookMuch int
 )
 GO
+-- garmerix_FaGui: labour regulations and policies (劳动法规及政策), the same fields as garmerix_QiYeXinXi
+CREATE TABLE garmerix_FaGui (
+    id int identity(1,1) primary key,
+    Biaoti nvarchar(50),
+    BmName nvarchar(50),
+    Neirong ntext,
+    Nowtimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50)
+)
+GO
 -- garmerix_fileupload: uploaded attachments (附件)
 CREATE TABLE garmerix_fileupload (
     id int identity(1,1) primary key,
