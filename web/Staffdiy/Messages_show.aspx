@@ -33,7 +33,7 @@
     <td><asp:Label ID="fujian" runat="server" Width="90%"></asp:Label></td>
   </tr>
   <tr>
-    <td><asp:Label ID="sfck" runat="server" Width="90%"></asp:Label><asp:TextBox ID="fjkey" runat="server" Visible="false"></asp:TextBox></td>
+    <td><asp:Label ID="CheckedLabel" runat="server" Width="90%"></asp:Label><asp:TextBox ID="AttachmentKey" runat="server" Visible="false"></asp:TextBox></td>
   </tr>
 </table>
 

@@ -1,0 +1,53 @@
+<%@ Page Language="C#" Inherits="garmerix.Staffdiy.Messages_yd" EnableEventValidation="false" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1"><a href="Messages.aspx">未读消息</a> | <a href="Messages_yd.aspx">已读消息</a> | <a href="Messages_ys.aspx">全部收到的消息</a> | <a href="Messages_yf.aspx">已发消息</a> | <a href="Messages_add.aspx">发送消息</a></td></tr>
+      <tr><td>
+        <asp:ImageButton ID="ImageButton1" runat="server" ImageUrl="../images/button_add.jpg" AlternateText="发送消息" OnClick="ImageButton1_Click" />
+        <asp:ImageButton ID="ImageButton6" runat="server" ImageUrl="../images/button_show.jpg" AlternateText="查看" OnClick="ImageButton6_Click" />
+        <asp:ImageButton ID="ImageButton3" runat="server" ImageUrl="../images/button_del.jpg" AlternateText="删除" OnClick="ImageButton3_Click" />
+        <img id="IMG1" runat="server" src="../images/button_search.jpg" alt="搜索" onclick="var t = prompt('消息标题', ''); if (t != null) location.href = '?key=1&title=' + encodeURIComponent(t);" />
+      </td></tr>
+      <tr><td>
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
+            PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
+            OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
+            <PagerSettings Visible="False" />
+            <Columns>
+                <asp:TemplateField>
+                    <ItemTemplate>
+                        <asp:CheckBox ID="CheckSelect" runat="server" />
+                        <asp:Label ID="LabVisible" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "id")) %>'></asp:Label>
+                        <asp:Label ID="LabNameVisible" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "title")) %>'></asp:Label>
+                    </ItemTemplate>
+                </asp:TemplateField>
+                <asp:BoundField DataField="title" HeaderText="消息标题" SortExpression="title" />
+                <asp:BoundField DataField="sendrealname" HeaderText="发送人" SortExpression="sendrealname" />
+                <asp:BoundField DataField="itimes" HeaderText="发送时间" SortExpression="itimes" />
+            </Columns>
+        </asp:GridView>
+      </td></tr>
+      <tr><td>
+        <asp:LinkButton ID="btnFirst" runat="server" OnClick="PagerButtonClick">首页</asp:LinkButton>
+        <asp:LinkButton ID="btnPrev" runat="server" OnClick="PagerButtonClick">上一页</asp:LinkButton>
+        <asp:LinkButton ID="btnNext" runat="server" OnClick="PagerButtonClick">下一页</asp:LinkButton>
+        <asp:LinkButton ID="btnLast" runat="server" OnClick="PagerButtonClick">尾页</asp:LinkButton>
+        页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click1" Text="跳转" />
+        共有<font color=red><%=garmerix.Staffdiy.Messages_yd.CountsLabel%></font>条数据
+        当前为第<font color=red><%=garmerix.Staffdiy.Messages_yd.CurrentlyPageLabel%></font>页
+        共<font color=red><%=garmerix.Staffdiy.Messages_yd.AllPageLabel%></font>页
+      </td></tr>
+    </table>
+    </form>
+</body>
+</html>
