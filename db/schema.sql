@@ -344,10 +344,13 @@ CREATE TABLE garmerix_HtXuQian (
     ZhiWu nvarchar(50)
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid
+-- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid (the other columns are the ones Staffdiy/jbcx.aspx shows)
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    JbShiJian datetime,
+    JbShiChang nvarchar(50),
+    Beizhu ntext
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -364,10 +367,14 @@ CREATE TABLE garmerix_JiGou (
     remark ntext
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
+-- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
 CREATE TABLE garmerix_khxx (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    KaoheSJ datetime,
+    KaoheLX nvarchar(50),
+    Kaohefen float,
+    KaoheDJ nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
@@ -782,10 +789,13 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     XingMing nvarchar(50)
 )
 GO
--- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named
+-- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named (the other columns are the ones Staffdiy/jcxx.aspx shows, named as in humen_zhy_jcgl)
 CREATE TABLE garmerix_YGJC (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    jcShijian datetime,
+    jcXiangmu nvarchar(50),
+    jcShuxing nvarchar(50)
 )
 GO
 -- gqgl_fjlb: attachment categories (mext = owning module)

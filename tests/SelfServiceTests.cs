@@ -8,7 +8,7 @@ public class SelfServiceTests(SiteFixture site)
     /// <summary>An account with the self-service rights, signed in with password admin, for its own staff record.</summary>
     private async Task<WebFormsClient> Account(string user, string name, long staffId = 0)
     {
-        site.Sql("insert into garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, ResponQx) values (@u, '21232F297A57A5A743894A0E4A801FC3', @n, @n, '是', @s, @g, 'nnnn1,nnnn2,nnnn3,nnnn4,nnnn5,nnnn6,nnnn7,nnnn8,nnnn9,nnnna1,nnnna2,nnnna3,nnnna4,nnnna5,nnnna6,nnnna7,nnnna8,nnnna9,nnnnb1,nnnnb3,nnnnb4,nnnnb5')",
+        site.Sql("insert into garmerix_username (Username, Password, XingMing, Realname, Iflogin, StaffId, StaffNumer, ResponQx) values (@u, '21232F297A57A5A743894A0E4A801FC3', @n, @n, '是', @s, @g, 'cccc1a,nnnn1,nnnn2,nnnn3,nnnn4,nnnn5,nnnn6,nnnn7,nnnn8,nnnn9,nnnna1,nnnna2,nnnna3,nnnna4,nnnna5,nnnna6,nnnna7,nnnna8,nnnna9,nnnnb1,nnnnb3,nnnnb4,nnnnb5')",
             ("@u", user), ("@n", name), ("@s", staffId), ("@g", "G" + user));
         return await SignInTests.SignIn(site, user);
     }
@@ -42,5 +42,42 @@ public class SelfServiceTests(SiteFixture site)
         await sender.Get("Staffdiy/Messages_add.aspx");
         await sender.Post("Button2", ("title", "无人接收"), ("content", "空"), ("acceptusername", ""));
         Assert.Equal(0L, site.Sql("select count(*) from garmerix_Messages where title='无人接收'"));
+    }
+
+    [Fact]
+    public async Task StaffSeesOwnRecordWagesAttendanceOvertimeRewardsAndAppraisalsOnly()
+    {
+        long Person(string name)
+        {
+            site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, YinPinBM, YgZhuangTai) values (@g, @n, '女', '自助部', '在职')", ("@g", "G" + name), ("@n", name));
+            var id = (long)site.Sql("select max(id) from garmerix_Staff");
+            site.Sql("insert into garmerix_Kqjl (StaffId, XingMing, KqShiJian, KqLeiXing) values (@s, @n, '2026-03-02', @n || '迟到')", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_Jbgl (StaffId, JbShiJian, JbShiChang) values (@s, '2026-03-07', @n || '4小时')", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_YGJC (StaffId, jcShijian, jcXiangmu, jcShuxing) values (@s, '2026-03-09', @n || '嘉奖', '奖励')", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_khxx (StaffId, KaoheSJ, KaoheLX, Kaohefen, KaoheDJ) values (@s, '2026-03-31', @n || '季度考核', 92, '优')", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_SaXzPerson (StaffId, XingMing, BuMen, DyYear, DyMonth, JbMoney) values (@s, @n, '自助部', 2026, 3, 5000)", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_SalariesAddData (StaffId, DyYear, DyMonth, SaNumber, SaItem, SaMoney) values (@s, 2026, 3, 'ZZ1', '自助奖金', 300)", ("@s", id));
+            return id;
+        }
+        var mine = Person("周自助");
+        Person("吴别人");
+        site.Sql("insert into garmerix_SaProduct (Name, SaNumber, State, PaiXun) values ('自助奖金', 'ZZ1', '启用', 1)");
+        var client = await Account("zhouzz", "周自助", mine);
+
+        Assert.Contains("周自助", await client.Get("Staffdiy/ygxx.aspx"));
+        Assert.DoesNotContain("吴别人", client.Html);
+        foreach (var (page, row) in new[] { ("kqcx", "迟到"), ("jbcx", "4小时"), ("jcxx", "嘉奖"), ("jxkh", "季度考核") })
+        {
+            Assert.Contains("周自助" + row, await client.Get("Staffdiy/" + page + ".aspx"));
+            Assert.DoesNotContain("吴别人", client.Html);
+        }
+        site.Sql("insert into garmerix_nf (years, months, ParentNodesID) values ('', '', 0)");
+        site.Sql("insert into garmerix_nf (years, months, ParentNodesID) values ('2026', '', (select max(id) from garmerix_nf))");
+        site.Sql("insert into garmerix_nf (years, months, ParentNodesID) values ('2026', '3', (select max(id) from garmerix_nf))");
+        Assert.Contains("gzcx_list.aspx?years=2026&months=3", await client.Get("Staffdiy/gzcx_nf.aspx"));
+        var wages = await client.Get("Staffdiy/gzcx_list.aspx?years=2026&months=3");
+        Assert.Contains("<td><b>自助奖金</b></td>", wages);
+        Assert.Contains("<td>5300", wages);
+        Assert.DoesNotContain("吴别人", wages);
     }
 }

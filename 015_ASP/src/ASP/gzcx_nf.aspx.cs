@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 
 namespace ASP
 {
-    public class staffdiy_gzcx_nf_aspx : garmerix.Wages.gzcx_nf, IRequiresSessionState
+    public class staffdiy_gzcx_nf_aspx : HumanResources.Wages.YearMonthTreePage, IRequiresSessionState
     {
         public staffdiy_gzcx_nf_aspx()
         {

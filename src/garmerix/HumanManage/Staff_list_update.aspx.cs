@@ -30,7 +30,7 @@ namespace garmerix.HumanManage
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
 
         //可修改的档案字段（与页面控件同名）
-        static readonly string[] Fields = { "GongHao", "XingMing", "XingBie", "ChuSheng", "JiGuan", "MinZhu", "HunYin", "ZhengZhi", "JianKan",
+        internal static readonly string[] Fields = { "GongHao", "XingMing", "XingBie", "ChuSheng", "JiGuan", "MinZhu", "HunYin", "ZhengZhi", "JianKan",
             "ShenFen", "GongZuoShiJian", "GongZuoNianXian", "WenHua", "BiYe", "ZhuanYe", "BiYeShiJian", "SuoXueWaiYu", "WaiYu", "ZhangWo",
             "JiSuanJiDj", "RenCaiFenLei", "RenCaiDengJi", "SuoHuoZhenShu", "JiaoYuJIanLi", "TeChang", "AiHao", "Email", "LianXiDiZhi",
             "LianXIDianHua", "YouBian", "ShenGao", "TiZhong", "XueXing", "GongZuoYQ", "DaoGangRQ", "YinPinBM", "YinPinBMId", "YinPinZW",
