@@ -1158,21 +1158,6 @@ CREATE TABLE SalariesAddSet (
     SaMoney decimal(18,2)
 )
 GO
--- samcompanygroup: address-book groups (company groups)
-CREATE TABLE samcompanygroup (
-    cgid int identity(1,1) primary key,
-    cgprid int
-)
-GO
--- SamCompanyUser: address-book entries
-CREATE TABLE SamCompanyUser (
-    Id int identity(1,1) primary key,
-    CompanyGroup int,
-    Name nvarchar(50),
-    Officetel nvarchar(50),
-    Post nvarchar(50)
-)
-GO
 -- st_xtbumen: employee/department list used by the training module (YGH = employee no.)
 CREATE TABLE st_xtbumen (
     BuMenMC nvarchar(50),
@@ -1600,6 +1585,12 @@ GO
 -- HtXxbb_v: contract information report view (合同信息报表) over garmerix_HtManage, id = the staff id
 CREATE VIEW HtXxbb_v AS SELECT h.StaffId AS id, h.id AS ht_id, h.BuMenId AS bumen_id FROM garmerix_HtManage h
 GO
+-- samcompanygroup: address-book groups (company groups) of the group address book list (CompanyGroupAll_list) over the types tree garmerix_CompanyGroup_type
+CREATE VIEW samcompanygroup AS SELECT t.ID AS cgid, t.ParentNodesID AS cgprid, t.name AS name FROM garmerix_CompanyGroup_type t
+GO
+-- SamCompanyUser: address-book entries of the group address book list over companygroup; CompanyGroup = the entry's type (folder)
+CREATE VIEW SamCompanyUser AS SELECT c.keyid AS Id, c.folder AS CompanyGroup, c.name AS Name, c.officetel AS Officetel, c.post AS Post FROM companygroup c
+GO
 -- v_fjliucheng: attachments together with workflow/department info; v_fj with bjid = DocumentID and bmid = the owner's department (T_Employees.DepartmentNumber)
 CREATE VIEW v_fjliucheng AS SELECT f.Id AS id, f.DocumentID AS bjid, e.DepartmentNumber AS bmid, f.FileName AS filename, f.path AS path, f.suoshuren AS suoshuren FROM v_fj f LEFT JOIN T_Employees e ON e.StaffId = f.suoshuren
 GO
@@ -1856,5 +1847,35 @@ BEGIN
     FROM humen_zhy_jcgl j, garmerix_Staff s
     WHERE j.Ygnumber=s.GongHao AND s.id=@StaffId AND (@Number='911101' OR @Number=cast(j.number AS nvarchar(20)) + '911101')
     ORDER BY j.jcShijian
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_insert
+    @strFileName nvarchar(50), @cgprid int, @By nvarchar(50) = NULL
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_insert: a new sub-type @strFileName of the address-book type @cgprid; returns 1 (done)
+    SET NOCOUNT ON
+    INSERT INTO garmerix_CompanyGroup_type (name, ParentNodesID, PxNum) VALUES (@strFileName, @cgprid, 0)
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_update
+    @LabIDValue int, @strFileName nvarchar(50)
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_update: renames the address-book type @LabIDValue; returns 1 (done)
+    SET NOCOUNT ON
+    UPDATE garmerix_CompanyGroup_type SET name = @strFileName WHERE ID = @LabIDValue
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_delete
+    @LabIDValue int
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_delete: deletes the address-book type @LabIDValue unless it has sub-types; returns 3 when it has some, else 1
+    SET NOCOUNT ON
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type WHERE ParentNodesID = @LabIDValue) THEN 3 ELSE 1 END
+    DELETE FROM garmerix_CompanyGroup_type WHERE ID = @LabIDValue AND NOT EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type c WHERE c.ParentNodesID = @LabIDValue)
 END
 GO

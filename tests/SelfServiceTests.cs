@@ -80,4 +80,37 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("<td>5300", wages);
         Assert.DoesNotContain("吴别人", wages);
     }
+
+    [Fact]
+    public async Task AddressBookTypesTreeListSearchShowAndSubTypes()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Staffdiy/CompanyGroup_type_add.aspx");
+        await client.Post("Button1", ("Name", "通讯总部"), ("ParentNodesID", "0"), ("PxNum", "1"));
+        var top = site.Sql("select ID from garmerix_CompanyGroup_type where name='通讯总部'").ToString();
+        await client.Get("Staffdiy/CompanyGroup_type_add.aspx");
+        await client.Post("Button1", ("Name", "通讯行政部"), ("ParentNodesID", top), ("PxNum", "1"));
+        var dept = site.Sql("select ID from garmerix_CompanyGroup_type where name='通讯行政部'");
+        site.Sql("insert into companygroup (folder, name, post, officetel, moveTel, updatenum) values (@f, '郑通讯', '主任', '010-1234', '13800000001', 0)", ("@f", dept));
+        site.Sql("insert into companygroup (folder, name, post, officetel, updatenum) values (@f, '冯通讯', '干事', '010-5678', 0)", ("@f", dept));
+
+        Assert.Contains("CompanyGroupAll_list.aspx?id=" + top, await client.Get("Staffdiy/CompanyGroupAll_bm.aspx"));
+        var list = await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
+        Assert.Contains("郑通讯", list);
+        Assert.Contains("冯通讯", list);
+        var found = await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top + "&SM=" + Uri.EscapeDataString("主任"));
+        Assert.Contains("郑通讯", found);
+        Assert.DoesNotContain("冯通讯", found);
+        var keyid = site.Sql("select keyid from companygroup where name='郑通讯'");
+        Assert.Contains("13800000001", await client.Get("Staffdiy/CompanyGroup_show.aspx?id=" + keyid));
+
+        await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
+        await client.Post("LinkButton3");
+        await client.Post("ImageButton1", ("BoxName", "通讯财务部"));
+        Assert.Equal(long.Parse(top), site.Sql("select ParentNodesID from garmerix_CompanyGroup_type where name='通讯财务部'"));
+        await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
+        await client.Post("LinkButton5");
+        Assert.Contains("所选类别不能有任何子类别", client.Html);
+        Assert.Equal(1L, site.Sql("select count(*) from garmerix_CompanyGroup_type where ID=@id", ("@id", top)));
+    }
 }

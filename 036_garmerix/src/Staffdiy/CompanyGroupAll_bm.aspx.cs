@@ -41,7 +41,7 @@ namespace garmerix.Staffdiy
                     myNode.Value = myReader["ID"].ToString();
                     int sqlnodeid =int.Parse(myReader["ID"].ToString());
                     myNode.ImageUrl = "../images/menu/zhu.gif";
-                    myNode.Text = " <a href='CompanyGroupAll_list.aspx?typeId="+sqlnodeid+"' target='rform' onclick='parent.UploadComplete();' >" +
+                    myNode.Text = " <a href='CompanyGroupAll_list.aspx?id="+sqlnodeid+"' target='rform' onclick='parent.UploadComplete();' >" +
                     myReader["name"].ToString() + "</a>";
                     myNode.Expanded = true;
                     myNode.Target = "rform";
@@ -55,7 +55,7 @@ namespace garmerix.Staffdiy
                     myNode.Value = myReader["ID"].ToString();
                     int sqlnodeid =int.Parse(myReader["ID"].ToString());
                     myNode.ImageUrl = "../images/menu/bbs.gif";
-                    myNode.Text = " <a href='CompanyGroupAll_list.aspx?typeId="+sqlnodeid+"' target='rform' onclick='parent.UploadComplete();' >" +
+                    myNode.Text = " <a href='CompanyGroupAll_list.aspx?id="+sqlnodeid+"' target='rform' onclick='parent.UploadComplete();' >" +
                       myReader["name"].ToString() + "</a>";
                     myNode.Expanded = false;
                     myNode.Target = "rform";

@@ -37,7 +37,7 @@ namespace garmerix.Staffdiy
 
 		protected void Page_Load(object sender, EventArgs e)
 		{
-			By =Convert.ToString(Session["oauser"]);
+			By =Convert.ToString(Session["userName"]);
 			oadb = "oa_" + DateTime.Today.Year.ToString();
 			// An empty session user goes to login, and Redirect ends the request by default.
 			if ( By == "" ) Response.Redirect("../login.aspx");
@@ -110,16 +110,16 @@ namespace garmerix.Staffdiy
 			{
 				Sears=Convert.ToString(Request.QueryString["SM"]);
 				SqlStrMid =" and (B.Name like '%"+Sears+"%'  or B.Post like '%"+Sears+"%' or  B.Officetel like '%"+Sears+"%')";
-				SqlStrSearch =" and (B.Name like @Sears  or B.Post like @Sears or  B.Officetel like @Sears)";
+				SqlStrSearch =" and (a1.Name like @Sears  or a1.Post like @Sears or  a1.Officetel like @Sears)";
 			}
 			// An empty id lists entries with no CompanyGroup at all.
 			if (strtypeid!="")
 			{
-				SqlStr =" a1.cgid in (select B.Id FROM  SamCompanyGroup A , SamCompanyUser B WHERE A.CGID=B.CompanyGroup and A.CGPRID = @typeid) "+SqlStrSearch;
+				SqlStr =" a1.id in (select B.Id FROM  SamCompanyGroup A , SamCompanyUser B WHERE A.CGID=B.CompanyGroup and A.CGPRID = @typeid) "+SqlStrSearch;
 			}
 			else
 			{
-				SqlStr =" B.CompanyGroup is null "+SqlStrSearch; 
+				SqlStr =" a1.CompanyGroup is null "+SqlStrSearch; 
 			}
 
 		
