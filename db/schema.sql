@@ -765,6 +765,14 @@ CREATE TABLE garmerix_username (
     Remark ntext
 )
 GO
+-- garmerix_UseSpRemark: approval remarks (审批常用语) of each account, kept in self-service (Staffdiy/UseSpRemark.aspx)
+CREATE TABLE garmerix_UseSpRemark (
+    id int identity(1,1) primary key,
+    Title nvarchar(200),
+    Username nvarchar(50),
+    NowTimes datetime
+)
+GO
 -- garmerix_WorkFlowName: workflow definitions (流程名称)
 CREATE TABLE garmerix_WorkFlowName (
     id int identity(1,1) primary key,

@@ -113,4 +113,23 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("所选类别不能有任何子类别", client.Html);
         Assert.Equal(1L, site.Sql("select count(*) from garmerix_CompanyGroup_type where ID=@id", ("@id", top)));
     }
+
+    [Fact]
+    public async Task ApprovalRemarksAddedAndChangedAreTheAccountsOwn()
+    {
+        var other = await Account("beizhu", "贝注");
+        await other.Get("Staffdiy/UseSpRemark_add.aspx");
+        await other.Post("Button1", ("Title", "别人的常用语"));
+
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Staffdiy/UseSpRemark_add.aspx");
+        await client.Post("Button1", ("Title", "同意，请按计划执行"));
+        var id = site.Sql("select id from garmerix_UseSpRemark where Title='同意，请按计划执行' and Username='admin'");
+        var list = await client.Get("Staffdiy/UseSpRemark.aspx");
+        Assert.Contains("UseSpRemark_update.aspx?id=" + id, list);
+        Assert.DoesNotContain("别人的常用语", list);
+        await client.Get("Staffdiy/UseSpRemark_update.aspx?id=" + id);
+        await client.Post("Button1", ("Title", "同意"));
+        Assert.Equal("同意", site.Sql("select Title from garmerix_UseSpRemark where id=@id", ("@id", id)));
+    }
 }
