@@ -23,7 +23,7 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("周会改到周三", await sender.Get("Staffdiy/Messages_yf.aspx"));
         Assert.Contains("萧喜", sender.Html);
 
-        var id = site.Sql("select id from garmerix_Messages where title='周会改到周三'");
+        var id = Assert.IsType<long>(site.Sql("select id from garmerix_Messages where title='周会改到周三'"));
         Assert.Contains("周会改到周三", await reader.Get("Staffdiy/Messages.aspx"));
         Assert.DoesNotContain("周会改到周三", await reader.Get("Staffdiy/Messages_yd.aspx"));
         await reader.Get("Staffdiy/Messages.aspx");
@@ -104,7 +104,7 @@ public class SelfServiceTests(SiteFixture site)
         var found = await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top + "&SM=" + Uri.EscapeDataString("主任"));
         Assert.Contains("郑通讯", found);
         Assert.DoesNotContain("冯通讯", found);
-        var keyid = site.Sql("select keyid from companygroup where name='郑通讯'");
+        var keyid = Assert.IsType<long>(site.Sql("select keyid from companygroup where name='郑通讯'"));
         Assert.Contains("13800000001", await client.Get("Staffdiy/CompanyGroup_show.aspx?id=" + keyid));
 
         await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
@@ -127,7 +127,7 @@ public class SelfServiceTests(SiteFixture site)
         var client = await SignInTests.SignIn(site);
         await client.Get("Staffdiy/UseSpRemark_add.aspx");
         await client.Post("Button1", ("Title", "同意，请按计划执行"));
-        var id = site.Sql("select id from garmerix_UseSpRemark where Title='同意，请按计划执行' and Username='admin'");
+        var id = Assert.IsType<long>(site.Sql("select id from garmerix_UseSpRemark where Title='同意，请按计划执行' and Username='admin'"));
         var list = await client.Get("Staffdiy/UseSpRemark.aspx");
         Assert.Contains("UseSpRemark_update.aspx?id=" + id, list);
         Assert.DoesNotContain("别人的常用语", list);
