@@ -10,7 +10,7 @@
     <form id="form1" runat="server">
     <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
     <table cellpadding="0" cellspacing="0" width="100%">
-      <tr><td class="table1"><a href="Messages.aspx">未读消息</a> | <a href="Messages_yd.aspx">已读消息</a> | <a href="Messages_ys.aspx">全部收到的消息</a> | <a href="Messages_yf.aspx">已发消息</a> | <a href="Messages_add.aspx">发送消息</a></td></tr>
+      <tr><td class="table1"><a href="Messages.aspx">未读消息</a> | <a href="Messages_yd.aspx">已读消息</a> | <a href="Messages_ys.aspx">全部收到的消息</a> | <a href="Messages_yf.aspx">已发消息</a> | <a href="javascript:void(0)" onclick="var u = prompt('接收人帐户（多个以逗号分隔）', ''); if (u) location.href = 'Messages_add.aspx?user=' + encodeURIComponent(u) + '&name=' + encodeURIComponent(u);">发送消息</a></td></tr>
       <tr><td>
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
             PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
