@@ -1,5 +1,5 @@
 -- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
--- Left out (SQLite cannot hold them): procedures Pro_DTjgfx_fx, Pro_HumanManage_List, pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+-- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
 
 -- Adm_Department: department names for the jsgzgl wage module
 CREATE TABLE Adm_Department (
@@ -728,9 +728,11 @@ CREATE TABLE garmerix_SysFieldDIYAdd (
     PaiXun int
 )
 GO
--- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工)
+-- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工); KqId: the attendance record (garmerix_TrainKq) the row belongs to, ChuQinZK: attendance
 CREATE TABLE garmerix_TrainJx_yg (
     id int identity(1,1) primary key,
+    KqId int,
+    ChuQinZK nvarchar(20),
     BeiZhu ntext,
     BuMen nvarchar(50),
     KaoPingQk nvarchar(20),
@@ -740,6 +742,111 @@ CREATE TABLE garmerix_TrainJx_yg (
     StaffNumer nvarchar(50),
     XingBie nvarchar(50),
     XingMing nvarchar(50)
+)
+GO
+-- garmerix_TrainKj: training courseware (培训课件): name, category, content, attachment, remark
+CREATE TABLE garmerix_TrainKj (
+    ID int identity(1,1) primary key,
+    KeJianMC nvarchar(100),
+    KeJianLB nvarchar(50),
+    d_content ntext,
+    fujian nvarchar(255),
+    Beizhu ntext
+)
+GO
+-- garmerix_TrainKq: attendance records of a training plan (培训考勤): plan, time, course
+CREATE TABLE garmerix_TrainKq (
+    ID int identity(1,1) primary key,
+    PeiXunJhId int,
+    PeiXunJH nvarchar(100),
+    KqShijian datetime,
+    Kecheng nvarchar(100),
+    KechengId nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan: training plans (培训计划); Bianhao: plan number, the key its change page saves by
+CREATE TABLE garmerix_TrainPlan (
+    id int identity(1,1) primary key,
+    Bianhao nvarchar(50),
+    Mingcheng nvarchar(100),
+    Kaishi datetime,
+    Jieshu datetime,
+    PeixunLX nvarchar(50),
+    PeixunFS nvarchar(50),
+    Nianfen nvarchar(50),
+    PeixunDD nvarchar(100),
+    Zhuciren nvarchar(50),
+    Jiluren nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    PeixunMB ntext,
+    PeixunNR ntext,
+    PeixunFY nvarchar(50),
+    ZixunFy nvarchar(50),
+    QitaFY nvarchar(50),
+    FeiYongZJ nvarchar(50),
+    PeiXunFY1 nvarchar(50),
+    ZixunFY1 nvarchar(50),
+    QiTaFY1 nvarchar(50),
+    FeiYongZJ1 nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan_kc: a training plan's courses (培训课程); Jiluren..DanWeiId: who added the row
+CREATE TABLE garmerix_TrainPlan_kc (
+    ID int identity(1,1) primary key,
+    PlanId int,
+    KeChengMC nvarchar(100),
+    KaiShiRQ datetime,
+    JieZhiRQ datetime,
+    PeiXunKJ nvarchar(100),
+    PeiXunKJID nvarchar(50),
+    JiangShi nvarchar(50),
+    JiangShiID nvarchar(50),
+    SouKeFS nvarchar(50),
+    PeiXunFF nvarchar(50),
+    BeiZhu ntext,
+    Jiluren nvarchar(50),
+    JilurenId nvarchar(50),
+    DanWei nvarchar(50),
+    DanWeiId nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan_yg: a training plan's trainees (培训学员); Jiluren..DanWeiId: who added the row
+CREATE TABLE garmerix_TrainPlan_yg (
+    ID int identity(1,1) primary key,
+    PlanId int,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    BuMen nvarchar(50),
+    Jiluren nvarchar(50),
+    JilurenId nvarchar(50),
+    DanWei nvarchar(50),
+    DanWeiId nvarchar(50)
+)
+GO
+-- garmerix_TrainXy: training agreements (培训协议) signed with an employee; Number: the agreement's attachment key (pxxy+Number)
+CREATE TABLE garmerix_TrainXy (
+    id int identity(1,1) primary key,
+    PeiXunZT nvarchar(100),
+    PeiXunNF nvarchar(50),
+    PeiXunJhNumber nvarchar(50),
+    PeiXunMC nvarchar(100),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    YuanGong nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BmId nvarchar(50),
+    BmMC nvarchar(50),
+    ZhiWu nvarchar(50),
+    GangWei nvarchar(50),
+    XieYiLX nvarchar(50),
+    QdRiqi datetime,
+    FuWuNx nvarchar(50),
+    d_content ntext,
+    Number nvarchar(50)
 )
 GO
 -- garmerix_username: login accounts (用户); id and Number..Remark added from the fields of the account form (025 username_add.aspx)
@@ -1307,30 +1414,45 @@ CREATE TABLE tb_TrainClass (
     TrainClassidxuhao int
 )
 GO
--- tb_TrainJg_Result: training result / trainee evaluation header (培训结果)
+-- tb_TrainJg_Result: training lecturers (培训讲师); columns in the order Training.SetSave writes them (XingBie: 0 男, 1 女; MyID: the adding account)
 CREATE TABLE tb_TrainJg_Result (
     ResultID int identity(1,1) primary key,
-    BeiZhu ntext,
+    XingMing nvarchar(50),
+    XingBie int,
+    SheHuiTX nvarchar(50),
+    LianXiDH nvarchar(50),
     Email nvarchar(100),
     JiGouMC nvarchar(50),
-    LianXiDH nvarchar(50),
-    SheHuiTX nvarchar(50),
-    XingBie int,
-    XingMing nvarchar(50)
+    BeiZhu ntext,
+    MyID int
 )
 GO
--- tb_TrainJg_ResultDateJS: training result details (selected courses/lessons)
+-- tb_TrainJg_ResultDateJS: a lecturer's institution (ResultRef = tb_TrainJI_Gradation.JID, RefMC its name; ResultID the lecturer); columns in the order Training.SetSave writes them
 CREATE TABLE tb_TrainJg_ResultDateJS (
+    ResultRef int,
+    RefMC nvarchar(100),
     ResultID int,
-    ResultRef int
+    ResultMC nvarchar(50),
+    BeiZhu1 nvarchar(50),
+    BeiZhu2 nvarchar(50),
+    BeiZhu3 nvarchar(50),
+    MyID int
 )
 GO
--- tb_TrainJI_Gradation: training institutions (培训机构)
+-- tb_TrainJI_Gradation: training institutions (培训机构); MyID: the adding account, ShowID 0: shown
 CREATE TABLE tb_TrainJI_Gradation (
-    JID int,
+    JID int identity(1,1) primary key,
     JiGouMC nvarchar(50),
+    LianXiRen nvarchar(50),
+    LianXiDH nvarchar(50),
+    WangZhi nvarchar(100),
+    Email nvarchar(100),
+    JieShao ntext,
+    PeiXunJJ ntext,
+    BeiJing ntext,
+    BeiZhu ntext,
     MyID int,
-    ShowID int
+    ShowID int default 0
 )
 GO
 -- tb_Unit: units (单位) for selection lists
