@@ -1,5 +1,5 @@
 -- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
--- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+-- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
 
 -- Adm_Department: department names for the jsgzgl wage module
 CREATE TABLE Adm_Department (
@@ -229,6 +229,17 @@ CREATE TABLE garmerix_DIYMould (
     LookMuch int
 )
 GO
+-- garmerix_FaGui: labour regulations and policies (劳动法规及政策), the same fields as garmerix_QiYeXinXi
+CREATE TABLE garmerix_FaGui (
+    id int identity(1,1) primary key,
+    Biaoti nvarchar(50),
+    BmName nvarchar(50),
+    Neirong ntext,
+    Nowtimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50)
+)
+GO
 -- garmerix_fileupload: uploaded attachments (附件)
 CREATE TABLE garmerix_fileupload (
     id int identity(1,1) primary key,
@@ -410,10 +421,13 @@ CREATE TABLE garmerix_humanalert1 (
     TempInt int
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid
+-- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid (the other columns are the ones Staffdiy/jbcx.aspx shows)
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    JbShiJian datetime,
+    JbShiChang nvarchar(50),
+    Beizhu ntext
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -430,10 +444,14 @@ CREATE TABLE garmerix_JiGou (
     remark ntext
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
+-- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
 CREATE TABLE garmerix_khxx (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    KaoheSJ datetime,
+    KaoheLX nvarchar(50),
+    Kaohefen float,
+    KaoheDJ nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
@@ -940,6 +958,14 @@ CREATE TABLE garmerix_username (
     Remark ntext
 )
 GO
+-- garmerix_UseSpRemark: approval remarks (审批常用语) of each account, kept in self-service (Staffdiy/UseSpRemark.aspx)
+CREATE TABLE garmerix_UseSpRemark (
+    id int identity(1,1) primary key,
+    Title nvarchar(200),
+    Username nvarchar(50),
+    NowTimes datetime
+)
+GO
 -- garmerix_WorkFlowName: workflow definitions (流程名称)
 CREATE TABLE garmerix_WorkFlowName (
     id int identity(1,1) primary key,
@@ -1001,10 +1027,13 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     XingMing nvarchar(50)
 )
 GO
--- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named
+-- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named (the other columns are the ones Staffdiy/jcxx.aspx shows, named as in humen_zhy_jcgl)
 CREATE TABLE garmerix_YGJC (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    jcShijian datetime,
+    jcXiangmu nvarchar(50),
+    jcShuxing nvarchar(50)
 )
 GO
 -- gqgl_fjlb: attachment categories (mext = owning module)
@@ -1369,21 +1398,6 @@ CREATE TABLE SalariesAddSet (
     XingMing nvarchar(50),
     SaItem nvarchar(50),
     SaMoney decimal(18,2)
-)
-GO
--- samcompanygroup: address-book groups (company groups)
-CREATE TABLE samcompanygroup (
-    cgid int identity(1,1) primary key,
-    cgprid int
-)
-GO
--- SamCompanyUser: address-book entries
-CREATE TABLE SamCompanyUser (
-    Id int identity(1,1) primary key,
-    CompanyGroup int,
-    Name nvarchar(50),
-    Officetel nvarchar(50),
-    Post nvarchar(50)
 )
 GO
 -- st_xtbumen: employee/department list used by the training module (YGH = employee no.)
@@ -1828,6 +1842,12 @@ GO
 -- HtXxbb_v: contract information report view (合同信息报表) over garmerix_HtManage, id = the staff id
 CREATE VIEW HtXxbb_v AS SELECT h.StaffId AS id, h.id AS ht_id, h.BuMenId AS bumen_id FROM garmerix_HtManage h
 GO
+-- samcompanygroup: address-book groups (company groups) of the group address book list (CompanyGroupAll_list) over the types tree garmerix_CompanyGroup_type
+CREATE VIEW samcompanygroup AS SELECT t.ID AS cgid, t.ParentNodesID AS cgprid, t.name AS name FROM garmerix_CompanyGroup_type t
+GO
+-- SamCompanyUser: address-book entries of the group address book list over companygroup; CompanyGroup = the entry's type (folder)
+CREATE VIEW SamCompanyUser AS SELECT c.keyid AS Id, c.folder AS CompanyGroup, c.name AS Name, c.officetel AS Officetel, c.post AS Post FROM companygroup c
+GO
 -- v_fjliucheng: attachments together with workflow/department info; v_fj with bjid = DocumentID and bmid = the owner's department (T_Employees.DepartmentNumber)
 CREATE VIEW v_fjliucheng AS SELECT f.Id AS id, f.DocumentID AS bjid, e.DepartmentNumber AS bmid, f.FileName AS filename, f.path AS path, f.suoshuren AS suoshuren FROM v_fj f LEFT JOIN T_Employees e ON e.StaffId = f.suoshuren
 GO
@@ -2095,5 +2115,35 @@ BEGIN
     FROM humen_zhy_jcgl j, garmerix_Staff s
     WHERE j.Ygnumber=s.GongHao AND s.id=@StaffId AND (@Number='911101' OR @Number=cast(j.number AS nvarchar(20)) + '911101')
     ORDER BY j.jcShijian
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_insert
+    @strFileName nvarchar(50), @cgprid int, @By nvarchar(50) = NULL
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_insert: a new sub-type @strFileName of the address-book type @cgprid; returns 1 (done)
+    SET NOCOUNT ON
+    INSERT INTO garmerix_CompanyGroup_type (name, ParentNodesID, PxNum) VALUES (@strFileName, @cgprid, 0)
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_update
+    @LabIDValue int, @strFileName nvarchar(50)
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_update: renames the address-book type @LabIDValue; returns 1 (done)
+    SET NOCOUNT ON
+    UPDATE garmerix_CompanyGroup_type SET name = @strFileName WHERE ID = @LabIDValue
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_delete
+    @LabIDValue int
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_delete: deletes the address-book type @LabIDValue unless it has sub-types; returns 3 when it has some, else 1
+    SET NOCOUNT ON
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type WHERE ParentNodesID = @LabIDValue) THEN 3 ELSE 1 END
+    DELETE FROM garmerix_CompanyGroup_type WHERE ID = @LabIDValue AND NOT EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type c WHERE c.ParentNodesID = @LabIDValue)
 END
 GO
