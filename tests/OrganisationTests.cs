@@ -90,11 +90,13 @@ public class OrganisationTests(SiteFixture site)
         Assert.Contains("节点名称 不能为空", client.Html);
     }
 
-    /// <summary>Opens the picker, checks both rows are listed with their radio values, searches, and checks the search narrows the list.</summary>
+    /// <summary>Opens the picker, checks both rows are listed with their radio values (searched by the prefix 选 that this
+    /// test's rows carry, as other tests' rows may fill the first page), searches, and checks the search narrows the list.</summary>
     private async Task<WebFormsClient> Picker(string page, string search, string found, string gone, params (string, string)[] more)
     {
         var client = await SignInTests.SignIn(site);
-        var html = await client.Get("OpenWindows/" + page);
+        await client.Get("OpenWindows/" + page);
+        var html = await client.Post("Button4", [("name", "选"), .. more]);
         Assert.Contains(found, html);
         Assert.Contains(gone, html);
         html = await client.Post("Button4", [("name", search), .. more]);
