@@ -1400,13 +1400,6 @@ CREATE TABLE SalariesAddSet (
     SaMoney decimal(18,2)
 )
 GO
--- st_xtbumen: employee/department list used by the training module (YGH = employee no.)
-CREATE TABLE st_xtbumen (
-    BuMenMC nvarchar(50),
-    XingMing nvarchar(50),
-    YGH nvarchar(50)
-)
-GO
 -- st_xtqyhz: company header settings for Excel export (title, logo image)
 CREATE TABLE st_xtqyhz (
     img nvarchar(255),
@@ -1638,8 +1631,13 @@ CREATE TABLE Train_KaoPing (
 GO
 -- Train_KaoPingJL: training evaluation records (培训考评记录)
 CREATE TABLE Train_KaoPingJL (
+    BeiZhu ntext,
     BuMen nvarchar(50),
+    KaoPingQk nvarchar(50),
+    KaoPingYJ ntext,
     LeiXing nvarchar(20),
+    PeiXunFZ decimal(5,1),
+    StaffNumer nvarchar(50),
     XingBie nvarchar(50),
     XingMing nvarchar(50),
     XUHAO int,
@@ -1847,6 +1845,9 @@ CREATE VIEW samcompanygroup AS SELECT t.ID AS cgid, t.ParentNodesID AS cgprid, t
 GO
 -- SamCompanyUser: address-book entries of the group address book list over companygroup; CompanyGroup = the entry's type (folder)
 CREATE VIEW SamCompanyUser AS SELECT c.keyid AS Id, c.folder AS CompanyGroup, c.name AS Name, c.officetel AS Officetel, c.post AS Post FROM companygroup c
+GO
+-- st_xtbumen: staff by department for the training attendance tree (TrainKq_bm) over garmerix_Staff, YGH = the staff number
+CREATE VIEW st_xtbumen AS SELECT s.YinPinBM AS BuMenMC, s.XingMing AS XingMing, s.GongHao AS YGH FROM garmerix_Staff s
 GO
 -- v_fjliucheng: attachments together with workflow/department info; v_fj with bjid = DocumentID and bmid = the owner's department (T_Employees.DepartmentNumber)
 CREATE VIEW v_fjliucheng AS SELECT f.Id AS id, f.DocumentID AS bjid, e.DepartmentNumber AS bmid, f.FileName AS filename, f.path AS path, f.suoshuren AS suoshuren FROM v_fj f LEFT JOIN T_Employees e ON e.StaffId = f.suoshuren

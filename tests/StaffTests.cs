@@ -120,6 +120,13 @@ public class StaffTests(SiteFixture site)
         var list = await client.Get("HumanManage/Staff_list_show_ygfz.aspx?id=" + id);
         Assert.Contains("孙离职", list);
         Assert.Contains("返聘", list);
+
+        var fz = site.Sql("select id from garmerix_RSFuZhi where StaffId=@id", ("@id", id));
+        Assert.Contains("RSFuZhi_list.aspx", await client.Get("HumanManage/RSFuZhi_bm.aspx"));
+        Assert.Contains("RSFuZhi_update.aspx?id=" + fz, await client.Get("HumanManage/RSFuZhi_list.aspx"));
+        await client.Get("HumanManage/RSFuZhi_update.aspx?id=" + fz);
+        await client.Post("Button1", ("FuZhiLX", "调回"), ("FuZhiSJ", "2026-06-01"), ("FuZhiSM", "重新聘用"));
+        Assert.Equal("调回", site.Sql("select FuZhiLX from garmerix_RSFuZhi where id=@id", ("@id", fz)));
         Assert.Contains("Query_ygda_list.aspx?type=return", await client.Get("HumanManage/RSFuZhiFrom.aspx?ygcode=G孙离职"));
     }
 

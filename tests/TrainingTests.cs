@@ -140,6 +140,23 @@ public class TrainingTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task AttendanceTreeListsStaffByDepartmentAndExportsTheirEvaluations()
+    {
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, YinPinBM, YgZhuangTai) values ('KP001', '吴考评', '女', '质检部', '在职')");
+        site.Sql("insert into Train_Gh (GuiHuaMC, XUHao) values ('年度质检培训', 71)");
+        site.Sql("insert into Train_KaoPing (XUHAO, PeiXunGH, KaoPingDJ, KaoPingFZ, KaoPingSM, YuGongYJ) values (710, 71, '优', 95, '', '')");
+        site.Sql("insert into Train_KaoPingJL (XUHAO, LeiXing, XingMing, XingBie, BuMen, YGH, PeiXunFZ, KaoPingQk) values (710, '计划考评', '吴考评', '女', '质检部', 'KP001', 95, '全勤')");
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("TrainManage/TrainKq_bm.aspx", await client.Get("TrainManagetable.aspx"));
+        var tree = await client.Get("TrainManage/TrainKq_bm.aspx");
+        Assert.Contains("质检部", tree);
+        Assert.Contains("TrainJx_kqjl_add_dc.aspx?YGH=KP001", tree);
+        var export = await client.Get("TrainManage/TrainJx_kqjl_add_dc.aspx?YGH=KP001");
+        Assert.Contains("年度质检培训", export);
+        Assert.Contains("全勤", export);
+    }
+
+    [Fact]
     public async Task AgreementWithATraineeIsSignedListedAndChanged()
     {
         var client = await SignInTests.SignIn(site);

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 namespace garmerix
 {
     /// <summary>
-    /// 培训管理菜单
+    /// 培训管理菜单；培训考勤在左边框架打开员工部门树（TrainKq_bm），在内容框架打开考勤记录列表
     /// </summary>
     public class TrainManagetable : MenuPage
     {
@@ -13,7 +13,7 @@ namespace garmerix
             get
             {
                 return OpenInContent("openfrom1", "TrainManage/TrainPlan.aspx") +
-                    OpenInContent("openfrom2", "TrainManage/TrainKq_kqjl.aspx") +
+                    "function openfrom2() { parent.UploadComplete(); parent.rform.location.href = 'TrainManage/TrainKq_kqjl.aspx'; location.href = 'TrainManage/TrainKq_bm.aspx'; }\n" +
                     OpenInContent("openfrom3", "TrainManage/TrainXy.aspx") +
                     OpenInContent("openfrom4", "TrainManage/TrainJx.aspx");
             }

@@ -8,8 +8,6 @@ using System.Web.UI.WebControls;
 using System.Data.SqlClient; 
 using System.Web.UI.WebControls.WebParts; 
 using System.Web.UI.HtmlControls;
-using garmerix.ComClass;
-using garmerix.SysSet;
 
 using System.Data.OleDb;
 using StaffManage;
@@ -23,8 +21,8 @@ namespace garmerix.TrainManage
         private DataSet dsMyTitle;
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["User"] == null)
-                Response.Redirect("~/Login.aspx");
+            if (Session["userName"] == null)
+                Response.Redirect("~/default.aspx");
 
             if (!IsCallback && !IsPostBack)
             {
@@ -49,8 +47,6 @@ namespace garmerix.TrainManage
                     ds1 = ClassLib.ComFunction.DataReaderToDataSet(dr);
                 }
                 myConnection.Close();
-                GridView1.DataSource = ds.Tables[0];
-                GridView1.DataBind();
                 DataColumn dc = new DataColumn();
                 dc = ds.Tables[1].Columns.Add();
                 dc.Caption = "GuiHuaMC";

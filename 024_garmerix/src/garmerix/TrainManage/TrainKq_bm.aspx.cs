@@ -9,8 +9,6 @@ using System.Data.SqlClient;
 using System.Web.UI.WebControls.WebParts; 
 using System.Web.UI.HtmlControls;
 using StaffManage;
-using garmerix.SysSet;
-using garmerix.ComClass;
 using System.Data.OleDb;
 
 namespace garmerix.TrainManage
@@ -20,8 +18,8 @@ namespace garmerix.TrainManage
         private DataSet dsTreeSrc;
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["User"] == null)
-                Response.Redirect("~/Login.aspx");
+            if (Session["userName"] == null)
+                Response.Redirect("~/default.aspx");
             string sql;
             SqlConnection myConnection = new SqlConnection(ConfigurationSettings.AppSettings["ConnString"]);
             sql = "";
@@ -34,14 +32,14 @@ namespace garmerix.TrainManage
                     dsTreeSrc = ClassLib.ComFunction.DataReaderToDataSet(dr);
                 }
                 myConnection.Close();
-                SiteMapNode siteMapNode;
+                TreeNode siteMapNode;
                 DataSet dsStaff;
                 for (int i = 0; i < dsTreeSrc.Tables[0].Rows.Count; i++)
                 {
-                    siteMapNode = new SiteMapNode(SiteMap.Provider,
+                    siteMapNode = new TreeNode(dsTreeSrc.Tables[0].Rows[i]["BuMenMC"].ToString(),
                         "." + Convert.ToString(i + 1),
-                        "TrainKq_list.aspx?BuMenMC='" + dsTreeSrc.Tables[0].Rows[i]["BuMenMC"] +"'",
-                        dsTreeSrc.Tables[0].Rows[i]["BuMenMC"].ToString());
+                        null, "TrainKq_list.aspx?BuMenMC='" + dsTreeSrc.Tables[0].Rows[i]["BuMenMC"] +"'",
+                        "rform");
 
                     sql = "select YGH,XingMing,BuMenMC from st_xtbumen where BuMenMC is not null and BuMenMC=@BuMenMC order by XingMing;";
                     mySqlCommand = new SqlCommand(sql, myConnection);
@@ -55,13 +53,13 @@ namespace garmerix.TrainManage
                     siteMapNode.ChildNodes.Clear();
                     for (int j = 0; j < dsStaff.Tables[0].Rows.Count; j++)//员工
                     {
-                        SiteMapNode childNode = new SiteMapNode(siteMapNode.Provider,
+                        TreeNode childNode = new TreeNode(dsStaff.Tables[0].Rows[j]["XingMing"].ToString(),
                         "." + Convert.ToString(i + 1) + "." + Convert.ToString(j + 1),
-                          "TrainJx_kqjl_add_dc.aspx?YGH='" + dsStaff.Tables[0].Rows[j]["YGH"] + "'",
-                        dsStaff.Tables[0].Rows[j]["XingMing"].ToString(), "点击对培训计划或年终考评导出进行考勤");
+                          null, "TrainJx_kqjl_add_dc.aspx?YGH=" + dsStaff.Tables[0].Rows[j]["YGH"],
+                        "rform") { ToolTip = "点击对培训计划或年终考评导出进行考勤" };
                         siteMapNode.ChildNodes.Add(childNode);
                     }
-                    SiteMap.RootNode.ChildNodes.Add(siteMapNode);
+                    ListTreeView.Nodes.Add(siteMapNode);
                 }
             }
         } 
