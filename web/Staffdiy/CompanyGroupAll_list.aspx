@@ -17,7 +17,7 @@
         <asp:ImageButton ID="ImageButton2" runat="server" ImageUrl="../images/button_edit.jpg" AlternateText="修改类别" OnClick="ImageButton2_Click" />
         <asp:ImageButton ID="ImageButton3" runat="server" ImageUrl="../images/button_del.jpg" AlternateText="删除类别" OnClick="ImageButton3_Click" />
         <asp:ImageButton ID="ImageButton6" runat="server" Visible="false" />
-        <img id="IMG1" runat="server" src="../images/button_search.jpg" alt="搜索" onclick="var t = prompt('姓名、职务或办公电话', ''); if (t != null) location.href = 'CompanyGroupAll_list.aspx?id=<%= garmerix.Staffdiy.CompanyGroupAll_list.strtypeid %>&SM=' + encodeURIComponent(t);" />
+        <img id="IMG1" runat="server" src="../images/button_search.jpg" alt="搜索" onclick="var t = prompt('姓名、职务或办公电话', ''); if (t != null) location.href = 'CompanyGroupAll_list.aspx?id=' + (/[?&]id=([^&]*)/.exec(location.search) || ['', ''])[1] + '&SM=' + encodeURIComponent(t);" />
         <asp:DropDownList ID="DropDownList1" runat="server" Visible="false"></asp:DropDownList>
       </td></tr>
       <tr><td><asp:Panel ID="BoxDisp" runat="server" Visible="false">
