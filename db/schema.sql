@@ -612,8 +612,19 @@ CREATE TABLE garmerix_SalariesAddData (
     StaffId int
 )
 GO
+-- garmerix_SalariesSet: wage sets (工资帐套); FengCunPs = the seal password (封存密码) set by SalariesAddSet_add_fc.aspx
+CREATE TABLE garmerix_SalariesSet (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    FengCunPs nvarchar(50)
+)
+GO
 -- garmerix_SaProduct: salary items of a salary set (工资项目)
 CREATE TABLE garmerix_SaProduct (
+    id int identity(1,1) primary key,
+    CsMoney decimal(18,2),
+    GsName nvarchar(500),
     Name nvarchar(50),
     Number nvarchar(50),
     PaiXun int,
@@ -628,6 +639,7 @@ CREATE TABLE garmerix_SaXzPerson (
     DyMonth int,
     DyYear int,
     JbMoney decimal(18,2),
+    SaNumber nvarchar(50),
     StaffId int,
     XingMing nvarchar(50)
 )

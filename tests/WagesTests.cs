@@ -1,0 +1,66 @@
+using Xunit;
+
+namespace Garmerix.Tests;
+
+[Collection("site")]
+public class WagesTests(SiteFixture site)
+{
+    /// <summary>A department under the seeded company and a staff member in it with a base wage; returns (department id, staff id).</summary>
+    private (long, long) Staff(string dept, string name, decimal jb)
+    {
+        site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values (@d, @d, 1)", ("@d", dept));
+        var bm = (long)site.Sql("select max(id) from garmerix_JiGou");
+        site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, ShenFen, YgZhuangTai, YinPinBM, YinPinBMId, YinPinZW, ZhiWu, JbGongZ) values (@g, @n, '男', '110101199001010011', '在职', @d, @b, '职员', '科员', @j)",
+            ("@g", "G" + name), ("@n", name), ("@d", dept), ("@b", bm), ("@j", jb));
+        return (bm, (long)site.Sql("select max(id) from garmerix_Staff"));
+    }
+
+    /// <summary>A wage set added on SalariesSet.aspx; returns its number.</summary>
+    private async Task<string> WageSet(WebFormsClient client, string name)
+    {
+        await client.Get("Wages/SalariesSet.aspx");
+        await client.Post("Button2", ("Name", name));
+        Assert.Contains(name, client.Html);
+        return (string)site.Sql("select Number from garmerix_SalariesSet where Name=@n", ("@n", name));
+    }
+
+    [Fact]
+    public async Task WageSetItemsMonthEntryWithFormulaAndSeal()
+    {
+        var (bm, id) = Staff("工资部", "钱工资", 3000);
+        var client = await SignInTests.SignIn(site);
+        var sa = await WageSet(client, "月薪帐套");
+        site.Sql("insert into garmerix_SaProduct (Number, Name, CsMoney, GsName, State, PaiXun, SaNumber) values ('X1', '岗位津贴', 200, '', '启用', 1, @s), ('X2', '公积金', 0, '[基本工资]*0.1', '启用', 2, @s)", ("@s", sa));
+        var items = await client.Get("Wages/SalariesSet_add_xzxm.aspx?number=" + sa);
+        Assert.Contains("[基本工资]*0.1", items);
+        await client.Post("GridView1$ctl03$LinkButton1");
+        Assert.Equal(1L, site.Sql("select PaiXun from garmerix_SaProduct where Number='X2' and SaNumber=@s", ("@s", sa)));
+
+        Assert.Contains("复件 SalariesAddSet_add.aspx?Number=" + sa + "&BuMenId=" + bm, await client.Get("Wages/SalariesAdd_list_all_bm.aspx"));
+        var entry = await client.Get("Wages/复件 SalariesAddSet_add.aspx?Number=" + sa + "&BuMenId=" + bm);
+        Assert.Contains("钱工资", entry);
+        await client.Post("Button1", ("jb_" + id, "4000"), ("xm_" + id + "_X1", "300"));
+        Assert.Contains("保存成功", client.Html);
+        Assert.Equal(400m, Convert.ToDecimal(site.Sql("select SaMoney from garmerix_SalariesAddData where StaffId=@i and GzxNumber='X2'", ("@i", id))));
+        Assert.Equal(300m, Convert.ToDecimal(site.Sql("select SaMoney from garmerix_SalariesAddData where StaffId=@i and GzxNumber='X1'", ("@i", id))));
+
+        await client.Get("Wages/SalariesAddSet_add_fc.aspx?Number=" + sa);
+        await client.Post("Button1", ("FengCunPs", "fc1"), ("FengCunPs1", "fc1"));
+        Assert.Contains("封存成功", client.Html);
+        await client.Get("Wages/复件 SalariesAddSet_add.aspx?Number=" + sa + "&BuMenId=" + bm);
+        await client.Post("Button1", ("jb_" + id, "5000"));
+        Assert.Contains("已封存", client.Html);
+        Assert.Equal(4000m, Convert.ToDecimal(site.Sql("select JbMoney from garmerix_SaXzPerson where StaffId=@i", ("@i", id))));
+    }
+
+    [Fact]
+    public async Task SealPasswordsThatDifferAreRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        var sa = await WageSet(client, "封存帐套");
+        await client.Get("Wages/SalariesAddSet_add_fc.aspx?Number=" + sa);
+        await client.Post("Button1", ("FengCunPs", "a1"), ("FengCunPs1", "b2"));
+        Assert.Contains("两次输入的密码不一致", client.Html);
+        Assert.Equal(DBNull.Value, site.Sql("select FengCunPs from garmerix_SalariesSet where Number=@s", ("@s", sa)));
+    }
+}
