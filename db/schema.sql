@@ -770,7 +770,7 @@ CREATE TABLE garmerix_Xz_grsds (
     id int identity(1,1) primary key
 )
 GO
--- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理)
+-- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理); Leixing/LeixingId = the type in garmerix_Xz_bxlb, *Bj = share (比例), *Je = amount
 CREATE TABLE garmerix_Xz_ygbxgl (
     id int identity(1,1) primary key,
     Danhao nvarchar(50),
@@ -780,7 +780,22 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     Leixing nvarchar(50),
     ShiXiaoSj datetime,
     StaffNumer nvarchar(50),
-    XingMing nvarchar(50)
+    XingMing nvarchar(50),
+    Number nvarchar(50),
+    StaffId int,
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId int,
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    LeixingId int,
+    ZhouQi nvarchar(50),
+    BaoXianJE decimal(18,2),
+    GrZhifuBj nvarchar(50),
+    DwZhifuBj nvarchar(50),
+    ShengXiaoSj datetime,
+    Beizhu ntext
 )
 GO
 -- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named

@@ -63,4 +63,48 @@ public class WagesTests(SiteFixture site)
         Assert.Contains("两次输入的密码不一致", client.Html);
         Assert.Equal(DBNull.Value, site.Sql("select FengCunPs from garmerix_SalariesSet where Number=@s", ("@s", sa)));
     }
+
+    [Fact]
+    public async Task InsuranceTypeGivenToStaffListedShownAndChanged()
+    {
+        var (_, id) = Staff("保险部", "孙保险", 3000);
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Wages/Xz_bxlb.aspx");
+        await client.Post("Button2", ("LeiXing", "养老保险"), ("ZhouQi", "月"), ("BaoXianJE", "800"));
+        Assert.Contains("养老保险", client.Html);
+        var lx = (long)site.Sql("select id from garmerix_Xz_bxlb where LeiXing='养老保险'");
+        await client.Get("Wages/Xz_bxlb_update.aspx?id=" + lx);
+        await client.Post("Button1", ("ZhouQi", "季"), ("BaoXianJE", "900"));
+        Assert.Equal("季", site.Sql("select ZhouQi from garmerix_Xz_bxlb where id=@i", ("@i", lx)));
+
+        await client.Get("Wages/Xz_ygbxgl_list_add.aspx?id=" + id);
+        Assert.Contains("value=\"孙保险\"", client.Html);
+        await client.Post("Button1", ("Leixing", "养老保险"), ("LeixingId", lx.ToString()), ("ZhouQi", "季"), ("BaoXianJE", "900"),
+            ("Danhao", "BX001"), ("GrZhifuBj", "8%"), ("GrZhifuJe", "240"), ("DwZhifuBj", "20%"), ("DwZhifuJe", "600"), ("ShengXiaoSj", "2026-01-01"), ("ShiXiaoSj", "2026-12-31"));
+        Assert.Contains("提交成功", client.Html);
+        var bx = (long)site.Sql("select id from garmerix_Xz_ygbxgl where Danhao='BX001'");
+        Assert.Contains("Xz_ygbxgl_list_show.aspx?id=" + bx, await client.Get("Wages/Xz_ygbxgl_list.aspx"));
+        Assert.Contains("BX001", await client.Get("Wages/Xz_ygbxgl_list_show.aspx?id=" + bx));
+
+        await client.Get("Wages/Xz_ygbxgl_list_update.aspx?id=" + bx);
+        Assert.Contains("value=\"2026-12-31\"", client.Html);
+        await client.Post("Button1", ("GrZhifuJe", "260"));
+        Assert.Contains("260", await client.Get("Wages/Xz_ygbxgl_list_show.aspx?id=" + bx));
+
+        await client.Get("Wages/Xz_ygbxgl_list_str_update.aspx");
+        await client.Post("Button1", ("leixing", lx.ToString()), ("strUnit", ""), ("GrZhifuJe", "270"));
+        Assert.Equal(270m, Convert.ToDecimal(site.Sql("select GrZhifuJe from garmerix_Xz_ygbxgl where id=@i", ("@i", bx))));
+        Assert.Equal("8%", site.Sql("select GrZhifuBj from garmerix_Xz_ygbxgl where id=@i", ("@i", bx)));
+    }
+
+    [Fact]
+    public async Task InsuranceWithoutTypeIsRefused()
+    {
+        var (_, id) = Staff("无类别部", "周无类", 3000);
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Wages/Xz_ygbxgl_list_add.aspx?id=" + id);
+        await client.Post("Button1", ("Danhao", "BX404"));
+        Assert.Contains("请选择员工和保险类别", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_Xz_ygbxgl where Danhao='BX404'"));
+    }
 }

@@ -9,7 +9,8 @@ namespace garmerix
         {
             get
             {
-                return OpenInMenu("openfrom5", "Wages/SalariesAdd_list_all_bm.aspx");
+                return OpenInContent("openfrom1", "Wages/Xz_ygbxgl_list.aspx")
+                    + OpenInMenu("openfrom5", "Wages/SalariesAdd_list_all_bm.aspx");
             }
         }
     }
