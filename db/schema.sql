@@ -1821,3 +1821,6 @@ CREATE TABLE garmerix_Kecheng (
     KeChengMC nvarchar(100)
 )
 GO
+-- Wages (薪资福利): the root of the payroll year/month tree (garmerix_nf); year rows hang under it (ParentNodesID 1), month rows under their year
+INSERT INTO garmerix_nf (months, ParentNodesID, years) VALUES ('', 0, '工资年月')
+GO

@@ -107,4 +107,71 @@ public class WagesTests(SiteFixture site)
         Assert.Contains("请选择员工和保险类别", client.Html);
         Assert.Equal(0L, site.Sql("select count(*) from garmerix_Xz_ygbxgl where Danhao='BX404'"));
     }
+
+    [Fact]
+    public async Task PieceTimeAndCommissionItemsAddedListedAndChanged()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Wages/Xz_jjxmsz.aspx");
+        await client.Post("Button2", ("Number", "JJ01"), ("Name", "缝纫件"), ("Moneys", "1.5"));
+        Assert.Contains("缝纫件", client.Html);
+
+        await client.Get("Wages/Xz_jsxmsz_add.aspx");
+        await client.Post("Button1", ("Number", "JS01"), ("Name", "加班小时"), ("Moneys", "30"));
+        Assert.Contains("加班小时", await client.Get("Wages/Xz_jsxmsz.aspx"));
+
+        await client.Get("Wages/Xz_tcxmsz_add.aspx");
+        await client.Post("Button1", ("Number", "TC01"), ("Name", "销售提成"), ("Moneys", "0.05"));
+        var tc = (long)site.Sql("select id from garmerix_Xz_tcxmsz where Number='TC01'");
+        Assert.Contains("Xz_tcxmsz_update.aspx?id=" + tc, await client.Get("Wages/Xz_tcxmsz.aspx"));
+        await client.Get("Wages/Xz_tcxmsz_update.aspx?id=" + tc);
+        Assert.Contains("value=\"销售提成\"", client.Html);
+        await client.Post("Button1", ("Moneys", "0.08"));
+        Assert.Equal(0.08m, Convert.ToDecimal(site.Sql("select Moneys from garmerix_Xz_tcxmsz where id=@i", ("@i", tc))));
+    }
+
+    [Fact]
+    public async Task ItemWithoutNameIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Wages/Xz_tcxmsz_add.aspx");
+        await client.Post("Button1", ("Number", "TC404"), ("Name", ""), ("Moneys", "1"));
+        Assert.Contains("项目名称不能为空", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_Xz_tcxmsz where Number='TC404'"));
+    }
+
+    [Fact]
+    public async Task AnalysesShowTheTotalsOfTheLines()
+    {
+        var (bm, id) = Staff("分析部", "吴分析", 5000);
+        var client = await SignInTests.SignIn(site);
+        var sa = await WageSet(client, "分析帐套");
+        site.Sql("insert into garmerix_SaProduct (Number, Name, CsMoney, GsName, State, PaiXun, SaNumber) values ('F1', '计件奖金', 0, '', '启用', 1, @s)", ("@s", sa));
+        site.Sql("insert into garmerix_Xz_jjxmsz (Number, Name, Moneys) values ('JJ-F1', '计件奖金', 2)");
+        var now = DateTime.Now;
+        var before = now.AddMonths(-1);
+        site.Sql("insert into garmerix_SaXzPerson (BuMen, DyMonth, DyYear, JbMoney, SaNumber, StaffId, XingMing) values ('分析部', @m, @y, 4800, @s, @i, '吴分析')", ("@m", before.Month), ("@y", before.Year), ("@s", sa), ("@i", id));
+        site.Sql("insert into garmerix_SalariesAddData (DyMonth, DyYear, GzxNumber, SaItem, SaMoney, SaNumber, StaffId) values (@m, @y, 'F1', '计件奖金', 111, @s, @i)", ("@m", before.Month), ("@y", before.Year), ("@s", sa), ("@i", id));
+        await client.Get("Wages/复件 SalariesAddSet_add.aspx?Number=" + sa + "&BuMenId=" + bm);
+        await client.Post("Button1", ("jb_" + id, "5000"), ("xm_" + id + "_F1", "333"));
+
+        Assert.Contains("gzxmyfdb_fx.aspx?Number=" + sa, await client.Get("Wages/gzxmyfdb.aspx"));
+        await client.Get("Wages/gzxmyfdb_fx.aspx?Number=" + sa);
+        var compared = await client.Post("Button1", ("year1", before.Year.ToString()), ("month1", before.Month.ToString()), ("year2", now.Year.ToString()), ("month2", now.Month.ToString()), ("DropDownList2", "F1"));
+        Assert.Contains("吴分析", compared);
+        Assert.Contains("￥111<", compared);
+        Assert.Contains("￥333<", compared);
+        Assert.Contains(">222<", compared);
+
+        Assert.Contains("gzxmyzj_fx.aspx?Number=" + sa, await client.Get("Wages/gzxmyzj.aspx"));
+        await client.Get("Wages/gzxmyzj_fx.aspx?Number=" + sa);
+        Assert.Contains("￥333<", await client.Post("Button1", ("DropDownList1", now.Year.ToString()), ("DropDownList2", "F1")));
+
+        await client.Get("Wages/gzmyzz.aspx");
+        Assert.Contains("￥5333<", await client.Post("Button1", ("DropDownList1", now.Year.ToString())));
+
+        var jjgz = await client.Get("Wages/jjgzfx.aspx");
+        Assert.Contains("计件奖金", jjgz);
+        Assert.Contains("￥444<", jjgz);
+    }
 }

@@ -12,7 +12,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class wages_gzxmyzj_fx_aspx : global::garmerix.Wages.gzxmyzj_fx, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public class wages_gzxmyzj_fx_aspx : global::HumanResources.Wages.SalaryShareReport, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl doing;
 
@@ -222,7 +222,7 @@ namespace ASP {
             base.WriteUTF8ResourceString(@__w, 90965, 849, false);
             // showlb is read from a static member of the base type at render time and written into
             // the output as-is, with no HTML encoding.
-            @__w.Write(global::garmerix.Wages.gzxmyzj_fx.showlb);
+            @__w.Write(global::HumanResources.Wages.SalaryShareReport.showlb);
             // The final argument is true only for this closing slice.
             base.WriteUTF8ResourceString(@__w, 91814, 645, true);
         }

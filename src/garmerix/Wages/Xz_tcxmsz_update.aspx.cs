@@ -1,0 +1,23 @@
+namespace garmerix.Wages
+{
+    /// <summary>
+    /// 修改提成项目（id）
+    /// </summary>
+    public class Xz_tcxmsz_update : XmszPage
+    {
+        protected override string Table
+        {
+            get { return "garmerix_Xz_tcxmsz"; }
+        }
+
+        protected override string ListUrl
+        {
+            get { return "Xz_tcxmsz.aspx"; }
+        }
+
+        protected override string Module
+        {
+            get { return "提成项目设置"; }
+        }
+    }
+}
