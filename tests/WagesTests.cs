@@ -1,3 +1,4 @@
+using NPOI.HSSF.UserModel;
 using Xunit;
 
 namespace Garmerix.Tests;
@@ -173,5 +174,48 @@ public class WagesTests(SiteFixture site)
         var jjgz = await client.Get("Wages/jjgzfx.aspx");
         Assert.Contains("计件奖金", jjgz);
         Assert.Contains("￥444<", jjgz);
+    }
+
+    /// <summary>An .xls (BIFF) workbook whose sheet1 holds the given rows, the first being the header.</summary>
+    private static byte[] Xls(params string[][] rows)
+    {
+        var book = new HSSFWorkbook();
+        var sheet = book.CreateSheet("sheet1");
+        for (int i = 0; i < rows.Length; i++)
+        {
+            var row = sheet.CreateRow(i);
+            for (int j = 0; j < rows[i].Length; j++) row.CreateCell(j).SetCellValue(rows[i][j]);
+        }
+        using var stream = new MemoryStream();
+        book.Write(stream);
+        return stream.ToArray();
+    }
+
+    [Fact]
+    public async Task MonthImportedFromExcelFillsTheLinesByStaffNumber()
+    {
+        var (_, id) = Staff("导入部", "郑导入", 3000);
+        var client = await SignInTests.SignIn(site);
+        var sa = await WageSet(client, "导入帐套");
+        site.Sql("insert into garmerix_SaProduct (Number, Name, CsMoney, GsName, State, PaiXun, SaNumber) values ('I1', '交通补贴', 0, '', '启用', 1, @s), ('I2', '养老金', 0, '[基本工资]*0.08', '启用', 2, @s)", ("@s", sa));
+        await client.Get("Wages/SalariesAddSet.aspx?Number=" + sa);
+        await client.Post("Button4", ("File1", "gz.xls", Xls(["工号", "基本工资", "交通补贴"], ["G郑导入", "6000", "150"], ["NO-SUCH", "1", "1"])),
+            ("SaName", sa), ("DyYear", "2025"), ("DyMonth", "3"));
+        Assert.Contains("导入成功", client.Html);
+        Assert.Equal(6000m, Convert.ToDecimal(site.Sql("select JbMoney from garmerix_SaXzPerson where StaffId=@i and DyYear=2025 and DyMonth=3", ("@i", id))));
+        Assert.Equal(150m, Convert.ToDecimal(site.Sql("select SaMoney from garmerix_SalariesAddData where StaffId=@i and GzxNumber='I1' and DyYear=2025 and DyMonth=3", ("@i", id))));
+        Assert.Equal(480m, Convert.ToDecimal(site.Sql("select SaMoney from garmerix_SalariesAddData where StaffId=@i and GzxNumber='I2' and DyYear=2025 and DyMonth=3", ("@i", id))));
+        Assert.Equal(1L, site.Sql("select count(*) from garmerix_SaXzPerson where SaNumber=@s", ("@s", sa)));
+    }
+
+    [Fact]
+    public async Task ImportFileOfATypeNotAllowedIsRefused()
+    {
+        var client = await SignInTests.SignIn(site);
+        var sa = await WageSet(client, "拒绝帐套");
+        await client.Get("Wages/SalariesAddSet.aspx?Number=" + sa);
+        await client.Post("Button4", ("File1", "gz.exe", [1, 2, 3]), ("SaName", sa));
+        Assert.Contains("允许上传格式为", client.Html);
+        Assert.Equal(0L, site.Sql("select count(*) from garmerix_SaXzPerson where SaNumber=@s", ("@s", sa)));
     }
 }

@@ -70,6 +70,7 @@
     </tr>
     <tr>
       <td align="left" valign="middle">【<IMG height="19" src="../public/right.gif" width="19" border="0">】工资文件导入：
+                <input id="File1" type="file" runat="server" />
                 <asp:Button ID="Button4" runat="server" Text="保存并导入明细数据" CssClass="button_blue" OnClick="Button4_Click" />
                 （自定义EXCEL文件）</td>
     </tr>
