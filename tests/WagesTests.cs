@@ -55,6 +55,25 @@ public class WagesTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task WholeSetEntryTotalsAndTheMonthShownAndExported()
+    {
+        var (_, id) = Staff("全部部", "冯全部", 2000);
+        var client = await SignInTests.SignIn(site);
+        var sa = await WageSet(client, "全部帐套");
+        site.Sql("insert into garmerix_SaProduct (Number, Name, CsMoney, GsName, State, PaiXun, SaNumber) values ('Q1', '餐补', 100, '', '启用', 1, @s)", ("@s", sa));
+        await client.Get("Wages/SalariesAddSet_add_qbxs.aspx?Number=" + sa);
+        Assert.Contains("冯全部", client.Html);
+        await client.Post("Button2", ("jb_" + id, "2500"), ("xm_" + id + "_Q1", "120"));
+        Assert.Contains("总金额：2620", client.Html);
+        var shown = await client.Get("Wages/SalariesAddSet_show_qbxs.aspx?Number=" + sa);
+        Assert.Contains("<td>冯全部</td>", shown);
+        Assert.Contains("<td>2620", shown);
+        var xls = await client.Post("LinkButton1");
+        Assert.Contains("餐补", xls);
+        Assert.DoesNotContain("__VIEWSTATE", xls);
+    }
+
+    [Fact]
     public async Task SealPasswordsThatDifferAreRefused()
     {
         var client = await SignInTests.SignIn(site);

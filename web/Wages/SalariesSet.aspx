@@ -31,7 +31,8 @@
                 <asp:TemplateField HeaderText="管理">
                     <ItemTemplate>
                         <a href="SalariesSet_add_xzxm.aspx?number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">薪资项目</a>
-                        <a href="SalariesAdd_list_all_bm.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>" target="_parent">工资录入</a>
+                        <a href="SalariesAdd_list_all_bm.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>" target="leftFrame">部门录入</a>
+                        <a href="SalariesAddSet_add_qbxs.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">全部录入</a>
                         <a href="SalariesAddSet_add_fc.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">封存</a>
                         <a href="SalariesAddSet.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">工资导入</a>
                         <a href="SalariesAddSet_show_qbxs.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">全部显示</a>

@@ -18,7 +18,7 @@ namespace garmerix.Wages
         protected TextBox Number, SaNumber;
         protected Button Button1;
 
-        fentatia.Public.Db List = new fentatia.Public.Db();
+        protected fentatia.Public.Db List = new fentatia.Public.Db();
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -47,7 +47,7 @@ namespace garmerix.Wages
         }
 
         /// <summary>明细：已录入的取录入值，未录入的基本工资取员工档案，项目取初始值</summary>
-        private void ShowMx()
+        protected virtual void ShowMx()
         {
             DataTable items = WageLines.Items(SaNumber.Text);
             mx.Text = "<table cellSpacing=0 cellPadding=4 width=99% border=1 id=tableExcel><tr><td><b>姓名</b></td><td><b>部门</b></td><td><b>基本工资</b></td>";

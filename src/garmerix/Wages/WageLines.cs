@@ -47,5 +47,20 @@ namespace garmerix.Wages
                 formula = formula.Replace("[" + amount.Key + "]", amount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
             return Math.Round(Convert.ToDecimal(new DataTable().Compute(formula, "")), 2);
         }
+
+        /// <summary>
+        /// 把工资明细表（HTML）导出为 Excel、Word、PowerPoint 或网页文件
+        /// </summary>
+        public static void Export(string mx, string contentType, string extension)
+        {
+            System.Web.HttpResponse response = System.Web.HttpContext.Current.Response;
+            response.Clear();
+            response.Charset = "utf-8";
+            response.ContentEncoding = System.Text.Encoding.UTF8;
+            response.AppendHeader("Content-Disposition", "attachment;filename=" + System.Web.HttpUtility.UrlEncode("工资明细") + extension);
+            response.ContentType = contentType;
+            response.Write("<html><head><meta http-equiv=Content-Type content=\"text/html; charset=utf-8\"></head><body>" + mx + "</body></html>");
+            response.End();
+        }
     }
 }
