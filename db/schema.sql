@@ -1601,6 +1601,7 @@ CREATE TABLE View_Attendance_apply (
 GO
 -- wages_jsgzgl: piece-work wage records (计时/计件工资管理)
 CREATE TABLE wages_jsgzgl (
+    id int identity(1,1) primary key,
     beizhu ntext,
     buMenId int,
     createId int,
@@ -1988,4 +1989,19 @@ END
 GO
 -- Wages (薪资福利): the root of the payroll year/month tree (garmerix_nf); year rows hang under it (ParentNodesID 1), month rows under their year
 INSERT INTO garmerix_nf (months, ParentNodesID, years) VALUES ('', 0, '工资年月')
+GO
+CREATE PROCEDURE pubGuide_new_add_check
+    @UserID nvarchar(50), @TableName nvarchar(50), @FieldName nvarchar(50), @Number nvarchar(50), @Flag nvarchar(10),
+    @P1 int OUTPUT, @t1 varchar(50) OUTPUT, @errmsg varchar(50) OUTPUT
+AS
+BEGIN
+    -- pubGuide_new_add_check: registers a new time-wage record (计时工资, jsgzgl_list_add) under its key @Number for the
+    -- user @UserID, who creates and submits it; @t1 hands back the record's new number (JS + the count of records),
+    -- @P1 the count of records under @Number before it (0: new), @errmsg stays empty
+    SET NOCOUNT ON
+    SET @P1 = (SELECT count(*) FROM wages_jsgzgl WHERE Number=@Number)
+    SET @t1 = (SELECT 'JS' + cast(count(*) + 1 AS varchar(10)) FROM wages_jsgzgl)
+    SET @errmsg = ''
+    INSERT INTO wages_jsgzgl (Number, staffId, StaffNumer, createId, submitId, createTime, shenpi) VALUES (@Number, @Number, @t1, @UserID, @UserID, getdate(), '0')
+END
 GO

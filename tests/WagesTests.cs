@@ -151,6 +151,27 @@ public class WagesTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task TimeWageEntryNumberedSavedListedAndChanged()
+    {
+        site.Sql("insert into g_wages_fjlb (guidename) values ('工时单')");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Wages/jsgzgl_list_add.aspx");
+        var number = (string)site.Sql("select Number from wages_jsgzgl order by id desc limit 1");
+        var staffNumer = (string)site.Sql("select StaffNumer from wages_jsgzgl where Number=@n", ("@n", number));
+        Assert.Contains("value=\"" + staffNumer + "\"", client.Html);
+        await client.Post("Button1", ("ShuLiang", "8"), ("ZongJia", "240"), ("Gongzuori", "2026-05-06"), ("Beizhu", "周末加班"), ("fjlb", site.Sql("select id from g_wages_fjlb where guidename='工时单'").ToString()));
+        Assert.Contains("修改成功", client.Html);
+        var list = await client.Get("Wages/jsgzgl_list.aspx");
+        Assert.Contains(staffNumer, list);
+        Assert.Contains("jsgzgl_list_add.aspx?Number=" + number, list);
+
+        await client.Get("Wages/jsgzgl_list_add.aspx?Number=" + number);
+        Assert.Contains("value=\"240", client.Html);
+        await client.Post("Button1", ("ShuLiang", "10"), ("ZongJia", "300"));
+        Assert.Equal(300m, Convert.ToDecimal(site.Sql("select zongJia from wages_jsgzgl where Number=@n", ("@n", number))));
+    }
+
+    [Fact]
     public async Task ItemWithoutNameIsRefused()
     {
         var client = await SignInTests.SignIn(site);

@@ -10,6 +10,7 @@ namespace garmerix
             get
             {
                 return OpenInContent("openfrom1", "Wages/Xz_ygbxgl_list.aspx")
+                    + OpenInContent("openfrom3", "Wages/jsgzgl_list.aspx")
                     + OpenInMenu("openfrom5", "Wages/SalariesAdd_list_all_bm.aspx");
             }
         }

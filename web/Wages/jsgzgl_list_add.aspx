@@ -34,5 +34,6 @@
     <asp:TextBox ID="StaffId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
 <asp:TextBox ID="BuMenId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
 <asp:TextBox ID="XiangMuId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
+<asp:Label ID="Label49" runat="server" Visible="False"></asp:Label>
     </form>
 </body>

@@ -111,14 +111,14 @@ namespace garmerix.Wages
                 {
                     Number.Text = conn.strToOne("select newid()");
                     string sql = "DECLARE @P1 int,@t1  VARCHAR(50),@errmsg VARCHAR(50)  ";
-                    sql = sql + "Exec pubGuide_new_add_check '" + SqlText(Session["UserID"].ToString()) + "','jsgzgl','jsgzgl.staffnumer','" + SqlText(Number.Text) + "','0',@P1 OUTPUT,@t1 OUTPUT,@errmsg OUTPUT ";
+                    sql = sql + "Exec pubGuide_new_add_check '" + SqlText(Session["myid"].ToString()) + "','jsgzgl','jsgzgl.staffnumer','" + SqlText(Number.Text) + "','0',@P1 OUTPUT,@t1 OUTPUT,@errmsg OUTPUT ";
                     sql = sql + "Select @P1,@t1,@errmsg ";
                     dsTemp = conn.GetDataSet(sql);
                     StaffNumer.Text = dsTemp.Tables[0].Rows[0][1].ToString().Trim();
                     Session["files"] = "0";
                     ViewState["U"] = "0";
                 }
-                file.Attributes.Add("onchange", "upp()");
+                uploadFile.Attributes.Add("onchange", "upp()");
             }
 
             if (ViewState["U"].ToString() == "1")
@@ -143,7 +143,7 @@ namespace garmerix.Wages
                                     Session[fj] = "";
                                     if (Session["file" + i.ToString()].ToString() != "") { Session["file" + i.ToString()] = "1"; }
                                     string sqltemp = "insert into wages_jsgzgl_fj (staffid,filelocation,uploader,uploadTime) values ";
-                                    sqltemp = sqltemp + "('" + SqlText(Number.Text) + "','" + SqlText(Session["file" + i.ToString()].ToString()) + "','" + SqlText(Session["UserID"].ToString()) + "','" + System.DateTime.Now + "')";
+                                    sqltemp = sqltemp + "('" + SqlText(Number.Text) + "','" + SqlText(Session["file" + i.ToString()].ToString()) + "','" + SqlText(Session["myid"].ToString()) + "','" + System.DateTime.Now + "')";
                                     conn.ExecuteSQL(sqltemp);
                                 }
                                 else
@@ -175,7 +175,7 @@ namespace garmerix.Wages
                                     Session[fj] = "";
                                     if (Session["file" + i.ToString()].ToString() != "") { Session["file" + i.ToString()] = "1"; }
                                     string sqltemp = "insert into wages_jsgzgl_fj (staffid,filelocation,uploader,uploadTime) values ";
-                                    sqltemp = sqltemp + "('" + SqlText(Number.Text) + "','" + SqlText(Session["file" + i.ToString()].ToString()) + "','" + SqlText(Session["UserID"].ToString()) + "','" + System.DateTime.Now + "')";
+                                    sqltemp = sqltemp + "('" + SqlText(Number.Text) + "','" + SqlText(Session["file" + i.ToString()].ToString()) + "','" + SqlText(Session["myid"].ToString()) + "','" + System.DateTime.Now + "')";
                                     conn.ExecuteSQL(sqltemp);
                                 }
                                 else
@@ -201,7 +201,7 @@ namespace garmerix.Wages
                 }
                 if (B == "2")
                 {
-                    Response.Write("<script>alert('添加附件成功！');window.open('jsgzgl_list_add.aspx?Number=" + Number.Text + "','_self');alert(document.container.location.href);document.container.location.href = '../wages/wages_fileupload.aspx?WagesId=" + Number.Text + "&CreateID=" + Session["UserID"].ToString() + "');</script>");
+                    Response.Write("<script>alert('添加附件成功！');window.open('jsgzgl_list_add.aspx?Number=" + Number.Text + "','_self');alert(document.container.location.href);document.container.location.href = '../wages/wages_fileupload.aspx?WagesId=" + Number.Text + "&CreateID=" + Session["myid"].ToString() + "');</script>");
                 }
                 if (B == "3")
                 {
@@ -217,13 +217,13 @@ namespace garmerix.Wages
             DataSet dsYN = conn.GetDataSet("select createId,submitId from wages_jsgzgl where staffId='" + SqlText(Number.Text) + "'");
             if (dsYN.Tables[0].Rows.Count > 0)
             {
-                if (Label49.Text == dsYN.Tables[0].Rows[0]["createId"].ToString() || dsYN.Tables[0].Rows[0]["createId"].ToString() == Session["UserID"].ToString() || dsYN.Tables[0].Rows[0]["submitId"].ToString() == Session["UserID"].ToString() || Session["Role"].ToString() == "003" || Session["UserID"].ToString() == "0007" || Session["UserID"].ToString() == "1111")
+                if (Label49.Text == dsYN.Tables[0].Rows[0]["createId"].ToString() || dsYN.Tables[0].Rows[0]["createId"].ToString() == Session["myid"].ToString() || dsYN.Tables[0].Rows[0]["submitId"].ToString() == Session["myid"].ToString() || Session["Role"].ToString() == "003" || Session["myid"].ToString() == "0007" || Session["myid"].ToString() == "1111")
                 {
                     string temp = "update wages_jsgzgl set";
                     temp = temp + " shuLiang='" + SqlText(ShuLiang.Text) + "'";
                     temp = temp + ",zongJia='" + SqlText(ZongJia.Text) + "'";
                     temp = temp + ",gongzuori='" + SqlText(Gongzuori.Text) + "'";
-                    temp = temp + ",updaterId='" + SqlText(Session["UserID"].ToString()) + "'";
+                    temp = temp + ",updaterId='" + SqlText(Session["myid"].ToString()) + "'";
                     temp = temp + ",updateTime='" + System.DateTime.Now + "'";
                     temp = temp + ",beizhu='" + SqlText(Beizhu.Text) + "'";
                     temp = temp + ",fjlb='" + SqlText(cmd.getMemo(fjlb, "pubGuide", "g_wages_fjlb")) + "'";
