@@ -16,6 +16,23 @@ public class WagesTests(SiteFixture site)
         return (bm, (long)site.Sql("select max(id) from garmerix_Staff"));
     }
 
+    [Fact]
+    public async Task WagesMenuEntriesOpenTheirPages()
+    {
+        var client = await SignInTests.SignIn(site);
+        var menu = await client.Get("Wagestable.aspx");
+        foreach (var script in new[] { "Wages/Xz_ygbxgl_list.aspx", "Wages/jsgzgl_list.aspx", "Wages/SalariesAdd_list_all_bm.aspx" })
+        {
+            Assert.Contains("'" + script + "'", menu);
+            await client.Get(script);
+        }
+        foreach (var page in new[] { "Xz_grsds", "Xz_bxlb", "Xz_jjxmsz", "jjgzfx", "Xz_jsxmsz", "Xz_tcxmsz", "SalariesSet", "gzmyzz", "gzxmyzj", "gzxmyfdb" })
+        {
+            Assert.Contains("Wages/" + page + ".aspx", menu);
+            Assert.Contains("<form", await client.Get("Wages/" + page + ".aspx"));
+        }
+    }
+
     /// <summary>A wage set added on SalariesSet.aspx; returns its number.</summary>
     private async Task<string> WageSet(WebFormsClient client, string name)
     {
@@ -163,12 +180,15 @@ public class WagesTests(SiteFixture site)
         Assert.Contains("修改成功", client.Html);
         var list = await client.Get("Wages/jsgzgl_list.aspx");
         Assert.Contains(staffNumer, list);
-        Assert.Contains("jsgzgl_list_add.aspx?Number=" + number, list);
+        Assert.Contains("jsgzgl_list_update.aspx?Number=" + number, list);
 
-        await client.Get("Wages/jsgzgl_list_add.aspx?Number=" + number);
+        await client.Get("Wages/jsgzgl_list_update.aspx?Number=" + number);
         Assert.Contains("value=\"240", client.Html);
-        await client.Post("Button1", ("ShuLiang", "10"), ("ZongJia", "300"));
+        Assert.Contains("value=\"2026-05-06\"", client.Html);
+        await client.Post("Button1", ("XiangMuName", "加班小时"), ("ShuLiang", "10"), ("ZongJia", "300"));
+        Assert.Contains("修改成功", client.Html);
         Assert.Equal(300m, Convert.ToDecimal(site.Sql("select zongJia from wages_jsgzgl where Number=@n", ("@n", number))));
+        Assert.Contains("加班小时", await client.Get("Wages/jsgzgl_list.aspx"));
     }
 
     [Fact]

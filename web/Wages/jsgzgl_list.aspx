@@ -33,7 +33,7 @@
                 <asp:BoundField DataField="createTime" HeaderText="登记时间" SortExpression="createTime" />
                 <asp:TemplateField HeaderText="管理">
                     <ItemTemplate>
-                        <a href="jsgzgl_list_add.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">修改</a>
+                        <a href="jsgzgl_list_update.aspx?Number=<%#HttpUtility.UrlEncode(Convert.ToString(Eval("Number"))) %>">修改</a>
                     </ItemTemplate>
                 </asp:TemplateField>
             </Columns>
