@@ -21,7 +21,7 @@ public class WagesTests(SiteFixture site)
     {
         var client = await SignInTests.SignIn(site);
         var menu = await client.Get("Wagestable.aspx");
-        foreach (var script in new[] { "Wages/Xz_ygbxgl_list.aspx", "Wages/jsgzgl_list.aspx", "Wages/SalariesAdd_list_all_bm.aspx" })
+        foreach (var script in new[] { "Wages/Xz_ygbxgl_list.aspx", "Wages/jsgzgl_list.aspx", "Wages/tcgzgl_list.aspx", "Wages/SalariesAdd_list_all_bm.aspx" })
         {
             Assert.Contains("'" + script + "'", menu);
             await client.Get(script);
@@ -189,6 +189,30 @@ public class WagesTests(SiteFixture site)
         Assert.Contains("修改成功", client.Html);
         Assert.Equal(300m, Convert.ToDecimal(site.Sql("select zongJia from wages_jsgzgl where Number=@n", ("@n", number))));
         Assert.Contains("加班小时", await client.Get("Wages/jsgzgl_list.aspx"));
+    }
+
+    [Fact]
+    public async Task CommissionEntryForAStaffMemberAddedListedAndChanged()
+    {
+        site.Sql("insert into Salaries (RealName, sex, StaffNumer) values ('何提成', '女', 'T001')");
+        var staff = (long)site.Sql("select max(Id) from Salaries");
+        site.Sql("insert into xiangmu (name) values ('销售提成')");
+        var xm = (long)site.Sql("select max(id) from xiangmu");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Wages/tcgzgl_list_add.aspx?Number=" + staff);
+        Assert.Contains("value=\"何提成\"", client.Html);
+        await client.Post("Button1", ("StaffId", staff.ToString()), ("XiangMuId", xm.ToString()), ("XiangMuDj", "0.05"), ("ShuLiang", "20000"), ("ZongJia", "1000"), ("Beizhu", "五月"));
+        var id = (long)site.Sql("select id from tcgzgl_list where staffid=@s", ("@s", staff));
+        Assert.Contains("tcgzgl_list_add.aspx?id=" + id, client.Html);
+        var list = await client.Get("Wages/tcgzgl_list.aspx");
+        Assert.Contains("何提成", list);
+        Assert.Contains("销售提成", list);
+
+        await client.Get("Wages/tcgzgl_list_add.aspx?id=" + id + "&Number=" + staff);
+        Assert.Contains("value=\"1000", client.Html);
+        await client.Post("Button1", ("ZongJia", "1200"));
+        Assert.Contains("修改成功", client.Html);
+        Assert.Equal(1200m, Convert.ToDecimal(site.Sql("select ZongJia from tcgzgl_list where id=@i", ("@i", id))));
     }
 
     [Fact]

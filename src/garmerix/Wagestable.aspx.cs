@@ -11,6 +11,7 @@ namespace garmerix
             {
                 return OpenInContent("openfrom1", "Wages/Xz_ygbxgl_list.aspx")
                     + OpenInContent("openfrom3", "Wages/jsgzgl_list.aspx")
+                    + OpenInContent("openfrom4", "Wages/tcgzgl_list.aspx")
                     + OpenInMenu("openfrom5", "Wages/SalariesAdd_list_all_bm.aspx");
             }
         }

@@ -8,8 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.IO;
-using qxgl;
-using xzxmgl;
 
 namespace garmerix.Wages
 {
