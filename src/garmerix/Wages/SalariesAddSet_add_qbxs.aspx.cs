@@ -18,17 +18,11 @@ namespace garmerix.Wages
             object[] month = { SaNumber.Text, DateTime.Now.Year, DateTime.Now.Month };
             Label1.Text = "导出：";
             Label2.Text = "人数：" + List.GetTable("select count(*) from garmerix_SaXzPerson where SaNumber=? and DyYear=? and DyMonth=?", month).Rows[0][0];
-            decimal jb = Sum("select sum(JbMoney) from garmerix_SaXzPerson where SaNumber=? and DyYear=? and DyMonth=?", month);
-            decimal xm = Sum("select sum(SaMoney) from garmerix_SalariesAddData where SaNumber=? and DyYear=? and DyMonth=?", month);
+            decimal jb = WageLines.Sum("select sum(JbMoney) from garmerix_SaXzPerson where SaNumber=? and DyYear=? and DyMonth=?", month);
+            decimal xm = WageLines.Sum("select sum(SaMoney) from garmerix_SalariesAddData where SaNumber=? and DyYear=? and DyMonth=?", month);
             Label3.Text = "基本工资合计：" + jb;
             Label4.Text = "工资项目合计：" + xm;
             Label5.Text = "总金额：" + (jb + xm);
-        }
-
-        private decimal Sum(string sql, object[] values)
-        {
-            object money = List.GetTable(sql, values).Rows[0][0];
-            return money == DBNull.Value ? 0 : Convert.ToDecimal(money);
         }
 
         protected void LinkButton1_Click(object sender, EventArgs e)

@@ -41,6 +41,13 @@ namespace garmerix.Wages
                 List.ExeSql("insert into garmerix_nf (years,months,ParentNodesID) select years,?,id from garmerix_nf where years=? and ParentNodesID=1", month.ToString(), year.ToString());
         }
 
+        /// <summary>合计查询（sum）的结果，没有记录时为 0</summary>
+        public static decimal Sum(string sql, params object[] values)
+        {
+            object money = new fentatia.Public.Db().GetTable(sql, values).Rows[0][0];
+            return money == DBNull.Value ? 0 : Convert.ToDecimal(money);
+        }
+
         private static decimal Formula(string formula, Dictionary<string, decimal> amounts)
         {
             foreach (KeyValuePair<string, decimal> amount in amounts)

@@ -1,23 +1,9 @@
 namespace garmerix.Wages
 {
     /// <summary>
-    /// 修改提成项目（id）
+    /// 修改提成项目（id）：与新增页相同，有 id 时修改该项目
     /// </summary>
-    public class Xz_tcxmsz_update : XmszPage
+    public class Xz_tcxmsz_update : Xz_tcxmsz_add
     {
-        protected override string Table
-        {
-            get { return "garmerix_Xz_tcxmsz"; }
-        }
-
-        protected override string ListUrl
-        {
-            get { return "Xz_tcxmsz.aspx"; }
-        }
-
-        protected override string Module
-        {
-            get { return "提成项目设置"; }
-        }
     }
 }

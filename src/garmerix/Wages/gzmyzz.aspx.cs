@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
@@ -17,7 +16,6 @@ namespace garmerix.Wages
 
         public static string showlb;
 
-        fentatia.Public.Db List = new fentatia.Public.Db();
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
 
         protected void Page_Load(object sender, EventArgs e)
@@ -40,17 +38,11 @@ namespace garmerix.Wages
             decimal last = 0;
             for (int month = 1; month <= 12; month++)
             {
-                decimal money = Sum("select sum(JbMoney) from garmerix_SaXzPerson where DyYear=? and DyMonth=?", month)
-                    + Sum("select sum(SaMoney) from garmerix_SalariesAddData where DyYear=? and DyMonth=?", month);
+                decimal money = WageLines.Sum("select sum(JbMoney) from garmerix_SaXzPerson where DyYear=? and DyMonth=?", DropDownList1.SelectedValue, month)
+                    + WageLines.Sum("select sum(SaMoney) from garmerix_SalariesAddData where DyYear=? and DyMonth=?", DropDownList1.SelectedValue, month);
                 showlb += "<tr bgcolor=\"#FFFFFF\"><td><div align=\"center\">" + month + "月</div></td><td><div align=\"center\">￥" + money + "</div></td><td><div align=\"center\">" + (month == 1 ? "" : (money - last).ToString()) + "</div></td></tr>";
                 last = money;
             }
-        }
-
-        private decimal Sum(string sql, int month)
-        {
-            object money = List.GetTable(sql, DropDownList1.SelectedValue, month).Rows[0][0];
-            return money == DBNull.Value ? 0 : Convert.ToDecimal(money);
         }
     }
 }

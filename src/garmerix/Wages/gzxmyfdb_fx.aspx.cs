@@ -66,8 +66,7 @@ namespace garmerix.Wages
 
         private decimal Money(string sa, object staffId, string year, string month)
         {
-            object money = List.GetTable("select sum(SaMoney) from garmerix_SalariesAddData where SaNumber=? and GzxNumber=? and StaffId=? and DyYear=? and DyMonth=?", sa, DropDownList2.SelectedValue, staffId, year, month).Rows[0][0];
-            return money == DBNull.Value ? 0 : Convert.ToDecimal(money);
+            return WageLines.Sum("select sum(SaMoney) from garmerix_SalariesAddData where SaNumber=? and GzxNumber=? and StaffId=? and DyYear=? and DyMonth=?", sa, DropDownList2.SelectedValue, staffId, year, month);
         }
     }
 }

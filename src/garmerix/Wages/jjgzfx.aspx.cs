@@ -33,8 +33,7 @@ namespace garmerix.Wages
             decimal all = 0;
             foreach (DataRow item in items.Rows)
             {
-                object sum = List.GetTable("select sum(SaMoney) from garmerix_SalariesAddData where SaItem=?", item["Name"]).Rows[0][0];
-                decimal money = sum == DBNull.Value ? 0 : Convert.ToDecimal(sum);
+                decimal money = WageLines.Sum("select sum(SaMoney) from garmerix_SalariesAddData where SaItem=?", item["Name"]);
                 all += money;
                 showlb += "<tr bgcolor=\"#FFFFFF\"><td><div align=\"center\">" + HttpUtility.HtmlEncode(item["Number"].ToString()) + "</div></td><td><div align=\"center\">" + HttpUtility.HtmlEncode(item["Name"].ToString()) + "</div></td><td><div align=\"center\">￥" + item["Moneys"] + "</div></td><td><div align=\"center\">￥" + money + "</div></td></tr>";
             }
