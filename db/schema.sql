@@ -620,7 +620,7 @@ CREATE TABLE garmerix_SalariesAddData (
     StaffId int
 )
 GO
--- garmerix_SalariesSet: wage sets (工资帐套); FengCunPs = the seal password (封存密码) set by SalariesAddSet_add_fc.aspx
+-- garmerix_SalariesSet: wage sets (工资帐套); FengCunPs = the seal password (封存密码, MD5) set by SalariesAddSet_add_fc.aspx; a set with one is sealed
 CREATE TABLE garmerix_SalariesSet (
     id int identity(1,1) primary key,
     Number nvarchar(50),

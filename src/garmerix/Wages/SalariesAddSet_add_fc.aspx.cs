@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 namespace garmerix.Wages
 {
     /// <summary>
-    /// 封存工资帐套（帐套编号 Number）：两次输入的封存密码一致时封存，封存后不能再录入或导入工资
+    /// 封存工资帐套（帐套编号 Number）：两次输入的封存密码一致时封存（密码按 MD5 保存，与登录密码相同），封存后不能再录入或导入工资
     /// </summary>
     public class SalariesAddSet_add_fc : System.Web.UI.Page
     {
@@ -43,7 +43,7 @@ namespace garmerix.Wages
                 Response.Write("<script language='javascript'>alert('两次输入的密码不一致！');</script>");
                 return;
             }
-            List.ExeSql("update garmerix_SalariesSet set FengCunPs=? where Number=?", FengCunPs.Text, Convert.ToString(Request.QueryString["Number"]));
+            List.ExeSql("update garmerix_SalariesSet set FengCunPs=? where Number=?", System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(FengCunPs.Text, "MD5"), Convert.ToString(Request.QueryString["Number"]));
             List.InsertLog("封存工资帐套[" + Name.Text + "]", "工资帐套");
             Response.Write("<script language='javascript'>alert('封存成功！');window.location='SalariesSet.aspx';</script>");
         }
