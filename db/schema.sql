@@ -1,5 +1,5 @@
 -- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
--- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+-- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
 
 -- Adm_Department: department names for the jsgzgl wage module
 CREATE TABLE Adm_Department (
@@ -173,6 +173,15 @@ CREATE TABLE g_wages_fjlb (
     guidename nvarchar(50)
 )
 GO
+-- garmerix_acl: pages (PageUrl, PageName) an account (YHCode) may use in a module (ModuleCode), read by garmerix.BLL.aclbll
+CREATE TABLE garmerix_acl (
+    id int identity(1,1) primary key,
+    YHCode nvarchar(50),
+    ModuleCode nvarchar(50),
+    PageUrl nvarchar(100),
+    PageName nvarchar(50)
+)
+GO
 -- garmerix_att: attendance/leave type dictionary (type=2 = leave types)
 CREATE TABLE garmerix_att (
     name nvarchar(50),
@@ -218,6 +227,17 @@ CREATE TABLE garmerix_DIYMould (
     Name nvarchar(50),
     TiXing int,
     LookMuch int
+)
+GO
+-- garmerix_FaGui: labour regulations and policies (劳动法规及政策), the same fields as garmerix_QiYeXinXi
+CREATE TABLE garmerix_FaGui (
+    id int identity(1,1) primary key,
+    Biaoti nvarchar(50),
+    BmName nvarchar(50),
+    Neirong ntext,
+    Nowtimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50)
 )
 GO
 -- garmerix_fileupload: uploaded attachments (附件)
@@ -277,6 +297,15 @@ CREATE TABLE garmerix_Htfx_zzgz (
     lastmoney decimal(18,2)
 )
 GO
+-- garmerix_htglifo: contract files uploaded on the contract edit page (合同文件), written by garmerix.BLL.htglifobll
+CREATE TABLE garmerix_htglifo (
+    id int identity(1,1) primary key,
+    HtNumer nvarchar(50),
+    Path nvarchar(200),
+    Exe nvarchar(20),
+    FileType nvarchar(50)
+)
+GO
 -- garmerix_HtManage: labour contracts (合同管理)
 CREATE TABLE garmerix_HtManage (
     id int identity(1,1) primary key,
@@ -307,11 +336,14 @@ CREATE TABLE garmerix_HtManage (
     XingBie nvarchar(50),
     XingMing nvarchar(50),
     ZhiWu nvarchar(50),
-    ZhuanZheng nvarchar(50)
+    ZhuanZheng nvarchar(50),
+    Modifier nvarchar(50),
+    ModifyTime datetime
 )
 GO
 -- garmerix_HtXuQian: contract renewals (合同续签)
 CREATE TABLE garmerix_HtXuQian (
+    id int identity(1,1) primary key,
     BuMen nvarchar(50),
     BuMenId int,
     GangWei nvarchar(50),
@@ -341,10 +373,61 @@ CREATE TABLE garmerix_HtXuQian (
     ZhiWu nvarchar(50)
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid
+-- garmerix_humanalert: contract expiry reminders per account (合同到期提示), read and written by garmerix.BLL.humanalertbll
+CREATE TABLE garmerix_humanalert (
+    id int identity(1,1) primary key,
+    YHCode nvarchar(50),
+    HeTongNumer nvarchar(50),
+    HtQy int,
+    HtCk int,
+    HeTongSj datetime,
+    HeTongqxsj datetime,
+    HeTongMuDi nvarchar(50),
+    BuMenId int,
+    BuMen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    GangWeiId int,
+    GangWei nvarchar(50),
+    ZhiWuId int,
+    ZhiWu nvarchar(50),
+    HtMc nvarchar(50),
+    HtLeiXing nvarchar(50),
+    Checker nvarchar(50)
+)
+GO
+-- garmerix_humanalert1: contract actions (签约 qy, 修改 ui ...) with who and when (合同操作记录), written by garmerix.BLL.humanalert1bll
+CREATE TABLE garmerix_humanalert1 (
+    id int identity(1,1) primary key,
+    HuanNumer int,
+    HetongmudiNumer nvarchar(50),
+    DongZuoLeiBie nvarchar(20),
+    DongZuo nvarchar(50),
+    Saver nvarchar(50),
+    ShiChang datetime,
+    BuMenId int,
+    BuMen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    GangWeiId int,
+    GangWei nvarchar(50),
+    ZhiWuId int,
+    ZhiWu nvarchar(50),
+    HeTongMc nvarchar(50),
+    HeTongLeiXing nvarchar(50),
+    YesNoRead int,
+    TempInt int
+)
+GO
+-- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid (the other columns are the ones Staffdiy/jbcx.aspx shows)
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    JbShiJian datetime,
+    JbShiChang nvarchar(50),
+    Beizhu ntext
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -361,10 +444,14 @@ CREATE TABLE garmerix_JiGou (
     remark ntext
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
+-- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
 CREATE TABLE garmerix_khxx (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    KaoheSJ datetime,
+    KaoheLX nvarchar(50),
+    Kaohefen float,
+    KaoheDJ nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
@@ -416,6 +503,14 @@ CREATE TABLE garmerix_nf (
     years nvarchar(4)
 )
 GO
+-- garmerix_nygl: choice lists by code (nycode), the choices in NyCcode separated by ^ (htlx contract types, htzt contract states), read by garmerix.BLL.nyglbll
+CREATE TABLE garmerix_nygl (
+    id int identity(1,1) primary key,
+    nycode nvarchar(20),
+    NyCcode nvarchar(500),
+    isshow int
+)
+GO
 -- garmerix_peoplerccb: talent pool / candidate CVs (人才储备)
 CREATE TABLE garmerix_peoplerccb (
     id int identity(1,1) primary key,
@@ -426,6 +521,7 @@ CREATE TABLE garmerix_peoplerccb (
     ChuSheng datetime,
     DaoGangRQ datetime,
     Email nvarchar(100),
+    FileName nvarchar(255),
     GongZuoNianXian int,
     GongZuoShiJian datetime,
     GongZuoYQ nvarchar(50),
@@ -524,8 +620,16 @@ GO
 -- garmerix_peoplezpjh: recruitment plan documents in a workflow (招聘计划)
 CREATE TABLE garmerix_peoplezpjh (
     id int identity(1,1) primary key,
+    FlowId int,
     FlowName nvarchar(50),
+    FlowNumber nvarchar(50),
+    FormId int,
     FormName nvarchar(50),
+    FqRealname nvarchar(50),
+    JkUsername nvarchar(500),
+    NowTimes datetime,
+    State nvarchar(20),
+    UpNodeId int,
     Gznr ntext,
     JBRObjectId nvarchar(500),
     JBRObjectName nvarchar(500),
@@ -866,12 +970,49 @@ CREATE TABLE garmerix_username (
     Remark ntext
 )
 GO
+-- garmerix_UseSpRemark: approval remarks (审批常用语) of each account, kept in self-service (Staffdiy/UseSpRemark.aspx)
+CREATE TABLE garmerix_UseSpRemark (
+    id int identity(1,1) primary key,
+    Title nvarchar(200),
+    Username nvarchar(50),
+    NowTimes datetime
+)
+GO
 -- garmerix_WorkFlowName: workflow definitions (流程名称)
 CREATE TABLE garmerix_WorkFlowName (
     id int identity(1,1) primary key,
     FlowName nvarchar(100),
     FlowUnitId nvarchar(500),
     FormId int
+)
+GO
+-- garmerix_WorkFlowLog: approval steps of a workflow document (审批记录: step, approver, time, opinion, attachment), by the document's Number
+CREATE TABLE garmerix_WorkFlowLog (
+    id int identity(1,1) primary key,
+    FormId int,
+    Number nvarchar(50),
+    FormName nvarchar(50),
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    SetTime datetime,
+    Content ntext,
+    OldName nvarchar(255),
+    NewName nvarchar(255)
+)
+GO
+-- garmerix_WorkFlowNode: the approval steps of a workflow (流程步骤): order, name, approvers, pass when one/all approve
+CREATE TABLE garmerix_WorkFlowNode (
+    id int identity(1,1) primary key,
+    FlowId int,
+    NodeNum int,
+    NodeName nvarchar(50),
+    NodeSite nvarchar(20),
+    JBRObjectId nvarchar(500),
+    JBRObjectName nvarchar(500),
+    SpModle nvarchar(50),
+    SpChoice nvarchar(50),
+    EndtimeSet nvarchar(20),
+    StopSp nvarchar(10)
 )
 GO
 -- garmerix_Xjgl: leave records (休假管理)
@@ -913,10 +1054,13 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     Beizhu ntext
 )
 GO
--- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named
+-- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named (the other columns are the ones Staffdiy/jcxx.aspx shows, named as in humen_zhy_jcgl)
 CREATE TABLE garmerix_YGJC (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    jcShijian datetime,
+    jcXiangmu nvarchar(50),
+    jcShuxing nvarchar(50)
 )
 GO
 -- gqgl_fjlb: attachment categories (mext = owning module)
@@ -963,6 +1107,18 @@ CREATE TABLE hetong (
     XingMing nvarchar(50),
     XqLeiBie nvarchar(50),
     XqShiJian datetime
+)
+GO
+-- hireapply: job applications by applicant account (应聘申请), printed by 招聘面试统计查询 (peoplezpms_cx_dy.aspx)
+CREATE TABLE hireapply (
+    id int identity(1,1) primary key,
+    username nvarchar(50),
+    addtime datetime,
+    Name nvarchar(50),
+    CsBothDay datetime,
+    XueLi nvarchar(50),
+    ZhiWei nvarchar(50),
+    CsJieGuo nvarchar(50)
 )
 GO
 -- hr_join_cv: link table between posts and CVs (talent pool)
@@ -1269,21 +1425,6 @@ CREATE TABLE SalariesAddSet (
     XingMing nvarchar(50),
     SaItem nvarchar(50),
     SaMoney decimal(18,2)
-)
-GO
--- samcompanygroup: address-book groups (company groups)
-CREATE TABLE samcompanygroup (
-    cgid int identity(1,1) primary key,
-    cgprid int
-)
-GO
--- SamCompanyUser: address-book entries
-CREATE TABLE SamCompanyUser (
-    Id int identity(1,1) primary key,
-    CompanyGroup int,
-    Name nvarchar(50),
-    Officetel nvarchar(50),
-    Post nvarchar(50)
 )
 GO
 -- st_xtbumen: employee/department list used by the training module (YGH = employee no.)
@@ -1729,6 +1870,12 @@ GO
 -- HtXxbb_v: contract information report view (合同信息报表) over garmerix_HtManage, id = the staff id
 CREATE VIEW HtXxbb_v AS SELECT h.StaffId AS id, h.id AS ht_id, h.BuMenId AS bumen_id FROM garmerix_HtManage h
 GO
+-- samcompanygroup: address-book groups (company groups) of the group address book list (CompanyGroupAll_list) over the types tree garmerix_CompanyGroup_type
+CREATE VIEW samcompanygroup AS SELECT t.ID AS cgid, t.ParentNodesID AS cgprid, t.name AS name FROM garmerix_CompanyGroup_type t
+GO
+-- SamCompanyUser: address-book entries of the group address book list over companygroup; CompanyGroup = the entry's type (folder)
+CREATE VIEW SamCompanyUser AS SELECT c.keyid AS Id, c.folder AS CompanyGroup, c.name AS Name, c.officetel AS Officetel, c.post AS Post FROM companygroup c
+GO
 -- v_fjliucheng: attachments together with workflow/department info; v_fj with bjid = DocumentID and bmid = the owner's department (T_Employees.DepartmentNumber)
 CREATE VIEW v_fjliucheng AS SELECT f.Id AS id, f.DocumentID AS bjid, e.DepartmentNumber AS bmid, f.FileName AS filename, f.path AS path, f.suoshuren AS suoshuren FROM v_fj f LEFT JOIN T_Employees e ON e.StaffId = f.suoshuren
 GO
@@ -1800,6 +1947,11 @@ GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (30, '一个月内')
 GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (10000, '已到期')
+GO
+-- Contracts (issue 15): the contract types and states the contract pages choose from (garmerix_nygl htlx, htzt)
+INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htlx', '固定期限^无固定期限^以完成一定工作任务为期限', 0)
+GO
+INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htzt', '试用中^试用到期^生效中^已到期^已解除', 0)
 GO
 -- HumanManage (staff records): rewards/punishments types (员工奖惩类型: type 1 奖励, -1 惩罚)
 CREATE TABLE garmerix_YGJCLX (
@@ -1952,6 +2104,12 @@ CREATE TABLE garmerix_Kecheng (
     KeChengMC nvarchar(100)
 )
 GO
+-- Recruitment (招聘管理): the two workflows the request and plan forms go through (FormId 1 人员需求, 2 招聘计划),
+-- open to the company root; their steps are set up in 工作流设置
+INSERT INTO garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) VALUES ('人员需求审批流程', '1', 1)
+GO
+INSERT INTO garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) VALUES ('招聘计划审批流程', '1', 2)
+GO
 CREATE PROCEDURE Pro_DTjgfx_fx
     @Number nvarchar(50), @DTjgfx_fx_Title nvarchar(50) = NULL, @nUserID nvarchar(50) = NULL, @nRoleType nvarchar(50) = NULL
 AS
@@ -1985,6 +2143,36 @@ BEGIN
     FROM humen_zhy_jcgl j, garmerix_Staff s
     WHERE j.Ygnumber=s.GongHao AND s.id=@StaffId AND (@Number='911101' OR @Number=cast(j.number AS nvarchar(20)) + '911101')
     ORDER BY j.jcShijian
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_insert
+    @strFileName nvarchar(50), @cgprid int, @By nvarchar(50) = NULL
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_insert: a new sub-type @strFileName of the address-book type @cgprid; returns 1 (done)
+    SET NOCOUNT ON
+    INSERT INTO garmerix_CompanyGroup_type (name, ParentNodesID, PxNum) VALUES (@strFileName, @cgprid, 0)
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_update
+    @LabIDValue int, @strFileName nvarchar(50)
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_update: renames the address-book type @LabIDValue; returns 1 (done)
+    SET NOCOUNT ON
+    UPDATE garmerix_CompanyGroup_type SET name = @strFileName WHERE ID = @LabIDValue
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_delete
+    @LabIDValue int
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_delete: deletes the address-book type @LabIDValue unless it has sub-types; returns 3 when it has some, else 1
+    SET NOCOUNT ON
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type WHERE ParentNodesID = @LabIDValue) THEN 3 ELSE 1 END
+    DELETE FROM garmerix_CompanyGroup_type WHERE ID = @LabIDValue AND NOT EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type c WHERE c.ParentNodesID = @LabIDValue)
 END
 GO
 -- Wages (薪资福利): the root of the payroll year/month tree (garmerix_nf); year rows hang under it (ParentNodesID 1), month rows under their year
