@@ -724,8 +724,19 @@ CREATE TABLE garmerix_SalariesAddData (
     StaffId int
 )
 GO
+-- garmerix_SalariesSet: wage sets (工资帐套); FengCunPs = the seal password (封存密码, MD5) set by SalariesAddSet_add_fc.aspx; a set with one is sealed
+CREATE TABLE garmerix_SalariesSet (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    FengCunPs nvarchar(50)
+)
+GO
 -- garmerix_SaProduct: salary items of a salary set (工资项目)
 CREATE TABLE garmerix_SaProduct (
+    id int identity(1,1) primary key,
+    CsMoney decimal(18,2),
+    GsName nvarchar(500),
     Name nvarchar(50),
     Number nvarchar(50),
     PaiXun int,
@@ -740,6 +751,7 @@ CREATE TABLE garmerix_SaXzPerson (
     DyMonth int,
     DyYear int,
     JbMoney decimal(18,2),
+    SaNumber nvarchar(50),
     StaffId int,
     XingMing nvarchar(50)
 )
@@ -1014,7 +1026,7 @@ CREATE TABLE garmerix_Xz_grsds (
     id int identity(1,1) primary key
 )
 GO
--- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理)
+-- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理); Leixing/LeixingId = the type in garmerix_Xz_bxlb, *Bj = share (比例), *Je = amount
 CREATE TABLE garmerix_Xz_ygbxgl (
     id int identity(1,1) primary key,
     Danhao nvarchar(50),
@@ -1024,7 +1036,22 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     Leixing nvarchar(50),
     ShiXiaoSj datetime,
     StaffNumer nvarchar(50),
-    XingMing nvarchar(50)
+    XingMing nvarchar(50),
+    Number nvarchar(50),
+    StaffId int,
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId int,
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    LeixingId int,
+    ZhouQi nvarchar(50),
+    BaoXianJE decimal(18,2),
+    GrZhifuBj nvarchar(50),
+    DwZhifuBj nvarchar(50),
+    ShengXiaoSj datetime,
+    Beizhu ntext
 )
 GO
 -- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named (the other columns are the ones Staffdiy/jcxx.aspx shows, named as in humen_zhy_jcgl)
@@ -1715,6 +1742,7 @@ CREATE TABLE View_Attendance_apply (
 GO
 -- wages_jsgzgl: piece-work wage records (计时/计件工资管理)
 CREATE TABLE wages_jsgzgl (
+    id int identity(1,1) primary key,
     beizhu ntext,
     buMenId int,
     createId int,
@@ -2145,5 +2173,23 @@ BEGIN
     SET NOCOUNT ON
     SELECT CASE WHEN EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type WHERE ParentNodesID = @LabIDValue) THEN 3 ELSE 1 END
     DELETE FROM garmerix_CompanyGroup_type WHERE ID = @LabIDValue AND NOT EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type c WHERE c.ParentNodesID = @LabIDValue)
+END
+GO
+-- Wages (薪资福利): the root of the payroll year/month tree (garmerix_nf); year rows hang under it (ParentNodesID 1), month rows under their year
+INSERT INTO garmerix_nf (months, ParentNodesID, years) VALUES ('', 0, '工资年月')
+GO
+CREATE PROCEDURE pubGuide_new_add_check
+    @UserID nvarchar(50), @TableName nvarchar(50), @FieldName nvarchar(50), @Number nvarchar(50), @Flag nvarchar(10),
+    @P1 int OUTPUT, @t1 varchar(50) OUTPUT, @errmsg varchar(50) OUTPUT
+AS
+BEGIN
+    -- pubGuide_new_add_check: registers a new time-wage record (计时工资, jsgzgl_list_add) under its key @Number for the
+    -- user @UserID, who creates and submits it; @t1 hands back the record's new number (JS + the count of records),
+    -- @P1 the count of records under @Number before it (0: new), @errmsg stays empty
+    SET NOCOUNT ON
+    SET @P1 = (SELECT count(*) FROM wages_jsgzgl WHERE Number=@Number)
+    SET @t1 = (SELECT 'JS' + cast(count(*) + 1 AS varchar(10)) FROM wages_jsgzgl)
+    SET @errmsg = ''
+    INSERT INTO wages_jsgzgl (Number, staffId, StaffNumer, createId, submitId, createTime, shenpi) VALUES (@Number, @Number, @t1, @UserID, @UserID, getdate(), '0')
 END
 GO
