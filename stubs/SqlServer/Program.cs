@@ -133,7 +133,7 @@ namespace SqlServerStandIn
     }
 
     /// <summary>The SQLite database, shared by all connections (statements run one at a time).</summary>
-    sealed class Store : ITranslateContext
+    sealed partial class Store : ITranslateContext
     {
         readonly SqliteConnection conn;
         readonly object gate = new object();
@@ -283,6 +283,7 @@ namespace SqlServerStandIn
                 stringParams = new HashSet<string>(ps.Where(p => p.IsString && p.Name != null).Select(p => p.Name.ToLowerInvariant()));
                 var backup = BackupRestore.Match(sql);
                 if (backup.Success) { results.Add(BackupOrRestore(backup, ps)); return results; }
+                var excel = SelectIntoFromExcel(sql); if (excel != null) { results.Add(excel); return results; }
                 List<List<Node>> stmts;
                 try { stmts = Translator.Split(Translator.Parse(sql)); }
                 catch (Exception e) when (!(e is OutOfMemoryException))
