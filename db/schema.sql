@@ -333,10 +333,28 @@ CREATE TABLE garmerix_HtXuQian (
     ZhiWu nvarchar(50)
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid
+-- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
-    StaffId int
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -750,7 +768,25 @@ GO
 -- garmerix_Xjgl: leave records (休假管理)
 CREATE TABLE garmerix_Xjgl (
     id int identity(1,1) primary key,
-    LeiXing nvarchar(50)
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_Xz_grsds: personal income-tax settings (个人所得税设置); page binds select * to a grid, only id is named in code

@@ -34,11 +34,11 @@
                                     <input id="Button5" type="button" value="下　载" onclick="down();"/>
                                     <asp:Button ID="Button3" runat="server" Text="删　除" />
     <input id="uploadFile" runat="server" style="width: 383px" type="file" name="uploadFile" />
-                                    <asp:Button ID="Button4" runat="server" Text="上　传" OnClick="Button4_Click" /></td>
+                                    <asp:Button ID="Button4" runat="server" Text="上　传" /></td>
                           
                             </tr> 
                                  <%= showjg %>
-    <asp:Button ID="Button1" runat="server" Text="确 定" CssClass="button_blue" OnClick="Button1_Click" />
+    <asp:Button ID="Button1" runat="server" Text="确 定" CssClass="button_blue" />
     <asp:TextBox ID="StaffId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
 <asp:TextBox ID="BuMenId" runat="server" Width="90%" style="DISPLAY: none"></asp:TextBox>
  <asp:TextBox ID="TDiffTime" runat="server" style="DISPLAY: none" Text="加班小时"></asp:TextBox>

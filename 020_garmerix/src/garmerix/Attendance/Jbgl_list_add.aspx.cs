@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using garmerix.DBUtility;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 using garmerix.Common;

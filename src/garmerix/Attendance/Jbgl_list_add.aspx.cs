@@ -1,0 +1,58 @@
+using System;
+using System.Data.OleDb;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace garmerix.Attendance
+{
+    /// <summary>
+    /// 新增加班：按工号带出员工信息，记入加班管理（garmerix_Jbgl）；附件记在加班记录编号下
+    /// </summary>
+    public partial class Jbgl_list_add
+    {
+        protected HtmlHead Head1;
+        protected HtmlForm form1;
+        protected HtmlGenericControl doing;
+        protected TextBox Beizhu, BuMen, BuMenId, EndTime, GangWei, KqShiJian, Number, ShenFen, StaffId, StaffNumer, StartTime, TDiffTime, Tianshu, XingBie, XingMing, ZhiWu;
+        protected DropDownList LeiXing, fjlb;
+        protected Button Button1, Button3, Button4;
+        protected HtmlInputFile uploadFile;
+
+        public string fjkey;
+        public string showjg;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Session["username"] == null)
+            {
+                Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
+            }
+            fjkey = Convert.ToString(Session["FjKey"]);
+            if (!IsPostBack)
+            {
+                Number.Text = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                KqShiJian.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+                showXXYg(Convert.ToString(Request.QueryString["StaffId"]));
+            }
+            base.OnLoad(e);
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            OleDbDataReader read = List.GetList("select id from garmerix_Staff where GongHao=?", StaffNumer.Text.Trim());
+            if (read.Read()) showXXYg(read["id"].ToString());
+            read.Close();
+            List.ExeSql("insert into garmerix_Jbgl (Number,StaffId,StaffNumer,XingMing,XingBie,ShenFen,BuMenId,BuMen,GangWei,ZhiWu,KqShiJian,LeiXing,StartTime,EndTime,Tianshu,Beizhu,Username,Realname,NowTimes) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                Number.Text, StaffId.Text, StaffNumer.Text.Trim(), XingMing.Text, XingBie.Text, ShenFen.Text, BuMenId.Text, BuMen.Text, GangWei.Text, ZhiWu.Text,
+                KqShiJian.Text.Trim(), LeiXing.SelectedValue, StartTime.Text.Trim(), EndTime.Text.Trim(), Tianshu.Text.Trim(), Beizhu.Text, Session["userName"], Session["realname"], DateTime.Now);
+            List.InsertLog("新增加班[" + XingMing.Text + "]", "加班管理");
+            Response.Write("<script language=javascript>alert('提交成功！');window.location='Jbgl_list.aspx?BuMenId=" + BuMenId.Text + "';</script>");
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            showjg = Attachments.Upload(uploadFile, Number.Text, fjlb, "upload/Attendance", "加班管理");
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="HumanResources.Attendance.Cqgl_bm" %>
