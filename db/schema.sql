@@ -371,10 +371,38 @@ CREATE TABLE garmerix_JiGou (
     remark ntext
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
+-- garmerix_khdj: appraisal grades (考核等级) with their score range
+CREATE TABLE garmerix_khdj (
+    id int identity(1,1) primary key,
+    name nvarchar(50),
+    firstnum nvarchar(50),
+    lastnum nvarchar(50)
+)
+GO
+-- garmerix_khxx: performance appraisal records (考核信息), written by khxx_list_add and the import Uploadkhxx
 CREATE TABLE garmerix_khxx (
     id int identity(1,1) primary key,
-    StaffId int
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    GangWei nvarchar(50),
+    KaoheCJ nvarchar(50),
+    KaoheDJ nvarchar(50),
+    KaoheLX nvarchar(50),
+    KaohePJ ntext,
+    KaoheQJ nvarchar(50),
+    KaoheSJ datetime,
+    NowTimes datetime,
+    Number nvarchar(50),
+    PjPeople nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import

@@ -1,0 +1,28 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+
+namespace garmerix.Performance
+{
+    /// <summary>
+    /// 考核类型分析：各考核类型的考核记录数
+    /// </summary>
+    public class khlxfx : Page
+    {
+        protected HtmlHead Head1;
+        protected HtmlForm form1;
+
+        public static string showjg;
+        public static string showlb;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["username"] == null)
+            {
+                Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
+            }
+            KhxxAnalysis.Count("KaoheLX", out showjg, out showlb);
+        }
+    }
+}
