@@ -74,4 +74,39 @@ public class AttendanceTests(SiteFixture site)
         await client.Post("Button1", ("File1", "kq.exe", Xls(["K周考勤", "2026-03-02 08:05", "迟到", ""])));
         Assert.Contains("导入人员错误！允许上传格式为", client.Html);
     }
+
+    [Fact]
+    public async Task OvertimeRecordedForAStaffNumberIsListedUnderItsDepartment()
+    {
+        var (bm, _) = Staff("加班部", "郑加班");
+        var client = await SignInTests.SignIn(site);
+        await client.Get("Attendance/Jbgl_list_add.aspx");
+        await client.Post("Button1", ("StaffNumer", "K郑加班"), ("KqShiJian", "2026-03-05 10:00"), ("LeiXing", "节假日加班"),
+            ("StartTime", "2026-05-01 09:00"), ("EndTime", "2026-05-01 17:00"), ("Tianshu", "1"), ("Beizhu", "值班"));
+        Assert.Contains("提交成功", client.Html);
+
+        Assert.Contains("Jbgl_list.aspx?BuMenId=" + bm, await client.Get("Attendance/Jbgl_bm.aspx"));
+        var list = await client.Get("Attendance/Jbgl_list.aspx?BuMenId=" + bm);
+        Assert.Contains("郑加班", list);
+        Assert.Contains("节假日加班", list);
+        Assert.Contains("2026-05-01 09:00", list);
+    }
+
+    [Fact]
+    public async Task LeaveIsListedByDepartmentAndCountedByType()
+    {
+        var (bm, id) = Staff("休假部", "孙休假");
+        site.Sql("insert into garmerix_att (name, type) values ('探亲假', '2'), ('丧假', '2')");
+        foreach (var type in new[] { "探亲假", "探亲假", "丧假" })
+            site.Sql("insert into garmerix_Xjgl (StaffId, StaffNumer, XingMing, BuMenId, BuMen, LeiXing, StartTime, EndTime, Tianshu) values (@s, 'K孙休假', '孙休假', @b, '休假部', @t, '2026-02-02 09:00:00', '2026-02-03 18:00:00', 2)",
+                ("@s", id), ("@b", bm), ("@t", type));
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("Xjgl_list.aspx?BuMenId=" + bm, await client.Get("Attendance/Xjgl_bm.aspx"));
+        Assert.Contains("探亲假", await client.Get("Attendance/Xjgl_list.aspx?BuMenId=" + bm));
+
+        var analysis = await client.Get("Attendance/xjgllx.aspx");
+        Assert.Matches("探亲假</div></td><td><div align=\"center\">2</div>", analysis);
+        Assert.Matches("丧假</div></td><td><div align=\"center\">1</div>", analysis);
+        Assert.Contains("丧假", await client.Get("Attendance/Xjgl_list.aspx?LeiXing=" + Uri.EscapeDataString("丧假")));
+    }
 }
