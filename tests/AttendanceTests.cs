@@ -76,7 +76,7 @@ public class AttendanceTests(SiteFixture site)
     }
 
     [Fact]
-    public async Task OvertimeRecordedForAStaffNumberIsListedUnderItsDepartment()
+    public async Task OvertimeRecordedForAStaffNumberIsListedUnderItsDepartmentAndCountedByType()
     {
         var (bm, _) = Staff("加班部", "郑加班");
         var client = await SignInTests.SignIn(site);
@@ -90,6 +90,7 @@ public class AttendanceTests(SiteFixture site)
         Assert.Contains("郑加班", list);
         Assert.Contains("节假日加班", list);
         Assert.Contains("2026-05-01 09:00", list);
+        Assert.Contains("节假日加班</div></td><td><div align=\"center\">1</div>", await client.Get("Attendance/jbgllx.aspx"));
     }
 
     [Fact]

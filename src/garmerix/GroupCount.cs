@@ -1,19 +1,19 @@
 using System.Data.OleDb;
 
-namespace garmerix.Performance
+namespace garmerix
 {
     /// <summary>
-    /// 考核统计分析（按等级、类型、期间）：考核信息按一列分组计数，得到图形数据（showjg）和表格行（showlb）
+    /// 统计分析（考核按等级、类型、期间，加班按类型）：表中记录按一列分组计数，得到图形数据（showjg）和表格行（showlb）
     /// </summary>
-    public static class KhxxAnalysis
+    public static class GroupCount
     {
-        public static void Count(string column, out string showjg, out string showlb)
+        public static void Count(string table, string column, out string showjg, out string showlb)
         {
             fentatia.Public.Db List = new fentatia.Public.Db();
-            decimal total = decimal.Parse(List.GetCount("select count(id) from garmerix_khxx"));
+            decimal total = decimal.Parse(List.GetCount("select count(id) from " + table));
             showjg = null;
             showlb = null;
-            OleDbDataReader dr = List.GetList("select " + column + " as name, count(id) as counts from garmerix_khxx group by " + column + " order by " + column);
+            OleDbDataReader dr = List.GetList("select " + column + " as name, count(id) as counts from " + table + " group by " + column + " order by " + column);
             while (dr.Read())
             {
                 string name = List.TbToLb(dr["name"].ToString());
