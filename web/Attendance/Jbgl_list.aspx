@@ -14,7 +14,7 @@
       <tr><td>
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
             PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
-            OnSorting="GridView1_Sorting">
+            OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
             <PagerSettings Visible="False" />
             <Columns>
                 <asp:BoundField DataField="StaffNumer" HeaderText="工号" SortExpression="StaffNumer" />
@@ -25,6 +25,12 @@
                 <asp:BoundField DataField="EndTime" HeaderText="结束时间" DataFormatString="{0:yyyy-MM-dd HH:mm}" HtmlEncode="False" SortExpression="EndTime" />
                 <asp:BoundField DataField="Tianshu" HeaderText="天数" SortExpression="Tianshu" />
                 <asp:BoundField DataField="Beizhu" HeaderText="备注" />
+                <asp:TemplateField HeaderText="操作">
+                    <ItemTemplate>
+                        <asp:Label ID="WFNId" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "Number")) %>'></asp:Label>
+                        <asp:Label ID="Label2" runat="server"></asp:Label>
+                    </ItemTemplate>
+                </asp:TemplateField>
             </Columns>
         </asp:GridView>
       </td></tr>
