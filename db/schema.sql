@@ -379,30 +379,10 @@ CREATE TABLE garmerix_khdj (
     lastnum nvarchar(50)
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息), written by khxx_list_add and the import Uploadkhxx
+-- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
 CREATE TABLE garmerix_khxx (
     id int identity(1,1) primary key,
-    Beizhu ntext,
-    BuMen nvarchar(50),
-    BuMenId int,
-    GangWei nvarchar(50),
-    KaoheCJ nvarchar(50),
-    KaoheDJ nvarchar(50),
-    KaoheLX nvarchar(50),
-    KaohePJ ntext,
-    KaoheQJ nvarchar(50),
-    KaoheSJ datetime,
-    NowTimes datetime,
-    Number nvarchar(50),
-    PjPeople nvarchar(50),
-    Realname nvarchar(50),
-    ShenFen nvarchar(50),
-    StaffId int,
-    StaffNumer nvarchar(50),
-    Username nvarchar(50),
-    XingBie nvarchar(50),
-    XingMing nvarchar(50),
-    ZhiWu nvarchar(50)
+    StaffId int
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import

@@ -49,7 +49,7 @@ public class PerformanceTests(SiteFixture site)
     }
 
     [Fact]
-    public async Task AppraisalByHandIsListedUnderTheDepartmentAndShown()
+    public async Task AppraisalByHandIsListedUnderTheDepartmentShownAndChanged()
     {
         var bm = Staff("考核部", "钱考核");
         TypeAndPeriod("述职考核", "第一季度");
@@ -63,10 +63,18 @@ public class PerformanceTests(SiteFixture site)
 
         var list = await client.Get("Performance/khxx_list.aspx?BuMenId=" + bm);
         Assert.Contains("钱考核", list);
-        var id = site.Sql("select id from garmerix_khxx where StaffNumer='P钱考核'");
+        var id = site.Sql("select Id from T_KaoHe_KHXX where StaffNumer='P钱考核'");
         var shown = await client.Get("Performance/khxx_list_show.aspx?id=" + id);
         Assert.Contains("述职考核", shown);
         Assert.Contains("按期完成", shown);
+
+        Assert.Contains("khxx_list_update.aspx?Number=" + id, list);
+        await client.Get("Performance/khxx_list_update.aspx?Number=" + id);
+        Assert.Contains("value=\"钱考核\"", client.Html);
+        await client.Post("Button1", ("StaffNumer", "P钱考核"), ("XingMing", "钱考核"), ("KaoheLX", "述职考核"), ("KaoheQJ", "第一季度"), ("KaoheCJ", "92"),
+            ("KaoheDJ", "良好"), ("KaoheSJ", "2026-03-31"), ("PjPeople", "李主管"), ("KaohePJ", "超额完成"));
+        Assert.Contains("数据保存成功", client.Html);
+        Assert.Contains("超额完成", await client.Get("Performance/khxx_list_show.aspx?id=" + id));
     }
 
     [Fact]
@@ -77,7 +85,7 @@ public class PerformanceTests(SiteFixture site)
         await client.Get("Performance/khxx_list_add.aspx");
         await client.Post("Button1", ("StaffNumer", "NO-SUCH"), ("KaoheLX", "试用考核"), ("KaoheQJ", "试用期"), ("KaoheSJ", "2026-03-31"));
         Assert.Contains("被考核人错误", client.Html);
-        Assert.Equal(0L, site.Sql("select count(*) from garmerix_khxx where KaoheLX='试用考核'"));
+        Assert.Equal(0L, site.Sql("select count(*) from T_KaoHe_KHXX where KaoheLX='试用考核'"));
     }
 
     [Fact]

@@ -27,7 +27,7 @@
                 <asp:BoundField DataField="KaoheSJ" HeaderText="考核日期" DataFormatString="{0:yyyy-MM-dd}" HtmlEncode="False" SortExpression="KaoheSJ" />
                 <asp:TemplateField HeaderText="操作">
                     <ItemTemplate>
-                        <asp:Label ID="WFNId" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "id")) %>'></asp:Label>
+                        <asp:Label ID="WFNId" Visible="False" runat="server" Text='<%#Convert.ToString(DataBinder.Eval(Container.DataItem, "Id")) %>'></asp:Label>
                         <asp:Label ID="Label2" runat="server"></asp:Label>
                     </ItemTemplate>
                 </asp:TemplateField>

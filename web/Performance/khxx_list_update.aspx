@@ -46,7 +46,7 @@
             <td colspan="2"><asp:TextBox ID="PjPeople" runat="server" Width="90%"></asp:TextBox></td>
         </tr>
         <tr>
-            <td colspan="2"><asp:TextBox ID="KaohePJ" runat="server" Width="95%" onclick="btnCount_Click()" Height="57px" TextMode="MultiLine"></asp:TextBox></td>
+            <td colspan="2"><asp:TextBox ID="KaohePJ" runat="server" Width="95%" onclick="btnCount_Click()" Height="57px" TextMode="MultiLine"></asp:TextBox><asp:Label ID="Label3" runat="server" Visible="False"></asp:Label></td>
         </tr>
         <tr>
             <td colspan="2"><asp:TextBox ID="Beizhu" runat="server" Height="57px" TextMode="MultiLine" Width="95%"></asp:TextBox></td>
@@ -56,7 +56,9 @@
                 <asp:DropDownList ID="fjlb" runat="server" Width="70%"></asp:DropDownList>&nbsp;
                                     <input id="Button5" type="button" value="下　载" onclick="down();"/>
                                     <asp:Button ID="Button3" runat="server" Text="删　除" />
+                <input id="fj" runat="server" type="button" value="附件记录" />
                 <input id="uploadFile" runat="server" name="uploadFile" style="width: 383px" type="file" />
+                <input id="uploadFid" runat="server" type="hidden" />
                                     <asp:Button ID="Button4" runat="server" Text="上　传" OnClick="Button4_Click" /></td>
                           
                             </tr> 

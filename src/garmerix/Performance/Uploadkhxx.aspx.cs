@@ -50,10 +50,10 @@ namespace garmerix.Performance
                     OleDbDataReader staff = List.GetList("select * from garmerix_Staff where GongHao=?", reader["工号"].ToString());
                     if (staff.Read())
                     {
-                        List.ExeSql("insert into garmerix_khxx (Number,StaffId,StaffNumer,XingMing,XingBie,ShenFen,BuMenId,BuMen,GangWei,ZhiWu,KaoheLX,KaoheQJ,KaoheCJ,KaoheDJ,KaoheSJ,PjPeople,KaohePJ,Beizhu,Username,Realname,NowTimes) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                        List.ExeSql("insert into T_KaoHe_KHXX (NameGGID,StaffId,StaffNumer,XingMing,xingbie,shenfen,BuMenId,BuMen,GangWei,ZhiWu,KaoheLX,KaoheQJ,KaoheCJ,KaoheDJ,KaoheSJ,PjPeople,KaohePJ,Beizhu,kaoheren,kaoherens,kaoheshijian) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
                             DateTime.Now.ToString("yyyyMMddHHmmssfff") + staff["id"], staff["id"], staff["GongHao"], staff["XingMing"], staff["XingBie"], staff["ShenFen"], staff["YinPinBMId"], staff["YinPinBM"], staff["YinPinZW"], staff["ZhiWu"],
                             reader["考核类型"], reader["考核期间"], reader["考核成绩"], reader["考核等级"], reader["考核日期"], reader["评价人"], reader["考核评价"], reader["备注"],
-                            Session["userName"], Session["realname"], DateTime.Now);
+                            Session["StaffId"], Session["realname"], DateTime.Now);
                     }
                     staff.Close();
                 }

@@ -22,7 +22,7 @@ namespace garmerix.Performance
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 Response.End();
             }
-            GroupCount.Count("garmerix_khxx", "KaoheDJ", out showjg, out showlb);
+            GroupCount.Count("T_KaoHe_KHXX", "KaoheDJ", out showjg, out showlb);
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Data.OleDb;
 namespace garmerix.Performance
 {
     /// <summary>
-    /// 新增考核信息：按工号带出被考核人，考核类型、期间取自基础数据（54、55），考核等级取自考核等级；附件记在考核记录编号下
+    /// 新增考核信息：按工号带出被考核人，考核类型、期间取自基础数据（54、55），考核等级取自考核等级；附件记在考核记录的附件编号（NameGGID）下
     /// </summary>
     public partial class khxx_list_add
     {
@@ -59,10 +59,10 @@ namespace garmerix.Performance
                 Response.Write("<script>alert('请录入考核日期！！');</script>");
             else
             {
-                List.ExeSql("insert into garmerix_khxx (Number,StaffId,StaffNumer,XingMing,XingBie,ShenFen,BuMenId,BuMen,GangWei,ZhiWu,KaoheLX,KaoheQJ,KaoheCJ,KaoheDJ,KaoheSJ,PjPeople,KaohePJ,Beizhu,Username,Realname,NowTimes) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                List.ExeSql("insert into T_KaoHe_KHXX (NameGGID,StaffId,StaffNumer,XingMing,xingbie,shenfen,BuMenId,BuMen,GangWei,ZhiWu,KaoheLX,KaoheQJ,KaoheCJ,KaoheDJ,KaoheSJ,PjPeople,KaohePJ,Beizhu,kaoheren,kaoherens,kaoheshijian) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
                     Number.Text, StaffId.Text, StaffNumer.Text.Trim(), XingMing.Text, XingBie.Text, ShenFen.Text, BuMenId.Text, BuMen.Text, GangWei.Text, ZhiWu.Text,
                     KaoheLX.SelectedValue, KaoheQJ.SelectedValue, KaoheCJ.Text.Trim(), KaoheDJ.SelectedValue, KaoheSJ.Text.Trim(), PjPeople.Text.Trim(), KaohePJ.Text, Beizhu.Text,
-                    Session["userName"], Session["realname"], DateTime.Now);
+                    Session["StaffId"], Session["realname"], DateTime.Now);
                 List.InsertLog("新增考核信息[" + XingMing.Text + "]", "绩效考核");
                 Response.Write("<script>alert('数据保存成功！！');location.href='khxx_list.aspx?BuMenId=" + BuMenId.Text + "'</script>");
             }

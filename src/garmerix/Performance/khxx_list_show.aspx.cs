@@ -22,15 +22,15 @@ namespace garmerix.Performance
                 Response.End();
             }
             fentatia.Public.Db List = new fentatia.Public.Db();
-            OleDbDataReader read = List.GetList("select * from garmerix_khxx where id=?", Request.QueryString["id"]);
+            OleDbDataReader read = List.GetList("select * from T_KaoHe_KHXX where Id=?", Request.QueryString["id"]);
             if (read.Read())
             {
                 foreach (string name in Fields)
                     ((Label)FindControl(name)).Text = List.TbToLb(read[name].ToString());
-                Number.Text = read["Number"].ToString();
+                Number.Text = read["Id"].ToString();
                 StaffId.Text = read["StaffId"].ToString();
                 BuMenId.Text = read["BuMenId"].ToString();
-                fujian.Text = Attachments.Links(Number.Text);
+                fujian.Text = Attachments.Links(read["NameGGID"].ToString());
             }
             read.Close();
         }

@@ -7,10 +7,8 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using SMS;
 using OfficeAutomation.Utility;
 using System.IO;
-using Aspose.Cells;
 
 namespace garmerix.Performance
 {
