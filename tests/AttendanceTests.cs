@@ -6,6 +6,13 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class AttendanceTests(SiteFixture site)
 {
+    /// <summary>Signs in with .xls among the allowed attachment formats (another test narrows the key).</summary>
+    private Task<WebFormsClient> SignInAllowingXls()
+    {
+        site.Sql("update garmerix_FjKey set content = content || '.xls' where instr(content, '.xls') = 0");
+        return SignInTests.SignIn(site);
+    }
+
     /// <summary>A department under the seeded company and a staff member in it; returns (department id, staff id).</summary>
     private (long, long) Staff(string dept, string name)
     {
@@ -36,7 +43,7 @@ public class AttendanceTests(SiteFixture site)
     public async Task ImportedAttendanceRowsAreListedAndOneIsChanged()
     {
         Staff("考勤部", "周考勤");
-        var client = await SignInTests.SignIn(site);
+        var client = await SignInAllowingXls();
         await client.Get("Attendance/UploadKqjl.aspx");
         await client.Post("Button1", ("File1", "kq.xls", Xls(["K周考勤", "2026-03-02 08:05", "迟到", "堵车"], ["K周考勤", "2026-03-03 17:00", "早退", ""])));
         Assert.Contains("导入成功", client.Html);
@@ -58,7 +65,7 @@ public class AttendanceTests(SiteFixture site)
     public async Task ImportRowWithUnknownStaffNumberIsSkipped()
     {
         Staff("考勤二部", "吴考勤");
-        var client = await SignInTests.SignIn(site);
+        var client = await SignInAllowingXls();
         await client.Get("Attendance/UploadKqjl.aspx");
         await client.Post("Button1", ("File1", "kq2.xls", Xls(["K吴考勤", "2026-04-01 08:00", "正常", ""], ["NO-SUCH", "2026-04-01 08:00", "旷工", ""])));
         Assert.Contains("导入成功", client.Html);

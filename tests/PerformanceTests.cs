@@ -6,6 +6,13 @@ namespace Garmerix.Tests;
 [Collection("site")]
 public class PerformanceTests(SiteFixture site)
 {
+    /// <summary>Signs in with .xls among the allowed attachment formats (another test narrows the key).</summary>
+    private Task<WebFormsClient> SignInAllowingXls()
+    {
+        site.Sql("update garmerix_FjKey set content = content || '.xls' where instr(content, '.xls') = 0");
+        return SignInTests.SignIn(site);
+    }
+
     /// <summary>A department under the seeded company and a staff member in it; returns the department id.</summary>
     private long Staff(string dept, string name)
     {
@@ -106,7 +113,7 @@ public class PerformanceTests(SiteFixture site)
         using var xls = new MemoryStream();
         book.Write(xls);
 
-        var client = await SignInTests.SignIn(site);
+        var client = await SignInAllowingXls();
         await client.Get("Performance/Uploadkhxx.aspx");
         await client.Post("Button1", ("File1", "kh.xls", xls.ToArray()));
         Assert.Contains("导入成功", client.Html);
