@@ -1,5 +1,5 @@
 -- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
--- Left out (SQLite cannot hold them): procedures Pro_DTjgfx_fx, Pro_HumanManage_List, pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, p_Staffdiy_CompanyGroup_insert/_update/_delete, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+-- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
 
 -- Adm_Department: department names for the jsgzgl wage module
 CREATE TABLE Adm_Department (
@@ -173,6 +173,15 @@ CREATE TABLE g_wages_fjlb (
     guidename nvarchar(50)
 )
 GO
+-- garmerix_acl: pages (PageUrl, PageName) an account (YHCode) may use in a module (ModuleCode), read by garmerix.BLL.aclbll
+CREATE TABLE garmerix_acl (
+    id int identity(1,1) primary key,
+    YHCode nvarchar(50),
+    ModuleCode nvarchar(50),
+    PageUrl nvarchar(100),
+    PageName nvarchar(50)
+)
+GO
 -- garmerix_att: attendance/leave type dictionary (type=2 = leave types)
 CREATE TABLE garmerix_att (
     name nvarchar(50),
@@ -218,6 +227,17 @@ CREATE TABLE garmerix_DIYMould (
     Name nvarchar(50),
     TiXing int,
     LookMuch int
+)
+GO
+-- garmerix_FaGui: labour regulations and policies (劳动法规及政策), the same fields as garmerix_QiYeXinXi
+CREATE TABLE garmerix_FaGui (
+    id int identity(1,1) primary key,
+    Biaoti nvarchar(50),
+    BmName nvarchar(50),
+    Neirong ntext,
+    Nowtimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50)
 )
 GO
 -- garmerix_fileupload: uploaded attachments (附件)
@@ -269,6 +289,23 @@ CREATE TABLE garmerix_Htfx (
     color nvarchar(20)
 )
 GO
+-- garmerix_Htfx_zzgz: salary ranges of the confirmed-salary analysis (转正工资区间), written by Htfx_sz_zzgz_add
+CREATE TABLE garmerix_Htfx_zzgz (
+    id int identity(1,1) primary key,
+    name nvarchar(50),
+    firstmoney decimal(18,2),
+    lastmoney decimal(18,2)
+)
+GO
+-- garmerix_htglifo: contract files uploaded on the contract edit page (合同文件), written by garmerix.BLL.htglifobll
+CREATE TABLE garmerix_htglifo (
+    id int identity(1,1) primary key,
+    HtNumer nvarchar(50),
+    Path nvarchar(200),
+    Exe nvarchar(20),
+    FileType nvarchar(50)
+)
+GO
 -- garmerix_HtManage: labour contracts (合同管理)
 CREATE TABLE garmerix_HtManage (
     id int identity(1,1) primary key,
@@ -299,11 +336,14 @@ CREATE TABLE garmerix_HtManage (
     XingBie nvarchar(50),
     XingMing nvarchar(50),
     ZhiWu nvarchar(50),
-    ZhuanZheng nvarchar(50)
+    ZhuanZheng nvarchar(50),
+    Modifier nvarchar(50),
+    ModifyTime datetime
 )
 GO
 -- garmerix_HtXuQian: contract renewals (合同续签)
 CREATE TABLE garmerix_HtXuQian (
+    id int identity(1,1) primary key,
     BuMen nvarchar(50),
     BuMenId int,
     GangWei nvarchar(50),
@@ -333,7 +373,55 @@ CREATE TABLE garmerix_HtXuQian (
     ZhiWu nvarchar(50)
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add
+-- garmerix_humanalert: contract expiry reminders per account (合同到期提示), read and written by garmerix.BLL.humanalertbll
+CREATE TABLE garmerix_humanalert (
+    id int identity(1,1) primary key,
+    YHCode nvarchar(50),
+    HeTongNumer nvarchar(50),
+    HtQy int,
+    HtCk int,
+    HeTongSj datetime,
+    HeTongqxsj datetime,
+    HeTongMuDi nvarchar(50),
+    BuMenId int,
+    BuMen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    GangWeiId int,
+    GangWei nvarchar(50),
+    ZhiWuId int,
+    ZhiWu nvarchar(50),
+    HtMc nvarchar(50),
+    HtLeiXing nvarchar(50),
+    Checker nvarchar(50)
+)
+GO
+-- garmerix_humanalert1: contract actions (签约 qy, 修改 ui ...) with who and when (合同操作记录), written by garmerix.BLL.humanalert1bll
+CREATE TABLE garmerix_humanalert1 (
+    id int identity(1,1) primary key,
+    HuanNumer int,
+    HetongmudiNumer nvarchar(50),
+    DongZuoLeiBie nvarchar(20),
+    DongZuo nvarchar(50),
+    Saver nvarchar(50),
+    ShiChang datetime,
+    BuMenId int,
+    BuMen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    GangWeiId int,
+    GangWei nvarchar(50),
+    ZhiWuId int,
+    ZhiWu nvarchar(50),
+    HeTongMc nvarchar(50),
+    HeTongLeiXing nvarchar(50),
+    YesNoRead int,
+    TempInt int
+)
+GO
+-- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add (JbShiJian, JbShiChang are the columns Staffdiy/jbcx.aspx shows)
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
     Beizhu ntext,
@@ -354,7 +442,9 @@ CREATE TABLE garmerix_Jbgl (
     Username nvarchar(50),
     XingBie nvarchar(50),
     XingMing nvarchar(50),
-    ZhiWu nvarchar(50)
+    ZhiWu nvarchar(50),
+    JbShiJian datetime,
+    JbShiChang nvarchar(50)
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -379,10 +469,14 @@ CREATE TABLE garmerix_khdj (
     lastnum nvarchar(50)
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named
+-- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
 CREATE TABLE garmerix_khxx (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    KaoheSJ datetime,
+    KaoheLX nvarchar(50),
+    Kaohefen float,
+    KaoheDJ nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
@@ -434,6 +528,14 @@ CREATE TABLE garmerix_nf (
     years nvarchar(4)
 )
 GO
+-- garmerix_nygl: choice lists by code (nycode), the choices in NyCcode separated by ^ (htlx contract types, htzt contract states), read by garmerix.BLL.nyglbll
+CREATE TABLE garmerix_nygl (
+    id int identity(1,1) primary key,
+    nycode nvarchar(20),
+    NyCcode nvarchar(500),
+    isshow int
+)
+GO
 -- garmerix_peoplerccb: talent pool / candidate CVs (人才储备)
 CREATE TABLE garmerix_peoplerccb (
     id int identity(1,1) primary key,
@@ -444,6 +546,7 @@ CREATE TABLE garmerix_peoplerccb (
     ChuSheng datetime,
     DaoGangRQ datetime,
     Email nvarchar(100),
+    FileName nvarchar(255),
     GongZuoNianXian int,
     GongZuoShiJian datetime,
     GongZuoYQ nvarchar(50),
@@ -542,8 +645,16 @@ GO
 -- garmerix_peoplezpjh: recruitment plan documents in a workflow (招聘计划)
 CREATE TABLE garmerix_peoplezpjh (
     id int identity(1,1) primary key,
+    FlowId int,
     FlowName nvarchar(50),
+    FlowNumber nvarchar(50),
+    FormId int,
     FormName nvarchar(50),
+    FqRealname nvarchar(50),
+    JkUsername nvarchar(500),
+    NowTimes datetime,
+    State nvarchar(20),
+    UpNodeId int,
     Gznr ntext,
     JBRObjectId nvarchar(500),
     JBRObjectName nvarchar(500),
@@ -728,9 +839,11 @@ CREATE TABLE garmerix_SysFieldDIYAdd (
     PaiXun int
 )
 GO
--- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工)
+-- garmerix_TrainJx_yg: training evaluation per employee (培训考评员工); KqId: the attendance record (garmerix_TrainKq) the row belongs to, ChuQinZK: attendance
 CREATE TABLE garmerix_TrainJx_yg (
     id int identity(1,1) primary key,
+    KqId int,
+    ChuQinZK nvarchar(20),
     BeiZhu ntext,
     BuMen nvarchar(50),
     KaoPingQk nvarchar(20),
@@ -740,6 +853,111 @@ CREATE TABLE garmerix_TrainJx_yg (
     StaffNumer nvarchar(50),
     XingBie nvarchar(50),
     XingMing nvarchar(50)
+)
+GO
+-- garmerix_TrainKj: training courseware (培训课件): name, category, content, attachment, remark
+CREATE TABLE garmerix_TrainKj (
+    ID int identity(1,1) primary key,
+    KeJianMC nvarchar(100),
+    KeJianLB nvarchar(50),
+    d_content ntext,
+    fujian nvarchar(255),
+    Beizhu ntext
+)
+GO
+-- garmerix_TrainKq: attendance records of a training plan (培训考勤): plan, time, course
+CREATE TABLE garmerix_TrainKq (
+    ID int identity(1,1) primary key,
+    PeiXunJhId int,
+    PeiXunJH nvarchar(100),
+    KqShijian datetime,
+    Kecheng nvarchar(100),
+    KechengId nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan: training plans (培训计划); Bianhao: plan number, the key its change page saves by
+CREATE TABLE garmerix_TrainPlan (
+    id int identity(1,1) primary key,
+    Bianhao nvarchar(50),
+    Mingcheng nvarchar(100),
+    Kaishi datetime,
+    Jieshu datetime,
+    PeixunLX nvarchar(50),
+    PeixunFS nvarchar(50),
+    Nianfen nvarchar(50),
+    PeixunDD nvarchar(100),
+    Zhuciren nvarchar(50),
+    Jiluren nvarchar(50),
+    BuMenId nvarchar(50),
+    BuMen nvarchar(50),
+    PeixunMB ntext,
+    PeixunNR ntext,
+    PeixunFY nvarchar(50),
+    ZixunFy nvarchar(50),
+    QitaFY nvarchar(50),
+    FeiYongZJ nvarchar(50),
+    PeiXunFY1 nvarchar(50),
+    ZixunFY1 nvarchar(50),
+    QiTaFY1 nvarchar(50),
+    FeiYongZJ1 nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan_kc: a training plan's courses (培训课程); Jiluren..DanWeiId: who added the row
+CREATE TABLE garmerix_TrainPlan_kc (
+    ID int identity(1,1) primary key,
+    PlanId int,
+    KeChengMC nvarchar(100),
+    KaiShiRQ datetime,
+    JieZhiRQ datetime,
+    PeiXunKJ nvarchar(100),
+    PeiXunKJID nvarchar(50),
+    JiangShi nvarchar(50),
+    JiangShiID nvarchar(50),
+    SouKeFS nvarchar(50),
+    PeiXunFF nvarchar(50),
+    BeiZhu ntext,
+    Jiluren nvarchar(50),
+    JilurenId nvarchar(50),
+    DanWei nvarchar(50),
+    DanWeiId nvarchar(50)
+)
+GO
+-- garmerix_TrainPlan_yg: a training plan's trainees (培训学员); Jiluren..DanWeiId: who added the row
+CREATE TABLE garmerix_TrainPlan_yg (
+    ID int identity(1,1) primary key,
+    PlanId int,
+    StaffId int,
+    StaffNumer nvarchar(50),
+    XingMing nvarchar(50),
+    XingBie nvarchar(50),
+    BuMen nvarchar(50),
+    Jiluren nvarchar(50),
+    JilurenId nvarchar(50),
+    DanWei nvarchar(50),
+    DanWeiId nvarchar(50)
+)
+GO
+-- garmerix_TrainXy: training agreements (培训协议) signed with an employee; Number: the agreement's attachment key (pxxy+Number)
+CREATE TABLE garmerix_TrainXy (
+    id int identity(1,1) primary key,
+    PeiXunZT nvarchar(100),
+    PeiXunNF nvarchar(50),
+    PeiXunJhNumber nvarchar(50),
+    PeiXunMC nvarchar(100),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    YuanGong nvarchar(50),
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BmId nvarchar(50),
+    BmMC nvarchar(50),
+    ZhiWu nvarchar(50),
+    GangWei nvarchar(50),
+    XieYiLX nvarchar(50),
+    QdRiqi datetime,
+    FuWuNx nvarchar(50),
+    d_content ntext,
+    Number nvarchar(50)
 )
 GO
 -- garmerix_username: login accounts (用户); id and Number..Remark added from the fields of the account form (025 username_add.aspx)
@@ -765,12 +983,49 @@ CREATE TABLE garmerix_username (
     Remark ntext
 )
 GO
+-- garmerix_UseSpRemark: approval remarks (审批常用语) of each account, kept in self-service (Staffdiy/UseSpRemark.aspx)
+CREATE TABLE garmerix_UseSpRemark (
+    id int identity(1,1) primary key,
+    Title nvarchar(200),
+    Username nvarchar(50),
+    NowTimes datetime
+)
+GO
 -- garmerix_WorkFlowName: workflow definitions (流程名称)
 CREATE TABLE garmerix_WorkFlowName (
     id int identity(1,1) primary key,
     FlowName nvarchar(100),
     FlowUnitId nvarchar(500),
     FormId int
+)
+GO
+-- garmerix_WorkFlowLog: approval steps of a workflow document (审批记录: step, approver, time, opinion, attachment), by the document's Number
+CREATE TABLE garmerix_WorkFlowLog (
+    id int identity(1,1) primary key,
+    FormId int,
+    Number nvarchar(50),
+    FormName nvarchar(50),
+    Username nvarchar(50),
+    Realname nvarchar(50),
+    SetTime datetime,
+    Content ntext,
+    OldName nvarchar(255),
+    NewName nvarchar(255)
+)
+GO
+-- garmerix_WorkFlowNode: the approval steps of a workflow (流程步骤): order, name, approvers, pass when one/all approve
+CREATE TABLE garmerix_WorkFlowNode (
+    id int identity(1,1) primary key,
+    FlowId int,
+    NodeNum int,
+    NodeName nvarchar(50),
+    NodeSite nvarchar(20),
+    JBRObjectId nvarchar(500),
+    JBRObjectName nvarchar(500),
+    SpModle nvarchar(50),
+    SpChoice nvarchar(50),
+    EndtimeSet nvarchar(20),
+    StopSp nvarchar(10)
 )
 GO
 -- garmerix_Xjgl: leave records (休假管理)
@@ -815,10 +1070,13 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     XingMing nvarchar(50)
 )
 GO
--- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named
+-- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named (the other columns are the ones Staffdiy/jcxx.aspx shows, named as in humen_zhy_jcgl)
 CREATE TABLE garmerix_YGJC (
     id int identity(1,1) primary key,
-    StaffId int
+    StaffId int,
+    jcShijian datetime,
+    jcXiangmu nvarchar(50),
+    jcShuxing nvarchar(50)
 )
 GO
 -- gqgl_fjlb: attachment categories (mext = owning module)
@@ -865,6 +1123,18 @@ CREATE TABLE hetong (
     XingMing nvarchar(50),
     XqLeiBie nvarchar(50),
     XqShiJian datetime
+)
+GO
+-- hireapply: job applications by applicant account (应聘申请), printed by 招聘面试统计查询 (peoplezpms_cx_dy.aspx)
+CREATE TABLE hireapply (
+    id int identity(1,1) primary key,
+    username nvarchar(50),
+    addtime datetime,
+    Name nvarchar(50),
+    CsBothDay datetime,
+    XueLi nvarchar(50),
+    ZhiWei nvarchar(50),
+    CsJieGuo nvarchar(50)
 )
 GO
 -- hr_join_cv: link table between posts and CVs (talent pool)
@@ -1173,21 +1443,6 @@ CREATE TABLE SalariesAddSet (
     SaMoney decimal(18,2)
 )
 GO
--- samcompanygroup: address-book groups (company groups)
-CREATE TABLE samcompanygroup (
-    cgid int identity(1,1) primary key,
-    cgprid int
-)
-GO
--- SamCompanyUser: address-book entries
-CREATE TABLE SamCompanyUser (
-    Id int identity(1,1) primary key,
-    CompanyGroup int,
-    Name nvarchar(50),
-    Officetel nvarchar(50),
-    Post nvarchar(50)
-)
-GO
 -- st_xtbumen: employee/department list used by the training module (YGH = employee no.)
 CREATE TABLE st_xtbumen (
     BuMenMC nvarchar(50),
@@ -1329,30 +1584,45 @@ CREATE TABLE tb_TrainClass (
     TrainClassidxuhao int
 )
 GO
--- tb_TrainJg_Result: training result / trainee evaluation header (培训结果)
+-- tb_TrainJg_Result: training lecturers (培训讲师); columns in the order Training.SetSave writes them (XingBie: 0 男, 1 女; MyID: the adding account)
 CREATE TABLE tb_TrainJg_Result (
     ResultID int identity(1,1) primary key,
-    BeiZhu ntext,
+    XingMing nvarchar(50),
+    XingBie int,
+    SheHuiTX nvarchar(50),
+    LianXiDH nvarchar(50),
     Email nvarchar(100),
     JiGouMC nvarchar(50),
-    LianXiDH nvarchar(50),
-    SheHuiTX nvarchar(50),
-    XingBie int,
-    XingMing nvarchar(50)
+    BeiZhu ntext,
+    MyID int
 )
 GO
--- tb_TrainJg_ResultDateJS: training result details (selected courses/lessons)
+-- tb_TrainJg_ResultDateJS: a lecturer's institution (ResultRef = tb_TrainJI_Gradation.JID, RefMC its name; ResultID the lecturer); columns in the order Training.SetSave writes them
 CREATE TABLE tb_TrainJg_ResultDateJS (
+    ResultRef int,
+    RefMC nvarchar(100),
     ResultID int,
-    ResultRef int
+    ResultMC nvarchar(50),
+    BeiZhu1 nvarchar(50),
+    BeiZhu2 nvarchar(50),
+    BeiZhu3 nvarchar(50),
+    MyID int
 )
 GO
--- tb_TrainJI_Gradation: training institutions (培训机构)
+-- tb_TrainJI_Gradation: training institutions (培训机构); MyID: the adding account, ShowID 0: shown
 CREATE TABLE tb_TrainJI_Gradation (
-    JID int,
+    JID int identity(1,1) primary key,
     JiGouMC nvarchar(50),
+    LianXiRen nvarchar(50),
+    LianXiDH nvarchar(50),
+    WangZhi nvarchar(100),
+    Email nvarchar(100),
+    JieShao ntext,
+    PeiXunJJ ntext,
+    BeiJing ntext,
+    BeiZhu ntext,
     MyID int,
-    ShowID int
+    ShowID int default 0
 )
 GO
 -- tb_Unit: units (单位) for selection lists
@@ -1615,6 +1885,12 @@ GO
 -- HtXxbb_v: contract information report view (合同信息报表) over garmerix_HtManage, id = the staff id
 CREATE VIEW HtXxbb_v AS SELECT h.StaffId AS id, h.id AS ht_id, h.BuMenId AS bumen_id FROM garmerix_HtManage h
 GO
+-- samcompanygroup: address-book groups (company groups) of the group address book list (CompanyGroupAll_list) over the types tree garmerix_CompanyGroup_type
+CREATE VIEW samcompanygroup AS SELECT t.ID AS cgid, t.ParentNodesID AS cgprid, t.name AS name FROM garmerix_CompanyGroup_type t
+GO
+-- SamCompanyUser: address-book entries of the group address book list over companygroup; CompanyGroup = the entry's type (folder)
+CREATE VIEW SamCompanyUser AS SELECT c.keyid AS Id, c.folder AS CompanyGroup, c.name AS Name, c.officetel AS Officetel, c.post AS Post FROM companygroup c
+GO
 -- v_fjliucheng: attachments together with workflow/department info; v_fj with bjid = DocumentID and bmid = the owner's department (T_Employees.DepartmentNumber)
 CREATE VIEW v_fjliucheng AS SELECT f.Id AS id, f.DocumentID AS bjid, e.DepartmentNumber AS bmid, f.FileName AS filename, f.path AS path, f.suoshuren AS suoshuren FROM v_fj f LEFT JOIN T_Employees e ON e.StaffId = f.suoshuren
 GO
@@ -1686,6 +1962,11 @@ GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (30, '一个月内')
 GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (10000, '已到期')
+GO
+-- Contracts (issue 15): the contract types and states the contract pages choose from (garmerix_nygl htlx, htzt)
+INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htlx', '固定期限^无固定期限^以完成一定工作任务为期限', 0)
+GO
+INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htzt', '试用中^试用到期^生效中^已到期^已解除', 0)
 GO
 -- HumanManage (staff records): rewards/punishments types (员工奖惩类型: type 1 奖励, -1 惩罚)
 CREATE TABLE garmerix_YGJCLX (
@@ -1837,4 +2118,75 @@ CREATE TABLE garmerix_Kecheng (
     id int identity(1,1) primary key,
     KeChengMC nvarchar(100)
 )
+GO
+-- Recruitment (招聘管理): the two workflows the request and plan forms go through (FormId 1 人员需求, 2 招聘计划),
+-- open to the company root; their steps are set up in 工作流设置
+INSERT INTO garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) VALUES ('人员需求审批流程', '1', 1)
+GO
+INSERT INTO garmerix_WorkFlowName (FlowName, FlowUnitId, FormId) VALUES ('招聘计划审批流程', '1', 2)
+GO
+CREATE PROCEDURE Pro_DTjgfx_fx
+    @Number nvarchar(50), @DTjgfx_fx_Title nvarchar(50) = NULL, @nUserID nvarchar(50) = NULL, @nRoleType nvarchar(50) = NULL
+AS
+BEGIN
+    -- Pro_DTjgfx_fx: staff structure by position (员工构造分析, Rstjfx_yggzfx): @Number 911101 lists the positions with their headcount;
+    -- 911102 breaks the position @DTjgfx_fx_Title down by ethnic group with the latest birth date and the most common age, title and education
+    SET NOCOUNT ON
+    SELECT '职务' AS NationalityName, ZhiWu, count(id) AS NationalityNameNum, NULL AS maxBirthdayName, NULL AS maxNianlingName, NULL AS maxNianlingNameNum,
+        NULL AS maxZhichengName, NULL AS maxZhichengNum, NULL AS maxXueliName, NULL AS maxXueliNum
+    FROM garmerix_Staff WHERE YgZhuangTai='在职' AND @Number='911101' GROUP BY ZhiWu
+    UNION ALL
+    SELECT isnull(s.MinZhu, '') AS NationalityName, s.ZhiWu, count(s.id) AS NationalityNameNum, max(s.ChuSheng) AS maxBirthdayName,
+        (SELECT TOP 1 datediff(year, t.ChuSheng, getdate()) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY datediff(year, t.ChuSheng, getdate()) ORDER BY count(t.id) DESC) AS maxNianlingName,
+        (SELECT TOP 1 count(t.id) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY datediff(year, t.ChuSheng, getdate()) ORDER BY count(t.id) DESC) AS maxNianlingNameNum,
+        (SELECT TOP 1 t.ZhiCheng FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.ZhiCheng ORDER BY count(t.id) DESC) AS maxZhichengName,
+        (SELECT TOP 1 count(t.id) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.ZhiCheng ORDER BY count(t.id) DESC) AS maxZhichengNum,
+        (SELECT TOP 1 t.WenHua FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.WenHua ORDER BY count(t.id) DESC) AS maxXueliName,
+        (SELECT TOP 1 count(t.id) FROM garmerix_Staff t WHERE t.YgZhuangTai='在职' AND t.ZhiWu=s.ZhiWu AND isnull(t.MinZhu, '')=isnull(s.MinZhu, '') GROUP BY t.WenHua ORDER BY count(t.id) DESC) AS maxXueliNum
+    FROM garmerix_Staff s WHERE s.YgZhuangTai='在职' AND s.ZhiWu=@DTjgfx_fx_Title AND @Number='911102' GROUP BY s.ZhiWu, s.MinZhu
+END
+GO
+CREATE PROCEDURE Pro_HumanManage_List
+    @Number nvarchar(50), @StaffId nvarchar(50) = NULL, @QUERY_BuMenId nvarchar(50) = NULL, @nUserID nvarchar(50) = NULL, @nRoleType nvarchar(50) = NULL
+AS
+BEGIN
+    -- Pro_HumanManage_List: one reward or punishment of a person (员工奖惩明细, YGJC_fx_lx_list_show): @Number is the record's number
+    -- followed by 911101 (911101 alone: the person's first record), @StaffId the person
+    SET NOCOUNT ON
+    SELECT s.GongHao AS StaffNumer, s.XingMing, s.XingBie, s.ShenFen, s.YinPinBM AS BuMen, s.YinPinZW AS GangWei, s.ZhiWu,
+        j.jcShijian AS JcShijian, j.jcXiangmu AS JcXiangmu, j.jcShuxing AS JcShuxing, j.jcNeirong AS JcNeirong
+    FROM humen_zhy_jcgl j, garmerix_Staff s
+    WHERE j.Ygnumber=s.GongHao AND s.id=@StaffId AND (@Number='911101' OR @Number=cast(j.number AS nvarchar(20)) + '911101')
+    ORDER BY j.jcShijian
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_insert
+    @strFileName nvarchar(50), @cgprid int, @By nvarchar(50) = NULL
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_insert: a new sub-type @strFileName of the address-book type @cgprid; returns 1 (done)
+    SET NOCOUNT ON
+    INSERT INTO garmerix_CompanyGroup_type (name, ParentNodesID, PxNum) VALUES (@strFileName, @cgprid, 0)
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_update
+    @LabIDValue int, @strFileName nvarchar(50)
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_update: renames the address-book type @LabIDValue; returns 1 (done)
+    SET NOCOUNT ON
+    UPDATE garmerix_CompanyGroup_type SET name = @strFileName WHERE ID = @LabIDValue
+    SELECT 1
+END
+GO
+CREATE PROCEDURE p_Staffdiy_CompanyGroup_delete
+    @LabIDValue int
+AS
+BEGIN
+    -- p_Staffdiy_CompanyGroup_delete: deletes the address-book type @LabIDValue unless it has sub-types; returns 3 when it has some, else 1
+    SET NOCOUNT ON
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type WHERE ParentNodesID = @LabIDValue) THEN 3 ELSE 1 END
+    DELETE FROM garmerix_CompanyGroup_type WHERE ID = @LabIDValue AND NOT EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type c WHERE c.ParentNodesID = @LabIDValue)
+END
 GO

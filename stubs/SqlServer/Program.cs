@@ -262,7 +262,7 @@ namespace SqlServerStandIn
             Exec("BEGIN");
             foreach (var batch in batches)
             {
-                if (batch.Trim().Length == 0) continue;
+                if (batch.Trim().Length == 0 || KeepProcedure(batch)) continue;
                 foreach (var stmt in Translator.Split(Translator.Parse(batch)))
                 {
                     var r = Run(stmt, none, opts, true);
@@ -284,6 +284,7 @@ namespace SqlServerStandIn
                 var backup = BackupRestore.Match(sql);
                 if (backup.Success) { results.Add(BackupOrRestore(backup, ps)); return results; }
                 var excel = SelectIntoFromExcel(sql); if (excel != null) { results.Add(excel); return results; }
+                if (KeepProcedure(sql)) { results.Add(new Result()); return results; }
                 List<List<Node>> stmts;
                 try { stmts = Translator.Split(Translator.Parse(sql)); }
                 catch (Exception e) when (!(e is OutOfMemoryException))
@@ -292,12 +293,7 @@ namespace SqlServerStandIn
                     results.Add(new Result { Error = e.Message, ErrorNumber = 102 });
                     return results;
                 }
-                foreach (var stmt in stmts)
-                {
-                    var r = Run(stmt, ps, opts);
-                    results.Add(r);
-                    if (r.Error != null) break;
-                }
+                RunStatements(stmts, new List<Param>(ps), opts, results);
             }
             return results;
         }
