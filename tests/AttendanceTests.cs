@@ -101,16 +101,22 @@ public class AttendanceTests(SiteFixture site)
     }
 
     [Fact]
-    public async Task LeaveIsListedByDepartmentAndCountedByType()
+    public async Task LeaveRecordedIsListedByDepartmentAndCountedByType()
     {
         var (bm, id) = Staff("休假部", "孙休假");
         site.Sql("insert into garmerix_att (name, type) values ('探亲假', '2'), ('丧假', '2')");
-        foreach (var type in new[] { "探亲假", "探亲假", "丧假" })
+        foreach (var type in new[] { "探亲假", "丧假" })
             site.Sql("insert into garmerix_Xjgl (StaffId, StaffNumer, XingMing, BuMenId, BuMen, LeiXing, StartTime, EndTime, Tianshu) values (@s, 'K孙休假', '孙休假', @b, '休假部', @t, '2026-02-02 09:00:00', '2026-02-03 18:00:00', 2)",
                 ("@s", id), ("@b", bm), ("@t", type));
         var client = await SignInTests.SignIn(site);
         Assert.Contains("Xjgl_list.aspx?BuMenId=" + bm, await client.Get("Attendance/Xjgl_bm.aspx"));
-        Assert.Contains("探亲假", await client.Get("Attendance/Xjgl_list.aspx?BuMenId=" + bm));
+        await client.Get("Attendance/Xjgl_list_add.aspx");
+        await client.Post("Button1", ("StaffNumer", "K孙休假"), ("KqShiJian", "2026-04-01 09:00"), ("LeiXing", "探亲假"),
+            ("StartTime", "2026-04-06 09:00"), ("EndTime", "2026-04-10 18:00"), ("Tianshu", "5"), ("Beizhu", "回乡"));
+        Assert.Contains("提交成功", client.Html);
+        var list = await client.Get("Attendance/Xjgl_list.aspx?BuMenId=" + bm);
+        Assert.Contains("2026-04-06 09:00", list);
+        Assert.Contains("回乡", list);
 
         var analysis = await client.Get("Attendance/xjgllx.aspx");
         Assert.Matches("探亲假</div></td><td><div align=\"center\">2</div>", analysis);

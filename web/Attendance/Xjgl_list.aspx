@@ -10,6 +10,7 @@
     <form id="form1" runat="server">
     <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
     <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1"><a href="Xjgl_list_add.aspx">新增休假</a></td></tr>
       <tr><td>
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
             PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
