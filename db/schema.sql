@@ -421,13 +421,30 @@ CREATE TABLE garmerix_humanalert1 (
     TempInt int
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid (the other columns are the ones Staffdiy/jbcx.aspx shows)
+-- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add (JbShiJian, JbShiChang are the columns Staffdiy/jbcx.aspx shows)
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
     StaffId int,
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50),
     JbShiJian datetime,
-    JbShiChang nvarchar(50),
-    Beizhu ntext
+    JbShiChang nvarchar(50)
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -442,6 +459,14 @@ CREATE TABLE garmerix_JiGou (
     GangWeiBZ nvarchar(50),
     XiaJiBm nvarchar(500),
     remark ntext
+)
+GO
+-- garmerix_khdj: appraisal grades (考核等级) with their score range
+CREATE TABLE garmerix_khdj (
+    id int identity(1,1) primary key,
+    name nvarchar(50),
+    firstnum nvarchar(50),
+    lastnum nvarchar(50)
 )
 GO
 -- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
@@ -1018,7 +1043,25 @@ GO
 -- garmerix_Xjgl: leave records (休假管理)
 CREATE TABLE garmerix_Xjgl (
     id int identity(1,1) primary key,
-    LeiXing nvarchar(50)
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_Xz_grsds: personal income-tax settings (个人所得税设置); page binds select * to a grid, only id is named in code

@@ -283,6 +283,7 @@ namespace SqlServerStandIn
                 stringParams = new HashSet<string>(ps.Where(p => p.IsString && p.Name != null).Select(p => p.Name.ToLowerInvariant()));
                 var backup = BackupRestore.Match(sql);
                 if (backup.Success) { results.Add(BackupOrRestore(backup, ps)); return results; }
+                var excel = SelectIntoFromExcel(sql); if (excel != null) { results.Add(excel); return results; }
                 if (KeepProcedure(sql)) { results.Add(new Result()); return results; }
                 List<List<Node>> stmts;
                 try { stmts = Translator.Split(Translator.Parse(sql)); }
