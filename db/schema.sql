@@ -421,7 +421,7 @@ CREATE TABLE garmerix_humanalert1 (
     TempInt int
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add (JbShiJian, JbShiChang are the columns Staffdiy/jbcx.aspx shows)
+-- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
     Beizhu ntext,
@@ -442,9 +442,7 @@ CREATE TABLE garmerix_Jbgl (
     Username nvarchar(50),
     XingBie nvarchar(50),
     XingMing nvarchar(50),
-    ZhiWu nvarchar(50),
-    JbShiJian datetime,
-    JbShiChang nvarchar(50)
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -467,16 +465,6 @@ CREATE TABLE garmerix_khdj (
     name nvarchar(50),
     firstnum nvarchar(50),
     lastnum nvarchar(50)
-)
-GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
-CREATE TABLE garmerix_khxx (
-    id int identity(1,1) primary key,
-    StaffId int,
-    KaoheSJ datetime,
-    KaoheLX nvarchar(50),
-    Kaohefen float,
-    KaoheDJ nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
@@ -1906,6 +1894,9 @@ CREATE TABLE ZWUNIT (
     BJGSID int,
     code nvarchar(50)
 )
+GO
+-- garmerix_khxx: the appraisal records (考核信息) as the self-service page Staffdiy/jxkh reads them; the appraisal pages keep them in T_KaoHe_KHXX
+CREATE VIEW garmerix_khxx AS SELECT k.Id AS id, k.StaffId AS StaffId, k.KaoheSJ AS KaoheSJ, k.KaoheLX AS KaoheLX, k.Kaohefen AS Kaohefen, k.KaoheDJ AS KaoheDJ FROM T_KaoHe_KHXX k
 GO
 -- HtChanage_v: contract-change report view; garmerix_HtChanage under snake_case names, id = the staff id (tables.md)
 CREATE VIEW HtChanage_v AS SELECT c.StaffId AS id, c.HtId AS ht_id, c.HtNum AS ht_num, c.HtMc AS ht_mc, c.QySj AS qy_sj, c.StaffNumer AS staff_number, c.XingMing AS xing_ming, c.XingBie AS xing_bie, c.ShenFen AS shen_fen, c.BuMenId AS bumen_id, c.BuMen AS bu_men, c.GangWei AS gang_wei, c.ZhiWu AS zhi_wu, c.BgSj AS bg_sj, c.BgLb AS bg_lb, c.BgNr AS bg_nr FROM garmerix_HtChanage c

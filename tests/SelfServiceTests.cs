@@ -52,9 +52,9 @@ public class SelfServiceTests(SiteFixture site)
             site.Sql("insert into garmerix_Staff (GongHao, XingMing, XingBie, YinPinBM, YgZhuangTai) values (@g, @n, '女', '自助部', '在职')", ("@g", "G" + name), ("@n", name));
             var id = (long)site.Sql("select max(id) from garmerix_Staff");
             site.Sql("insert into garmerix_Kqjl (StaffId, XingMing, KqShiJian, KqLeiXing) values (@s, @n, '2026-03-02', @n || '迟到')", ("@s", id), ("@n", name));
-            site.Sql("insert into garmerix_Jbgl (StaffId, JbShiJian, JbShiChang) values (@s, '2026-03-07', @n || '4小时')", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_Jbgl (StaffId, StartTime, Tianshu, Beizhu) values (@s, '2026-03-07', 0.5, @n || '4小时')", ("@s", id), ("@n", name));
             site.Sql("insert into garmerix_YGJC (StaffId, jcShijian, jcXiangmu, jcShuxing) values (@s, '2026-03-09', @n || '嘉奖', '奖励')", ("@s", id), ("@n", name));
-            site.Sql("insert into garmerix_khxx (StaffId, KaoheSJ, KaoheLX, Kaohefen, KaoheDJ) values (@s, '2026-03-31', @n || '季度考核', 92, '优')", ("@s", id), ("@n", name));
+            site.Sql("insert into T_KaoHe_KHXX (StaffId, KaoheSJ, KaoheLX, Kaohefen, KaoheDJ) values (@s, '2026-03-31', @n || '季度考核', 92, '优')", ("@s", id), ("@n", name));
             site.Sql("insert into garmerix_SaXzPerson (StaffId, XingMing, BuMen, DyYear, DyMonth, JbMoney) values (@s, @n, '自助部', 2026, 3, 5000)", ("@s", id), ("@n", name));
             foreach (var (table, column) in new[] { ("garmerix_ZZGL", "Mingcheng"), ("garmerix_ZCGL", "ZhiCheng"), ("garmerix_HtManage", "HtMc"), ("garmerix_RSDiaoYong", "XBmName"), ("garmerix_RSLiZhi", "QuXiang"), ("garmerix_RSFuZhi", "GangWei") })
                 site.Sql("insert into " + table + " (StaffId, " + column + ") values (@s, @n || @t)", ("@s", id), ("@n", name), ("@t", table));

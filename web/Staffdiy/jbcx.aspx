@@ -17,8 +17,8 @@
             OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
             <PagerSettings Visible="False" />
             <Columns>
-                <asp:BoundField DataField="JbShiJian" HeaderText="加班时间" DataFormatString="{0:d}" HtmlEncode="False" SortExpression="JbShiJian" />
-                <asp:BoundField DataField="JbShiChang" HeaderText="加班时长" SortExpression="JbShiChang" />
+                <asp:BoundField DataField="StartTime" HeaderText="加班时间" DataFormatString="{0:d}" HtmlEncode="False" SortExpression="StartTime" />
+                <asp:BoundField DataField="Tianshu" HeaderText="加班天数" SortExpression="Tianshu" />
                 <asp:BoundField DataField="Beizhu" HeaderText="备注" SortExpression="Beizhu" />
                 <asp:TemplateField Visible="False">
                     <ItemTemplate>
