@@ -1,5 +1,5 @@
 -- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
--- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi, pubGuide_new_add_check; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+-- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
 
 -- Adm_Department: department names for the jsgzgl wage module
 CREATE TABLE Adm_Department (
@@ -421,13 +421,28 @@ CREATE TABLE garmerix_humanalert1 (
     TempInt int
 )
 GO
--- garmerix_Jbgl: overtime records (加班管理); only id/StaffId named, rows go to a grid (the other columns are the ones Staffdiy/jbcx.aspx shows)
+-- garmerix_Jbgl: overtime records (加班管理), written by Jbgl_list_add
 CREATE TABLE garmerix_Jbgl (
     id int identity(1,1) primary key,
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
     StaffId int,
-    JbShiJian datetime,
-    JbShiChang nvarchar(50),
-    Beizhu ntext
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_JiGou: organisation / department tree (机构)
@@ -444,14 +459,12 @@ CREATE TABLE garmerix_JiGou (
     remark ntext
 )
 GO
--- garmerix_khxx: performance appraisal records (考核信息); only id/StaffId named (the other columns are the ones Staffdiy/jxkh.aspx shows, named as in T_KaoHe_KHXX)
-CREATE TABLE garmerix_khxx (
+-- garmerix_khdj: appraisal grades (考核等级) with their score range
+CREATE TABLE garmerix_khdj (
     id int identity(1,1) primary key,
-    StaffId int,
-    KaoheSJ datetime,
-    KaoheLX nvarchar(50),
-    Kaohefen float,
-    KaoheDJ nvarchar(50)
+    name nvarchar(50),
+    firstnum nvarchar(50),
+    lastnum nvarchar(50)
 )
 GO
 -- garmerix_Kqjl: attendance records (考勤记录), also filled from Excel import
@@ -724,8 +737,19 @@ CREATE TABLE garmerix_SalariesAddData (
     StaffId int
 )
 GO
+-- garmerix_SalariesSet: wage sets (工资帐套); FengCunPs = the seal password (封存密码, MD5) set by SalariesAddSet_add_fc.aspx; a set with one is sealed
+CREATE TABLE garmerix_SalariesSet (
+    id int identity(1,1) primary key,
+    Number nvarchar(50),
+    Name nvarchar(50),
+    FengCunPs nvarchar(50)
+)
+GO
 -- garmerix_SaProduct: salary items of a salary set (工资项目)
 CREATE TABLE garmerix_SaProduct (
+    id int identity(1,1) primary key,
+    CsMoney decimal(18,2),
+    GsName nvarchar(500),
     Name nvarchar(50),
     Number nvarchar(50),
     PaiXun int,
@@ -740,6 +764,7 @@ CREATE TABLE garmerix_SaXzPerson (
     DyMonth int,
     DyYear int,
     JbMoney decimal(18,2),
+    SaNumber nvarchar(50),
     StaffId int,
     XingMing nvarchar(50)
 )
@@ -1006,7 +1031,25 @@ GO
 -- garmerix_Xjgl: leave records (休假管理)
 CREATE TABLE garmerix_Xjgl (
     id int identity(1,1) primary key,
-    LeiXing nvarchar(50)
+    Beizhu ntext,
+    BuMen nvarchar(50),
+    BuMenId int,
+    EndTime datetime,
+    GangWei nvarchar(50),
+    KqShiJian datetime,
+    LeiXing nvarchar(50),
+    NowTimes datetime,
+    Number nvarchar(50),
+    Realname nvarchar(50),
+    ShenFen nvarchar(50),
+    StaffId int,
+    StaffNumer nvarchar(50),
+    StartTime datetime,
+    Tianshu decimal(5,1),
+    Username nvarchar(50),
+    XingBie nvarchar(50),
+    XingMing nvarchar(50),
+    ZhiWu nvarchar(50)
 )
 GO
 -- garmerix_Xz_grsds: personal income-tax settings (个人所得税设置); page binds select * to a grid, only id is named in code
@@ -1014,7 +1057,7 @@ CREATE TABLE garmerix_Xz_grsds (
     id int identity(1,1) primary key
 )
 GO
--- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理)
+-- garmerix_Xz_ygbxgl: employee insurance records (员工保险管理); Leixing/LeixingId = the type in garmerix_Xz_bxlb, *Bj = share (比例), *Je = amount
 CREATE TABLE garmerix_Xz_ygbxgl (
     id int identity(1,1) primary key,
     Danhao nvarchar(50),
@@ -1024,7 +1067,22 @@ CREATE TABLE garmerix_Xz_ygbxgl (
     Leixing nvarchar(50),
     ShiXiaoSj datetime,
     StaffNumer nvarchar(50),
-    XingMing nvarchar(50)
+    XingMing nvarchar(50),
+    Number nvarchar(50),
+    StaffId int,
+    XingBie nvarchar(50),
+    ShenFen nvarchar(50),
+    BuMenId int,
+    BuMen nvarchar(50),
+    GangWei nvarchar(50),
+    ZhiWu nvarchar(50),
+    LeixingId int,
+    ZhouQi nvarchar(50),
+    BaoXianJE decimal(18,2),
+    GrZhifuBj nvarchar(50),
+    DwZhifuBj nvarchar(50),
+    ShengXiaoSj datetime,
+    Beizhu ntext
 )
 GO
 -- garmerix_YGJC: employee rewards/punishments (员工奖惩); only id/StaffId named (the other columns are the ones Staffdiy/jcxx.aspx shows, named as in humen_zhy_jcgl)
@@ -1713,6 +1771,7 @@ CREATE TABLE View_Attendance_apply (
 GO
 -- wages_jsgzgl: piece-work wage records (计时/计件工资管理)
 CREATE TABLE wages_jsgzgl (
+    id int identity(1,1) primary key,
     beizhu ntext,
     buMenId int,
     createId int,
@@ -1833,6 +1892,9 @@ CREATE TABLE ZWUNIT (
     BJGSID int,
     code nvarchar(50)
 )
+GO
+-- garmerix_khxx: the appraisal records (考核信息) as the self-service page Staffdiy/jxkh reads them; the appraisal pages keep them in T_KaoHe_KHXX
+CREATE VIEW garmerix_khxx AS SELECT k.Id AS id, k.StaffId AS StaffId, k.KaoheSJ AS KaoheSJ, k.KaoheLX AS KaoheLX, k.Kaohefen AS Kaohefen, k.KaoheDJ AS KaoheDJ FROM T_KaoHe_KHXX k
 GO
 -- HtChanage_v: contract-change report view; garmerix_HtChanage under snake_case names, id = the staff id (tables.md)
 CREATE VIEW HtChanage_v AS SELECT c.StaffId AS id, c.HtId AS ht_id, c.HtNum AS ht_num, c.HtMc AS ht_mc, c.QySj AS qy_sj, c.StaffNumer AS staff_number, c.XingMing AS xing_ming, c.XingBie AS xing_bie, c.ShenFen AS shen_fen, c.BuMenId AS bumen_id, c.BuMen AS bu_men, c.GangWei AS gang_wei, c.ZhiWu AS zhi_wu, c.BgSj AS bg_sj, c.BgLb AS bg_lb, c.BgNr AS bg_nr FROM garmerix_HtChanage c
@@ -2146,5 +2208,23 @@ BEGIN
     SET NOCOUNT ON
     SELECT CASE WHEN EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type WHERE ParentNodesID = @LabIDValue) THEN 3 ELSE 1 END
     DELETE FROM garmerix_CompanyGroup_type WHERE ID = @LabIDValue AND NOT EXISTS (SELECT 1 FROM garmerix_CompanyGroup_type c WHERE c.ParentNodesID = @LabIDValue)
+END
+GO
+-- Wages (薪资福利): the root of the payroll year/month tree (garmerix_nf); year rows hang under it (ParentNodesID 1), month rows under their year
+INSERT INTO garmerix_nf (months, ParentNodesID, years) VALUES ('', 0, '工资年月')
+GO
+CREATE PROCEDURE pubGuide_new_add_check
+    @UserID nvarchar(50), @TableName nvarchar(50), @FieldName nvarchar(50), @Number nvarchar(50), @Flag nvarchar(10),
+    @P1 int OUTPUT, @t1 varchar(50) OUTPUT, @errmsg varchar(50) OUTPUT
+AS
+BEGIN
+    -- pubGuide_new_add_check: registers a new time-wage record (计时工资, jsgzgl_list_add) under its key @Number for the
+    -- user @UserID, who creates and submits it; @t1 hands back the record's new number (JS + the count of records),
+    -- @P1 the count of records under @Number before it (0: new), @errmsg stays empty
+    SET NOCOUNT ON
+    SET @P1 = (SELECT count(*) FROM wages_jsgzgl WHERE Number=@Number)
+    SET @t1 = (SELECT 'JS' + cast(count(*) + 1 AS varchar(10)) FROM wages_jsgzgl)
+    SET @errmsg = ''
+    INSERT INTO wages_jsgzgl (Number, staffId, StaffNumer, createId, submitId, createTime, shenpi) VALUES (@Number, @Number, @t1, @UserID, @UserID, getdate(), '0')
 END
 GO
