@@ -58,6 +58,10 @@ public class SelfServiceTests(SiteFixture site)
             site.Sql("insert into garmerix_SaXzPerson (StaffId, XingMing, BuMen, DyYear, DyMonth, JbMoney) values (@s, @n, '自助部', 2026, 3, 5000)", ("@s", id), ("@n", name));
             foreach (var (table, column) in new[] { ("garmerix_ZZGL", "Mingcheng"), ("garmerix_ZCGL", "ZhiCheng"), ("garmerix_HtManage", "HtMc"), ("garmerix_RSDiaoYong", "XBmName"), ("garmerix_RSLiZhi", "QuXiang"), ("garmerix_RSFuZhi", "GangWei") })
                 site.Sql("insert into " + table + " (StaffId, " + column + ") values (@s, @n || @t)", ("@s", id), ("@n", name), ("@t", table));
+            site.Sql("insert into garmerix_Xjgl (StaffId, LeiXing, StartTime, Tianshu) values (@s, @n || '年假', '2026-03-10', 2)", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_TrainXy (StaffId, PeiXunZT) values (@s, @n || '培训协议')", ("@s", id), ("@n", name));
+            site.Sql("insert into garmerix_TrainPlan (Bianhao, Mingcheng) values (@n, @n || '培训计划')", ("@n", name));
+            site.Sql("insert into garmerix_TrainPlan_yg (PlanId, StaffId) values ((select max(id) from garmerix_TrainPlan), @s)", ("@s", id));
             site.Sql("insert into garmerix_SalariesAddData (StaffId, DyYear, DyMonth, SaNumber, SaItem, SaMoney) values (@s, 2026, 3, 'ZZ1', '自助奖金', 300)", ("@s", id));
             return id;
         }
@@ -69,7 +73,8 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("周自助", await client.Get("Staffdiy/ygxx.aspx"));
         Assert.DoesNotContain("吴别人", client.Html);
         foreach (var (page, row) in new[] { ("kqcx", "迟到"), ("jbcx", "4小时"), ("jcxx", "嘉奖"), ("jxkh", "季度考核"), ("zzzl", "garmerix_ZZGL"), ("zcpd", "garmerix_ZCGL"),
-            ("htxx", "garmerix_HtManage"), ("ygdd", "garmerix_RSDiaoYong"), ("yglz", "garmerix_RSLiZhi"), ("ygfz", "garmerix_RSFuZhi") })
+            ("htxx", "garmerix_HtManage"), ("ygdd", "garmerix_RSDiaoYong"), ("yglz", "garmerix_RSLiZhi"), ("ygfz", "garmerix_RSFuZhi"),
+            ("xjcx", "年假"), ("cypxjh", "培训计划"), ("pxxy", "培训协议") })
         {
             Assert.Contains("周自助" + row, await client.Get("Staffdiy/" + page + ".aspx"));
             Assert.DoesNotContain("吴别人", client.Html);
