@@ -201,9 +201,10 @@ public class WagesTests(SiteFixture site)
         var client = await SignInTests.SignIn(site);
         await client.Get("Wages/tcgzgl_list_add.aspx?Number=" + staff);
         Assert.Contains("value=\"何提成\"", client.Html);
-        await client.Post("Button1", ("StaffId", staff.ToString()), ("XiangMuId", xm.ToString()), ("XiangMuDj", "0.05"), ("ShuLiang", "20000"), ("ZongJia", "1000"), ("Beizhu", "五月"));
+        await client.Post("Button1", ("StaffId", staff.ToString()), ("XiangMuId", xm.ToString()), ("XiangMuDj", "0.05"), ("ShuLiang", "20000"), ("ZongJia", "1000"), ("Gongzuori", "2026-05-20"), ("Beizhu", "五月"));
         var id = (long)site.Sql("select id from tcgzgl_list where staffid=@s", ("@s", staff));
         Assert.Contains("tcgzgl_list_add.aspx?id=" + id, client.Html);
+        Assert.StartsWith("2026-05-20", site.Sql("select Gongzuoriqi from tcgzgl_list where id=@i", ("@i", id)).ToString());
         var list = await client.Get("Wages/tcgzgl_list.aspx");
         Assert.Contains("何提成", list);
         Assert.Contains("销售提成", list);
@@ -213,6 +214,12 @@ public class WagesTests(SiteFixture site)
         await client.Post("Button1", ("ZongJia", "1200"));
         Assert.Contains("修改成功", client.Html);
         Assert.Equal(1200m, Convert.ToDecimal(site.Sql("select ZongJia from tcgzgl_list where id=@i", ("@i", id))));
+        Assert.StartsWith("2026-05-20", site.Sql("select Gongzuoriqi from tcgzgl_list where id=@i", ("@i", id)).ToString());
+
+        await client.Post("Button4", ("uploadFile", "sales.txt", "attached"u8.ToArray()));
+        Assert.Contains("成功上传文件", client.Html);
+        Assert.True(File.Exists(Path.Combine(site.WebRoot, "upload", "tcgzgl_list", id.ToString(), "sales.txt")));
+        Assert.Contains("sales.txt", await client.Get("Wages/tcgzgl_list_add.aspx?id=" + id + "&Number=" + staff));
     }
 
     [Fact]

@@ -8,7 +8,7 @@ namespace Base
 {
     /// <summary>
     /// 登记页基类（提成工资管理 tcgzgl_list_add）：按表的列名从页面上同名（不分大小写）的文本框取值生成新增、修改语句，
-    /// 值作为参数（?）保存到执行时；附件列表（Uploadfile）和操作日志
+    /// 没有同名的文本框时取列名以其名开头的文本框（工作日 Gongzuori → 列 Gongzuoriqi）；值作为参数（?）保存到执行时；附件列表（Uploadfile）和操作日志
     /// </summary>
     public class pagebase : Page
     {
@@ -27,20 +27,20 @@ namespace Base
             {
                 if (string.Equals(column.ColumnName, "id", StringComparison.OrdinalIgnoreCase))
                     continue;
-                TextBox box = Find(Form, column.ColumnName);
+                TextBox box = Find(Form, column.ColumnName, false) ?? Find(Form, column.ColumnName, true);
                 if (box != null)
                     columns.Add(new KeyValuePair<string, string>(column.ColumnName, box.Text.Trim()));
             }
             return columns;
         }
 
-        private static TextBox Find(Control parent, string id)
+        private static TextBox Find(Control parent, string id, bool prefix)
         {
             foreach (Control control in parent.Controls)
             {
-                if (control is TextBox && string.Equals(control.ID, id, StringComparison.OrdinalIgnoreCase))
+                if (control is TextBox && control.ID != null && (prefix ? id.StartsWith(control.ID, StringComparison.OrdinalIgnoreCase) : string.Equals(control.ID, id, StringComparison.OrdinalIgnoreCase)))
                     return (TextBox)control;
-                TextBox found = Find(control, id);
+                TextBox found = Find(control, id, prefix);
                 if (found != null)
                     return found;
             }

@@ -10,10 +10,11 @@ namespace Class
     /// </summary>
     public static class Function
     {
-        /// <summary>web.config 的 appSettings 设置</summary>
+        /// <summary>web.config 的 appSettings 设置；以 ~ 开头的值是网站中的路径，返回其文件夹（文件根路径 root 为 ~，即网站的文件夹）</summary>
         public static string GetAppConfig(string key)
         {
-            return ConfigurationManager.AppSettings[key] ?? "";
+            string value = ConfigurationManager.AppSettings[key] ?? "";
+            return value.StartsWith("~") ? System.Web.Hosting.HostingEnvironment.MapPath(value).TrimEnd('/', '\\') : value;
         }
 
         /// <summary>记录（id）附件的上传目录（网站中的虚拟路径，以 / 结尾，前面加上文件根路径即为文件夹）：/upload/表名/记录编号/</summary>
