@@ -35,6 +35,8 @@ public class RecruitmentTests(SiteFixture site)
         Assert.Contains("审批通过", await client.Post("Button4", ("SpContent", "部门同意")));
         Assert.Contains("总经理审批", await client.Get("HireManage/peoplezjjk.aspx"));
         Assert.Contains("正在办理", client.Html);
+        Assert.Contains("Sort$UpNodeName", client.Html);
+        Assert.Contains("总经理审批", await client.Post("x", ("__EVENTTARGET", "GridView1"), ("__EVENTARGUMENT", "Sort$UpNodeName")));
 
         await client.Get("HireManage/peoplezjsp_bl.aspx?id=" + id);
         await client.Post("Button4", ("SpContent", "总经理同意"));

@@ -67,7 +67,7 @@
                                             <ItemStyle Wrap="False" />
                                             <HeaderStyle CssClass="newtitle" ForeColor="White" Wrap="False" />
                                         </asp:BoundField>
-                                        <asp:TemplateField HeaderText="步骤与流程图" SortExpression="NodeName">
+                                        <asp:TemplateField HeaderText="步骤与流程图" SortExpression="UpNodeName">
                                        <ItemTemplate>
                                           <a href='javascript:void(0)' onclick='window.open ("AddWorkFlow_show_lc.aspx?FlowNumber=<%# Eval("FlowNumber") %>&NodeName=<%# Eval("UpNodeName") %>", "_blank", "height=660, width=800,toolbar=no, menubar=no, scrollbars=yes,resizable=yes,location=no, status=no,top=0,left=0")'><%# Eval("UpNodeName") %></a>
                                        </ItemTemplate>
