@@ -62,6 +62,24 @@ public class RecruitmentTests(SiteFixture site)
     }
 
     [Fact]
+    public async Task MonitorCommentsOnARequestAndEndsIt()
+    {
+        var client = await SignInTests.SignIn(site);
+        var id = await Raise(client, "招聘保安");
+        var monitor = await client.Get("HireManage/peoplezjjk.aspx");
+        Assert.Contains("peoplezjjk_dp.aspx?id=" + id, monitor);
+        Assert.Contains("peoplezjjk_js.aspx?id=" + id, monitor);
+        await client.Get("HireManage/peoplezjjk_dp.aspx?id=" + id);
+        Assert.Contains("点评内容不能为空", await client.Post("Button1", ("SpContent", " ")));
+        Assert.Contains("保存成功", await client.Post("Button1", ("SpContent", "人数偏多")));
+        Assert.Contains("流程已结束", await client.Get("HireManage/peoplezjjk_js.aspx?id=" + id));
+        Assert.Equal("强制结束", site.Sql("select State from garmerix_peoplezj where id=@id", ("@id", id)));
+        var number = site.Sql("select Number from garmerix_peoplezj where id=@id", ("@id", id));
+        Assert.Equal(2L, site.Sql("select count(*) from garmerix_WorkFlowLog where Number=@n and FormName in ('点评','结束')", ("@n", number)));
+        Assert.DoesNotContain("招聘保安", await client.Get("HireManage/peoplezjsp.aspx"));
+    }
+
+    [Fact]
     public async Task DelegatedRequestPassesToTheDelegate()
     {
         var client = await SignInTests.SignIn(site);
