@@ -32,10 +32,8 @@
 						<asp:TreeNode ImageUrl="~/images/menu/file_folder.gif" Text="<a href='HumanManage/HtXuQian_bm.aspx' onclick='parent.UploadComplete();' >合同续签</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/file_folder.gif" Text="<a href='HumanManage/HtXuQian_list.aspx' target='rform' onclick='parent.UploadComplete();' >合同续签记录</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/file_folder.gif" Text="<a href='HumanManage/HtChanage_list.aspx' target='rform' onclick='parent.UploadComplete();' >合同变更记录</a>" SelectAction="None"></asp:TreeNode>
-						<asp:TreeNode ImageUrl="~/images/menu/file_folder.gif" Text="<a href='HumanManage/HtXxbb.aspx' target='rform' onclick='parent.UploadComplete();' >合同信息报表</a>" SelectAction="None"></asp:TreeNode>
 					</asp:TreeNode>
 					<asp:TreeNode Expanded="False" SelectAction="Expand" ImageUrl="~/images/menu/finance.gif" Text="人事统计分析">
-						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Rstjfx_bm.aspx' onclick='parent.UploadComplete();' >人事统计</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Rstjfx_bmbzfx.aspx' target='rform' onclick='parent.UploadComplete();' >部门编制分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Rstjfx_hyzkfx.aspx' target='rform' onclick='parent.UploadComplete();' >婚姻状况分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/RSTJFX_XBBLFX.aspx' target='rform' onclick='parent.UploadComplete();' >性别比例分析</a>" SelectAction="None"></asp:TreeNode>
@@ -54,7 +52,6 @@
 					<asp:TreeNode Expanded="False" SelectAction="Expand" ImageUrl="~/images/menu/finance.gif" Text="合同统计分析">
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_htnffx.aspx' target='rform' onclick='parent.UploadComplete();' >合同年份分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_htztfx.aspx' target='rform' onclick='parent.UploadComplete();' >合同状态分析</a>" SelectAction="None"></asp:TreeNode>
-						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_syjbgzfx.aspx' target='rform' onclick='parent.UploadComplete();' >试用期基本工资分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_zzjbgzfx.aspx' target='rform' onclick='parent.UploadComplete();' >转正基本工资分析</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_sz_zzgz_add.aspx' target='rform' onclick='parent.UploadComplete();' >转正工资区间设置</a>" SelectAction="None"></asp:TreeNode>
 						<asp:TreeNode ImageUrl="~/images/menu/finance.gif" Text="<a href='HumanManage/Htfx_list_show.aspx' target='rform' onclick='parent.UploadComplete();' >合同分析明细</a>" SelectAction="None"></asp:TreeNode>
