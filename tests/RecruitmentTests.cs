@@ -35,6 +35,8 @@ public class RecruitmentTests(SiteFixture site)
         Assert.Contains("审批通过", await client.Post("Button4", ("SpContent", "部门同意")));
         Assert.Contains("总经理审批", await client.Get("HireManage/peoplezjjk.aspx"));
         Assert.Contains("正在办理", client.Html);
+        Assert.Contains("Sort$UpNodeName", client.Html);
+        Assert.Contains("总经理审批", await client.Post("x", ("__EVENTTARGET", "GridView1"), ("__EVENTARGUMENT", "Sort$UpNodeName")));
 
         await client.Get("HireManage/peoplezjsp_bl.aspx?id=" + id);
         await client.Post("Button4", ("SpContent", "总经理同意"));
@@ -57,6 +59,24 @@ public class RecruitmentTests(SiteFixture site)
         await client.Get("HireManage/peoplezjsp_bl.aspx?id=" + id);
         Assert.Contains("您不是当前步骤的办理人", await client.Post("Button4", ("SpContent", "再审")));
         Assert.Equal("强制结束", site.Sql("select State from garmerix_peoplezj where id=@id", ("@id", id)));
+    }
+
+    [Fact]
+    public async Task MonitorCommentsOnARequestAndEndsIt()
+    {
+        var client = await SignInTests.SignIn(site);
+        var id = await Raise(client, "招聘保安");
+        var monitor = await client.Get("HireManage/peoplezjjk.aspx");
+        Assert.Contains("peoplezjjk_dp.aspx?id=" + id, monitor);
+        Assert.Contains("peoplezjjk_js.aspx?id=" + id, monitor);
+        await client.Get("HireManage/peoplezjjk_dp.aspx?id=" + id);
+        Assert.Contains("点评内容不能为空", await client.Post("Button1", ("SpContent", " ")));
+        Assert.Contains("保存成功", await client.Post("Button1", ("SpContent", "人数偏多")));
+        Assert.Contains("流程已结束", await client.Get("HireManage/peoplezjjk_js.aspx?id=" + id));
+        Assert.Equal("强制结束", site.Sql("select State from garmerix_peoplezj where id=@id", ("@id", id)));
+        var number = site.Sql("select Number from garmerix_peoplezj where id=@id", ("@id", id));
+        Assert.Equal(2L, site.Sql("select count(*) from garmerix_WorkFlowLog where Number=@n and FormName in ('点评','结束')", ("@n", number)));
+        Assert.DoesNotContain("招聘保安", await client.Get("HireManage/peoplezjsp.aspx"));
     }
 
     [Fact]
