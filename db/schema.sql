@@ -1,5 +1,5 @@
 -- db/schema.sql: tables and views of the garmerix HR database (SQL Server) that the code names, and the rows the start needs; the SQL Server stand-in (stubs/SqlServer) builds its database from it
--- Left out (SQLite cannot hold them): procedures pifuRichengEmployeeInfo, P_QX_ShangChuanXiaoXi; functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN, zzz1
+-- Not written, as the code that calls them stays out of the build (README, "Left out"): procedures pifuRichengEmployeeInfo (Staffdiy/ygxx_print), P_QX_ShangChuanXiaoXi (OpenWindows/jigoumc); functions dbo.f_ObjectSearch, dbo.HUIZONG_XUANZHUANGID_HOUNENGCHAKAN (ygxx_print), zzz1 (the second copy of HireManage/peoplezjjk)
 
 -- Adm_Department: department names for the jsgzgl wage module
 CREATE TABLE Adm_Department (
