@@ -19,13 +19,7 @@ namespace Lib
 
         private static void Execute(string sql, params object[] values)
         {
-            using (SqlConnection conn = Open())
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
-            }
+            new fentatia.Public.Db().ExeSql(sql, values);
         }
 
         /// <summary>
@@ -45,8 +39,8 @@ namespace Lib
             string Tianshu, string Xueshi, string Renshu, string PeixunDD, string Zhuciren, string Jiluren, string BuMenId, string BuMen, string PeixunMB, string PeixunNR,
             string PeixunFY, string ZixunFy, string QitaFY, string FeiYongZJ, string PeiXunFY1, string ZixunFY1, string QiTaFY1, string FeiYongZJ1)
         {
-            Execute("update garmerix_TrainPlan set Mingcheng=@p0,Kaishi=@p1,Jieshu=@p2,PeixunLX=@p3,PeixunFS=@p4,Nianfen=@p5,PeixunDD=@p6,Zhuciren=@p7,Jiluren=@p8,BuMenId=@p9,BuMen=@p10,PeixunMB=@p11,PeixunNR=@p12," +
-                "PeixunFY=@p13,ZixunFy=@p14,QitaFY=@p15,FeiYongZJ=@p16,PeiXunFY1=@p17,ZixunFY1=@p18,QiTaFY1=@p19,FeiYongZJ1=@p20 where Bianhao=@p21",
+            Execute("update garmerix_TrainPlan set Mingcheng=?,Kaishi=?,Jieshu=?,PeixunLX=?,PeixunFS=?,Nianfen=?,PeixunDD=?,Zhuciren=?,Jiluren=?,BuMenId=?,BuMen=?,PeixunMB=?,PeixunNR=?," +
+                "PeixunFY=?,ZixunFy=?,QitaFY=?,FeiYongZJ=?,PeiXunFY1=?,ZixunFY1=?,QiTaFY1=?,FeiYongZJ1=? where Bianhao=?",
                 Mingcheng, Convert.ToDateTime(Kaishi), Convert.ToDateTime(Jieshu), PeixunLX, PeixunFS, Nianfen, PeixunDD, Zhuciren, Jiluren, BuMenId, BuMen, PeixunMB, PeixunNR,
                 PeixunFY, ZixunFy, QitaFY, FeiYongZJ, PeiXunFY1, ZixunFY1, QiTaFY1, FeiYongZJ1, Bianhao);
         }
@@ -56,7 +50,7 @@ namespace Lib
         /// </summary>
         public static void Save_PlanInfo_stu(int PlanId, string Jiluren, string JilurenId, string DanWei, string DanWeiId)
         {
-            Execute("insert into garmerix_TrainPlan_yg (PlanId,Jiluren,JilurenId,DanWei,DanWeiId) values (@p0,@p1,@p2,@p3,@p4)", PlanId, Jiluren, JilurenId, DanWei, DanWeiId);
+            Execute("insert into garmerix_TrainPlan_yg (PlanId,Jiluren,JilurenId,DanWei,DanWeiId) values (?,?,?,?,?)", PlanId, Jiluren, JilurenId, DanWei, DanWeiId);
         }
 
         /// <summary>
@@ -64,7 +58,7 @@ namespace Lib
         /// </summary>
         public static void Save_PlanInfo_co(int PlanId, string Jiluren, string JilurenId, string DanWei, string DanWeiId)
         {
-            Execute("insert into garmerix_TrainPlan_kc (PlanId,Jiluren,JilurenId,DanWei,DanWeiId) values (@p0,@p1,@p2,@p3,@p4)", PlanId, Jiluren, JilurenId, DanWei, DanWeiId);
+            Execute("insert into garmerix_TrainPlan_kc (PlanId,Jiluren,JilurenId,DanWei,DanWeiId) values (?,?,?,?,?)", PlanId, Jiluren, JilurenId, DanWei, DanWeiId);
         }
 
         /// <summary>
@@ -72,7 +66,7 @@ namespace Lib
         /// </summary>
         public static void Del_Info_Stu(int ID)
         {
-            Execute("delete from garmerix_TrainPlan_yg where ID=@p0", ID);
+            Execute("delete from garmerix_TrainPlan_yg where ID=?", ID);
         }
 
         /// <summary>
@@ -80,7 +74,7 @@ namespace Lib
         /// </summary>
         public static void Del_Info_Co(int ID)
         {
-            Execute("delete from garmerix_TrainPlan_kc where ID=@p0", ID);
+            Execute("delete from garmerix_TrainPlan_kc where ID=?", ID);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace garmerix.HumanManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 return;
             }
-            Tjfx.Group(List, "select a.name, (select count(id) from garmerix_HtManage where cast(HeTongGz as decimal(18,2)) between a.firstmoney and a.lastmoney) as num from garmerix_Htfx_zzgz a order by a.firstmoney", "zzgz", out showjg, out showlb);
+            GroupCount.Group(List, "select a.name, (select count(id) from garmerix_HtManage where cast(HeTongGz as decimal(18,2)) between a.firstmoney and a.lastmoney) as num from garmerix_Htfx_zzgz a order by a.firstmoney", "zzgz", out showjg, out showlb);
         }
     }
 }
