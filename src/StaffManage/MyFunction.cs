@@ -12,12 +12,6 @@ namespace StaffManage
     {
         public void OutPutXlsFileFromDataGrid(GridView grid, string fileName, string title, string img, HttpServerUtility server)
         {
-            HttpResponse response = HttpContext.Current.Response;
-            response.Clear();
-            response.Charset = "utf-8";
-            response.ContentEncoding = System.Text.Encoding.UTF8;
-            response.AppendHeader("Content-Disposition", "attachment;filename=" + server.UrlEncode(fileName));
-            response.ContentType = "application/ms-excel";
             StringWriter writer = new StringWriter();
             if (img != "")
                 writer.Write("<img src=\"" + img + "\" />");
@@ -25,8 +19,7 @@ namespace StaffManage
                 writer.Write("<h3>" + server.HtmlEncode(title) + "</h3>");
             if (grid.Controls.Count > 0)
                 grid.Controls[0].RenderControl(new HtmlTextWriter(writer));
-            response.Write(writer.ToString());
-            response.End();
+            new fentatia.Public.Db().Download(writer.ToString(), fileName, "application/ms-excel");
         }
     }
 }

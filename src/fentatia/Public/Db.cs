@@ -190,15 +190,23 @@ namespace fentatia.Public
         /// </summary>
         public void ToExcel(GridView grid, string fileName)
         {
+            StringWriter writer = new StringWriter();
+            grid.RenderControl(new HtmlTextWriter(writer));
+            Download(writer.ToString(), fileName + ".xls", "application/ms-excel");
+        }
+
+        /// <summary>
+        /// 把HTML内容作为下载文件（Excel、Word等）输出
+        /// </summary>
+        public void Download(string html, string fileName, string contentType)
+        {
             HttpResponse response = HttpContext.Current.Response;
             response.Clear();
             response.Charset = "utf-8";
             response.ContentEncoding = System.Text.Encoding.UTF8;
-            response.AppendHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(fileName) + ".xls");
-            response.ContentType = "application/ms-excel";
-            StringWriter writer = new StringWriter();
-            grid.RenderControl(new HtmlTextWriter(writer));
-            response.Write(writer.ToString());
+            response.AppendHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(fileName));
+            response.ContentType = contentType;
+            response.Write(html);
             response.End();
         }
     }

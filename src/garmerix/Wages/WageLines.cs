@@ -60,14 +60,7 @@ namespace garmerix.Wages
         /// </summary>
         public static void Export(string mx, string contentType, string extension)
         {
-            System.Web.HttpResponse response = System.Web.HttpContext.Current.Response;
-            response.Clear();
-            response.Charset = "utf-8";
-            response.ContentEncoding = System.Text.Encoding.UTF8;
-            response.AppendHeader("Content-Disposition", "attachment;filename=" + System.Web.HttpUtility.UrlEncode("工资明细") + extension);
-            response.ContentType = contentType;
-            response.Write("<html><head><meta http-equiv=Content-Type content=\"text/html; charset=utf-8\"></head><body>" + mx + "</body></html>");
-            response.End();
+            new fentatia.Public.Db().Download("<html><head><meta http-equiv=Content-Type content=\"text/html; charset=utf-8\"></head><body>" + mx + "</body></html>", "工资明细" + extension, contentType);
         }
     }
 }
