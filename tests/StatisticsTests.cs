@@ -30,6 +30,10 @@ public class StatisticsTests(SiteFixture site)
 
     private long Count(string sql) => (long)site.Sql(sql);
 
+    /// <summary>The address of the link to the page in the table row that holds the text.</summary>
+    private static string Link(string html, string text, string page) =>
+        "HumanManage/" + Regex.Match(html.Split("<tr").Last(r => r.Contains(text) && r.Contains(page)), @"href=[""'](" + Regex.Escape(page) + @"[^""']*)").Groups[1].Value.Replace("&amp;", "&");
+
     [Fact]
     public async Task StaffCountsByQuotaMaritalStatusSexAndPosition()
     {
@@ -56,6 +60,9 @@ public class StatisticsTests(SiteFixture site)
         var positions = await client.Get("HumanManage/Rstjfx_zwfx.aspx");
         Assert.Contains("<set name='统计专员' value='2'/>", positions);
         Assert.Equal("2", Row(positions, "统计主管")[1]);
+        var managers = await client.Get(Link(positions, "统计主管", "ZZGLFrom_list.aspx?ZhiWu="));
+        Assert.Contains("丙统计", managers);
+        Assert.DoesNotContain("甲统计", managers);
 
         var structure = await client.Get("HumanManage/Rstjfx_yggzfx.aspx");
         Assert.Equal(new[] { "统计专员", "统计族", "1990-05-01", (DateTime.Today.Year - 1990).ToString(), "2人", "中级", "2人", "本科", "2人" }, Row(structure, "统计族"));
@@ -80,8 +87,7 @@ public class StatisticsTests(SiteFixture site)
         var feb = await client.Post("Button2", ("StartTime", "2026-02-01"), ("EndTime", "2026-02-28"));
         Assert.Equal(new[] { "流动部", "1", "1", "1", "1" }, Row(feb, "流动部"));
 
-        var link = Regex.Match(feb.Split("流动部")[1], @"href=""(RS_fx_rz_list\.aspx\?[^""]*)""").Groups[1].Value.Replace("&amp;", "&");
-        var joiners = await client.Get("HumanManage/" + link);
+        var joiners = await client.Get(Link(feb, "流动部", "RS_fx_rz_list.aspx?"));
         Assert.Contains("二月入职", joiners);
         Assert.DoesNotContain("一月入职", joiners);
         Assert.Contains("RS_fx_rz_list_show.aspx?id=", joiners);
@@ -91,8 +97,14 @@ public class StatisticsTests(SiteFixture site)
         Assert.Contains("返聘", back);
         Assert.Contains("RS_fx_fz_list_show.aspx?id=" + fz, back);
         Assert.Contains("一月入职", await client.Get("HumanManage/RS_fx_fz_list_show.aspx?id=" + fz));
-        Assert.Equal(Count("select count(*) from garmerix_RSFuZhi where FuZhiLX='返聘'").ToString(), Row(await client.Get("HumanManage/RS_fx_fz.aspx"), "返聘")[1]);
-        Assert.Contains("调往外部", await client.Get("HumanManage/RS_fx_dd_list_show.aspx?id=" + dd));
+        var types = await client.Get("HumanManage/RS_fx_fz.aspx");
+        Assert.Equal(Count("select count(*) from garmerix_RSFuZhi where FuZhiLX='返聘'").ToString(), Row(types, "返聘")[1]);
+        Assert.Contains("RS_fx_fz_list_show.aspx?id=" + fz, await client.Get(Link(types, "返聘", "RS_fx_fz_list.aspx?FuZhiLX=")));
+        var transfers = await client.Get(Link(feb, "流动部", "RS_fx_dd_list.aspx?"));
+        Assert.Contains("调往外部", await client.Get(Link(transfers, "调往外部", "RS_fx_dd_list_show.aspx?id=" + dd)));
+        var leavers = await client.Get(Link(feb, "流动部", "RS_fx_lz_list.aspx?"));
+        Assert.Contains("Staff_list_update.aspx?id=" + joinedJan, leavers);
+        Assert.DoesNotContain("二月入职", leavers);
     }
 
     [Fact]
@@ -115,6 +127,9 @@ public class StatisticsTests(SiteFixture site)
         var html = await client.Get("HumanManage/YGJC_fx_lx.aspx");
         Assert.Contains("<set name='统计嘉奖' value='2'/>", html);
         Assert.Contains("<set name='统计警告' value='1'/>", html);
+        var praises = await client.Get(Link(html, "统计嘉奖", "YGJC_list.aspx?jcXiangmu="));
+        Assert.Contains("统计嘉奖", praises);
+        Assert.DoesNotContain("统计警告", praises);
 
         var id = Staff(Dept("奖惩统计部"), "奖惩统计部", "甲");
         Assert.Contains("统计嘉奖", await client.Get("HumanManage/YGJC_fx_lx_list_show.aspx?StaffId=" + id + "&Number=9101"));
@@ -132,16 +147,36 @@ public class StatisticsTests(SiteFixture site)
         var states = await client.Get("HumanManage/Htfx_htztfx.aspx");
         Assert.Equal(Count("select count(*) from garmerix_HtManage where HtZt='生效中'").ToString(), Row(states, "生效中")[1]);
         Assert.Equal(Count("select count(*) from garmerix_HtManage where HtZt='已解除'").ToString(), Row(states, "已解除")[1]);
-        Assert.Equal("2", Row(await client.Get("HumanManage/Htfx_htnffx.aspx"), "2031")[1]);
+        var years = await client.Get("HumanManage/Htfx_htnffx.aspx");
+        Assert.Equal("2", Row(years, "2031")[1]);
+        Assert.Contains("openfrom('Nianfen=2031')", years);
+        Assert.Contains("'HtManage_list.aspx?' + str", years);
+        var year = await client.Get("HumanManage/HtManage_list.aspx?Nianfen=2031");
+        Assert.Contains("劳动合同甲", year);
+        Assert.DoesNotContain("劳动合同丙", year);
 
         await client.Get("HumanManage/Htfx_sz_zzgz_add.aspx");
         await client.Post("Button1", ("name", "八万八区间"), ("firstmoney", "88880"), ("lastmoney", "88890"));
         Assert.Contains("添加成功", client.Html);
-        Assert.Contains("<set name='八万八区间' value='2'/>", await client.Get("HumanManage/Htfx_zzjbgzfx.aspx"));
+        var ranges = await client.Get("HumanManage/Htfx_zzjbgzfx.aspx");
+        Assert.Contains("<set name='八万八区间' value='2'/>", ranges);
+        var inRange = await client.Get(Link(ranges, "八万八区间", "HtManage_list.aspx?zzgz="));
+        Assert.Contains("劳动合同乙", inRange);
+        Assert.DoesNotContain("劳动合同丙", inRange);
 
         var show = await client.Get("HumanManage/Htfx_list_show.aspx?id=" + ht);
         Assert.Contains("劳动合同甲", show);
         Assert.Contains("88885", show);
+    }
+
+    [Fact]
+    public async Task ContractWithoutWageIsInNoSalaryRange()
+    {
+        site.Sql("insert into garmerix_Htfx_zzgz (name, firstmoney, lastmoney) values ('零元区间', 0, 1)");
+        site.Sql("insert into garmerix_HtManage (XingMing, HtMc, HeTongGz, Number) values ('无工资', '无工资合同', '', 'HT-0')");
+        var client = await SignInTests.SignIn(site);
+        Assert.Contains("<set name='零元区间' value='0'/>", await client.Get("HumanManage/Htfx_zzjbgzfx.aspx"));
+        Assert.DoesNotContain("无工资合同", await client.Get("HumanManage/HtManage_list.aspx?zzgz=零元区间"));
     }
 
     [Fact]

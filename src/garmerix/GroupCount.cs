@@ -17,7 +17,7 @@ namespace garmerix
         }
 
         /// <summary>
-        /// sql 返回两列：name（分组名称）、num（人数）；key 为详情链接的查询字段，为 null 时没有详情列
+        /// sql 返回两列：name（分组名称）、num（人数）；key 为详情链接（列表页及其查询字段，后接分组名称），为 null 时没有详情列
         /// </summary>
         public static void Group(fentatia.Public.Db List, string sql, string key, out string showjg, out string showlb, params object[] values)
         {
@@ -36,7 +36,7 @@ namespace garmerix
                 showlb += "<tr bgcolor=\"#FFFFFF\"><td><div align=\"center\">" + List.TbToLb(name) + "</div></td>" +
                 "<td><div align=\"center\">" + countstr + "</div></td> " +
                 "<td align=left> <img src=\"../images/bar2.gif\" width=\"" + countf * 2 + "\" height=\"11\"/>" + countf + "%</td>" +
-                (key == null ? "" : "<td><div align=\"center\"><a href=\"javascript:void(0)\" onclick=\"openfrom('" + key + "=" + name + "')\">详情</a></div></td> ") + "</tr>";
+                (key == null ? "" : "<td><div align=\"center\"><a href=\"" + key + System.Web.HttpUtility.UrlEncode(name) + "\">详情</a></div></td> ") + "</tr>";
             }
         }
     }

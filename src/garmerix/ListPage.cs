@@ -77,6 +77,25 @@ namespace garmerix
             btnLast.CommandName = Math.Max(GridView1.PageCount, 1).ToString();
         }
 
+        /// <summary>
+        /// 按时间段（StartTime、EndTime，含结束日）和部门（BuMenId）绑定列表：sql 的前两个参数是时间段的起止，
+        /// 其后是 values；dept 是部门条件（一个参数）
+        /// </summary>
+        protected void BindRange(string sql, string dept, string Sqlsort, params object[] values)
+        {
+            DateTime start, end;
+            if (!DateTime.TryParse(Request.QueryString["StartTime"], out start)) start = new DateTime(1900, 1, 1);
+            if (!DateTime.TryParse(Request.QueryString["EndTime"], out end)) end = new DateTime(9999, 12, 30);
+            System.Collections.Generic.List<object> args = new System.Collections.Generic.List<object> { start, end.AddDays(1) };
+            args.AddRange(values);
+            if (Request.QueryString["BuMenId"] != null)
+            {
+                sql += " and " + dept;
+                args.Add(Request.QueryString["BuMenId"]);
+            }
+            BindGrid(sql, Sqlsort, args.ToArray());
+        }
+
         protected virtual void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)
         {
             if (e.Row.RowType == DataControlRowType.DataRow || e.Row.RowType == DataControlRowType.Header)

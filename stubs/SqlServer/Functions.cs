@@ -124,6 +124,8 @@ namespace SqlServerStandIn
                 if (start > s.Length + 1) return 0L;
                 return (long)(s.IndexOf(find, start - 1, StringComparison.OrdinalIgnoreCase) + 1);
             }, true);
+            // isnumeric(x): 1 where x reads as a number (so a cast to decimal does not fail), else 0
+            c.CreateFunction<object>("isnumeric", a => a[0] is long || a[0] is double || (a[0] is string s && double.TryParse(s, NumberStyles.Float | NumberStyles.AllowThousands, Inv, out _)) ? 1L : 0L, true);
             c.CreateFunction<object>("len", a => IsNull(a[0]) ? null : (object)(long)Text(a[0]).TrimEnd(' ').Length, true);
             c.CreateFunction<object>("tsql_right", a =>
             {

@@ -5,6 +5,9 @@
     <link href="../css/public.css" type="text/css" rel="stylesheet" />
     <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
     <script src="../public/public.js" type="text/javascript"></script>
+    <script type="text/javascript">
+        function openfrom(str) { window.location = 'HtManage_list.aspx?' + str; }
+    </script>
 </head>
 <body class="newbody">
     <form id="form1" runat="server">

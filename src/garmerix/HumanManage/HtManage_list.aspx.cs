@@ -4,7 +4,8 @@ using System.Web.UI.WebControls;
 namespace garmerix.HumanManage
 {
     /// <summary>
-    /// 合同列表：合同管理部门树中选中的部门（BuMenId）的员工合同，可按姓名查询，每行进入合同的查看、修改、变更、续签和解除
+    /// 合同列表：合同管理部门树中选中的部门（BuMenId）、合同年份分析中一个年份（Nianfen）或转正基本工资分析中一个工资区间（zzgz）的员工合同，
+    /// 可按姓名查询，每行进入合同的查看、修改、变更、续签和解除
     /// </summary>
     public class HtManage_list : ListPage
     {
@@ -16,6 +17,11 @@ namespace garmerix.HumanManage
             string sql = "select * from garmerix_HtManage where XingMing like ?";
             if (Request.QueryString["BuMenId"] != null)
                 BindGrid(sql + " and BuMenId=?", Sqlsort, "%" + SearchName.Text.Trim() + "%", Request.QueryString["BuMenId"]);
+            else if (Request.QueryString["Nianfen"] != null)
+                BindGrid(sql + " and Nianfen=?", Sqlsort, "%" + SearchName.Text.Trim() + "%", Request.QueryString["Nianfen"]);
+            else if (Request.QueryString["zzgz"] != null)
+                BindGrid(sql + " and " + Htfx_zzjbgzfx.Wage + " between (select min(firstmoney) from garmerix_Htfx_zzgz where name=?) and (select max(lastmoney) from garmerix_Htfx_zzgz where name=?)",
+                    Sqlsort, "%" + SearchName.Text.Trim() + "%", Request.QueryString["zzgz"], Request.QueryString["zzgz"]);
             else
                 BindGrid(sql, Sqlsort, "%" + SearchName.Text.Trim() + "%");
         }

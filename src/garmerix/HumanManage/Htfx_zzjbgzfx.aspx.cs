@@ -15,6 +15,9 @@ namespace garmerix.HumanManage
 
         private fentatia.Public.Db List = new fentatia.Public.Db();
 
+        /// <summary>合同期工资（HeTongGz）为数字时的金额，否则为 null（不在任何区间）</summary>
+        public const string Wage = "case when isnumeric(HeTongGz)=1 then cast(HeTongGz as decimal(18,2)) end";
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Session["username"] == null)
@@ -22,7 +25,7 @@ namespace garmerix.HumanManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 return;
             }
-            GroupCount.Group(List, "select a.name, (select count(id) from garmerix_HtManage where cast(HeTongGz as decimal(18,2)) between a.firstmoney and a.lastmoney) as num from garmerix_Htfx_zzgz a order by a.firstmoney", "zzgz", out showjg, out showlb);
+            GroupCount.Group(List, "select a.name, (select count(id) from garmerix_HtManage where " + Wage + " between a.firstmoney and a.lastmoney) as num from garmerix_Htfx_zzgz a order by a.firstmoney", "HtManage_list.aspx?zzgz=", out showjg, out showlb);
         }
     }
 }

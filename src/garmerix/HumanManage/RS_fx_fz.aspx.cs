@@ -22,7 +22,7 @@ namespace garmerix.HumanManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 return;
             }
-            GroupCount.Group(List, "select FuZhiLX as name, count(id) as num from garmerix_RSFuZhi group by FuZhiLX order by FuZhiLX", "FuZhiLX", out showjg, out showlb);
+            GroupCount.Group(List, "select FuZhiLX as name, count(id) as num from garmerix_RSFuZhi group by FuZhiLX order by FuZhiLX", "RS_fx_fz_list.aspx?FuZhiLX=", out showjg, out showlb);
         }
     }
 }

@@ -1,9 +1,7 @@
-using System;
-
 namespace garmerix.HumanManage
 {
     /// <summary>
-    /// 复职记录：按复职时间列出复职记录（可按部门 BuMenId、时间段 StartTime/EndTime）
+    /// 复职记录：按复职时间列出复职记录（可按部门 BuMenId、时间段 StartTime/EndTime、复职类型 FuZhiLX）
     /// </summary>
     public class RS_fx_fz_list : ListPage
     {
@@ -14,13 +12,11 @@ namespace garmerix.HumanManage
 
         protected override void DataBindToGridview(string Sqlsort)
         {
-            DateTime start, end;
-            if (!DateTime.TryParse(Request.QueryString["StartTime"], out start)) start = new DateTime(1900, 1, 1);
-            if (!DateTime.TryParse(Request.QueryString["EndTime"], out end)) end = new DateTime(9999, 12, 30);
-            if (Request.QueryString["BuMenId"] != null)
-                BindGrid("select * from garmerix_RSFuZhi where FuZhiSJ>=? and FuZhiSJ<? and BuMenId=?", Sqlsort, start, end.AddDays(1), Request.QueryString["BuMenId"]);
+            string sql = "select * from garmerix_RSFuZhi where FuZhiSJ>=? and FuZhiSJ<?";
+            if (Request.QueryString["FuZhiLX"] != null)
+                BindRange(sql + " and FuZhiLX=?", "BuMenId=?", Sqlsort, Request.QueryString["FuZhiLX"]);
             else
-                BindGrid("select * from garmerix_RSFuZhi where FuZhiSJ>=? and FuZhiSJ<?", Sqlsort, start, end.AddDays(1));
+                BindRange(sql, "BuMenId=?", Sqlsort);
         }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-
 namespace garmerix.HumanManage
 {
     /// <summary>
@@ -14,13 +12,7 @@ namespace garmerix.HumanManage
 
         protected override void DataBindToGridview(string Sqlsort)
         {
-            DateTime start, end;
-            if (!DateTime.TryParse(Request.QueryString["StartTime"], out start)) start = new DateTime(1900, 1, 1);
-            if (!DateTime.TryParse(Request.QueryString["EndTime"], out end)) end = new DateTime(9999, 12, 30);
-            if (Request.QueryString["BuMenId"] != null)
-                BindGrid("select * from garmerix_Staff where DaoGangRQ>=? and DaoGangRQ<? and YinPinBMId=?", Sqlsort, start, end.AddDays(1), Request.QueryString["BuMenId"]);
-            else
-                BindGrid("select * from garmerix_Staff where DaoGangRQ>=? and DaoGangRQ<?", Sqlsort, start, end.AddDays(1));
+            BindRange("select * from garmerix_Staff where DaoGangRQ>=? and DaoGangRQ<?", "YinPinBMId=?", Sqlsort);
         }
     }
 }

@@ -62,10 +62,12 @@ namespace garmerix.HumanManage
                 DateTime last = end.AddDays(1);
                 string id = ((Label)e.Row.FindControl("ddid")).Text;
                 string range = "BuMenId=" + id + "&StartTime=" + HttpUtility.UrlEncode(start.ToString("yyyy-MM-dd")) + "&EndTime=" + HttpUtility.UrlEncode(end.ToString("yyyy-MM-dd"));
-                ((Label)e.Row.FindControl("ddnum")).Text = Count("select count(id) from garmerix_RSDiaoYong where (YBmId=? or XBmId=?) and DiaoDongSj>=? and DiaoDongSj<?", id, id, start, last);
+                ((Label)e.Row.FindControl("ddnum")).Text = "<a href=\"RS_fx_dd_list.aspx?" + range + "\">"
+                    + Count("select count(id) from garmerix_RSDiaoYong where (YBmId=? or XBmId=?) and DiaoDongSj>=? and DiaoDongSj<?", id, id, start, last) + "</a>";
                 ((Label)e.Row.FindControl("rznum")).Text = "<a href=\"RS_fx_rz_list.aspx?" + range + "\">"
                     + Count("select count(id) from garmerix_Staff where YinPinBMId=? and DaoGangRQ>=? and DaoGangRQ<?", id, start, last) + "</a>";
-                ((Label)e.Row.FindControl("lznum")).Text = Count("select count(id) from garmerix_RSLiZhi where BuMenId=? and LiZhiSJ>=? and LiZhiSJ<?", id, start, last);
+                ((Label)e.Row.FindControl("lznum")).Text = "<a href=\"RS_fx_lz_list.aspx?" + range + "\">"
+                    + Count("select count(id) from garmerix_RSLiZhi where BuMenId=? and LiZhiSJ>=? and LiZhiSJ<?", id, start, last) + "</a>";
                 ((Label)e.Row.FindControl("fznum")).Text = "<a href=\"RS_fx_fz_list.aspx?" + range + "\">"
                     + Count("select count(id) from garmerix_RSFuZhi where BuMenId=? and FuZhiSJ>=? and FuZhiSJ<?", id, start, last) + "</a>";
             }

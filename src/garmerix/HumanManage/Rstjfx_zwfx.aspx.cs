@@ -22,7 +22,7 @@ namespace garmerix.HumanManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 return;
             }
-            GroupCount.Group(List, "select ZhiWu as name, count(id) as num from garmerix_Staff where YgZhuangTai='在职' group by ZhiWu order by ZhiWu", "ZhiWu", out showjg, out showlb);
+            GroupCount.Group(List, "select ZhiWu as name, count(id) as num from garmerix_Staff where YgZhuangTai='在职' group by ZhiWu order by ZhiWu", "ZZGLFrom_list.aspx?ZhiWu=", out showjg, out showlb);
         }
     }
 }

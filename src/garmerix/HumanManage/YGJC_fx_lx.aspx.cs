@@ -22,7 +22,7 @@ namespace garmerix.HumanManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 return;
             }
-            GroupCount.Group(List, "select jcXiangmu as name, count(*) as num from humen_zhy_jcgl group by jcXiangmu order by jcXiangmu", "jcXiangmu", out showjg, out showlb);
+            GroupCount.Group(List, "select jcXiangmu as name, count(*) as num from humen_zhy_jcgl group by jcXiangmu order by jcXiangmu", "YGJC_list.aspx?jcXiangmu=", out showjg, out showlb);
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 namespace garmerix.HumanManage
 {
     /// <summary>
-    /// 员工奖惩列表：组织机构树中选中的部门（BuMenId）或一个员工（StaffId）的奖惩记录
+    /// 员工奖惩列表：组织机构树中选中的部门（BuMenId）、一个员工（StaffId）或奖惩类型分析中一个奖惩项目（jcXiangmu）的奖惩记录
     /// </summary>
     public class YGJC_list : ListPage
     {
@@ -15,6 +15,8 @@ namespace garmerix.HumanManage
                 BindGrid(sql + " and s.id=?", Sqlsort, Request.QueryString["StaffId"]);
             else if (Request.QueryString["BuMenId"] != null)
                 BindGrid(sql + " and s.YinPinBMId=?", Sqlsort, Request.QueryString["BuMenId"]);
+            else if (Request.QueryString["jcXiangmu"] != null)
+                BindGrid(sql + " and j.jcXiangmu=?", Sqlsort, Request.QueryString["jcXiangmu"]);
             else
                 BindGrid(sql, Sqlsort);
         }

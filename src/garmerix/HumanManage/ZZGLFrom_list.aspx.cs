@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 namespace garmerix.HumanManage
 {
     /// <summary>
-    /// 部门员工列表：组织机构树中选中的部门（BuMenId）的员工，可按姓名查询，每行进入员工的各项人事业务
+    /// 部门员工列表：组织机构树中选中的部门（BuMenId）的员工或职务分析中一个职务（ZhiWu）的在职员工，可按姓名查询，每行进入员工的各项人事业务
     /// </summary>
     public class ZZGLFrom_list : ListPage
     {
@@ -16,6 +16,8 @@ namespace garmerix.HumanManage
             string sql = "select * from garmerix_Staff where XingMing like ?";
             if (Request.QueryString["BuMenId"] != null)
                 BindGrid(sql + " and YinPinBMId=?", Sqlsort, "%" + SearchName.Text.Trim() + "%", Request.QueryString["BuMenId"]);
+            else if (Request.QueryString["ZhiWu"] != null)
+                BindGrid(sql + " and ZhiWu=? and YgZhuangTai='在职'", Sqlsort, "%" + SearchName.Text.Trim() + "%", Request.QueryString["ZhiWu"]);
             else
                 BindGrid(sql, Sqlsort, "%" + SearchName.Text.Trim() + "%");
         }

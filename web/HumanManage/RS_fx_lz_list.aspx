@@ -1,0 +1,50 @@
+<%@ Page Language="C#" Inherits="garmerix.HumanManage.RS_fx_lz_list" EnableEventValidation="false" %>
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title>人力资源管理系统</title>
+    <link href="../css/public.css" type="text/css" rel="stylesheet" />
+    <link href="../css/style_oa_30.css" type="text/css" rel="stylesheet" />
+    <script src="../public/public.js" type="text/javascript"></script>
+</head>
+<body class="newbody">
+    <form id="form1" runat="server">
+    <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
+    <table cellpadding="0" cellspacing="0" width="100%">
+      <tr><td class="table1">员工离职记录
+          <asp:ImageButton ID="ImageButton3" runat="server" Visible="false" ImageUrl="~/images/button_del.jpg" OnClick="ImageButton3_Click" /></td></tr>
+      <tr><td>
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="3" CellSpacing="1"
+            PageSize="12" Width="100%" AllowPaging="True" GridLines="none" AllowSorting="True" Style="font-size: 12px"
+            OnRowDataBound="GridView1_RowDataBound" OnSorting="GridView1_Sorting">
+            <PagerSettings Visible="False" />
+            <Columns>
+                <asp:BoundField DataField="StaffNumer" HeaderText="工号" SortExpression="StaffNumer" />
+                <asp:BoundField DataField="XingMing" HeaderText="姓名" SortExpression="XingMing" />
+                <asp:BoundField DataField="XingBie" HeaderText="性别" SortExpression="XingBie" />
+                <asp:BoundField DataField="BuMen" HeaderText="部门" SortExpression="BuMen" />
+                <asp:BoundField DataField="GangWei" HeaderText="岗位" SortExpression="GangWei" />
+                <asp:BoundField DataField="LiZhiLX" HeaderText="离职类型" SortExpression="LiZhiLX" />
+                <asp:BoundField DataField="LiZhiSJ" HeaderText="离职时间" SortExpression="LiZhiSJ" DataFormatString="{0:yyyy-MM-dd}" HtmlEncode="False" />
+                <asp:TemplateField HeaderText="操作">
+                    <ItemTemplate>
+                        <a href='Staff_list_update.aspx?id=<%# Eval("StaffId") %>'>查看</a>
+                    </ItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+      </td></tr>
+      <tr><td>
+        <asp:LinkButton ID="btnFirst" runat="server" OnClick="PagerButtonClick">首页</asp:LinkButton>
+        <asp:LinkButton ID="btnPrev" runat="server" OnClick="PagerButtonClick">上一页</asp:LinkButton>
+        <asp:LinkButton ID="btnNext" runat="server" OnClick="PagerButtonClick">下一页</asp:LinkButton>
+        <asp:LinkButton ID="btnLast" runat="server" OnClick="PagerButtonClick">尾页</asp:LinkButton>
+        页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click1" Text="跳转" />
+        共有<font color=red><%=garmerix.HumanManage.RS_fx_lz_list.CountsLabel%></font>条数据
+        当前为第<font color=red><%=garmerix.HumanManage.RS_fx_lz_list.CurrentlyPageLabel%></font>页
+        共<font color=red><%=garmerix.HumanManage.RS_fx_lz_list.AllPageLabel%></font>页
+      </td></tr>
+    </table>
+    </form>
+</body>
+</html>
