@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 using Xunit;
 
@@ -87,6 +88,42 @@ public class SystemManageTests(SiteFixture site)
         long account = (long)site.Sql("select id from garmerix_username where Username = 'qianba'");
         Assert.Contains("保存成功", await admin.Get("SystemManage/Respon.aspx?SubmitType=Uplod," + role + "," + account));
         Assert.Equal("考勤专员|eeee1,eeee2", site.Sql("select Respon || '|' || ResponQx from garmerix_username where id = @id", ("@id", account)));
+    }
+
+    [Fact]
+    public async Task RoleGivenTwoMenusOnItsPageShowsItsAccountsJustThoseEntries()
+    {
+        var admin = await SignInTests.SignIn(site);
+        var page = await admin.Get("SystemManage/Respon.aspx");
+        Assert.Contains("showPopWin('Respon_add.aspx'", page);
+        Assert.Contains("<iframe id=\"ispb\" name=\"ispb\" src=\"Respon.aspx?ispb=1\"", page);
+        await admin.Get("SystemManage/Respon_add.aspx");
+        Assert.Contains("document.all['ispb'].contentWindow.location.reload()", await admin.Post("Button1", ("Name", "菜单专员"), ("remark", "两个菜单")));
+        await AddAccount("caidan", "cd123", "是", "菜单专员");
+
+        var list = await admin.Get("SystemManage/Respon.aspx?ispb=1");
+        var id = Regex.Match(list, @"菜单专员.*?qx=(\d+)", RegexOptions.Singleline).Groups[1].Value;
+        Assert.Contains("ResponBm_qx.aspx?id=" + id, list);
+        var rights = await admin.Get("SystemManage/Respon.aspx?ispb=1&qx=" + id);
+        Assert.DoesNotContain("checked", rights);
+        var menus = Regex.Matches(rights, @"<b>(.*?)</b>(.*?)(?=<b>|<input type=""submit"")", RegexOptions.Singleline)
+            .ToDictionary(m => m.Groups[1].Value, m => Regex.Matches(m.Groups[2].Value, @"value=""([^""]*)"" />([^<]*)</label>").Select(e => (Code: e.Groups[1].Value, Text: e.Groups[2].Value)).ToArray());
+        var given = menus["薪资管理"].Concat(menus["绩效考核"]).Select(e => e.Code).Distinct();
+        var saved = await admin.Post("SubmitType", ("ResponQx", string.Join(",", given)));
+        Assert.Contains("保存成功", saved);
+        Assert.Contains("保存成功", await admin.Get("SystemManage/" + Regex.Match(saved, @"location.replace\('([^']*)'\)").Groups[1].Value));
+
+        var account = await SignInTests.SignIn(site, "caidan", "cd123");
+        foreach (var (menu, file) in new[] { ("薪资管理", "Wagestable"), ("绩效考核", "Performancetable") })
+        {
+            var html = await account.Get(file + ".aspx");
+            Assert.All(menus[menu], e => Assert.Contains(">" + e.Text + "<", html));
+        }
+        foreach (var (menu, file) in new[] { ("员工自助", "Staffdivtable"), ("招聘管理", "Employmenttable"), ("培训管理", "TrainManagetable"), ("企业文化", "CompanyCulturetable"), ("系统管理", "SystemManagetable") })
+        {
+            var html = await account.Get(file + ".aspx");
+            Assert.All(menus[menu], e => Assert.DoesNotContain(">" + e.Text + "<", html));
+        }
     }
 
     [Fact]

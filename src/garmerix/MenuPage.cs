@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -40,6 +41,49 @@ namespace garmerix
         public static string OpenInMenu(string function, string url)
         {
             return "function " + function + "() { parent.UploadComplete(); location.href = '" + url + "'; }\n";
+        }
+
+        /// <summary>
+        /// 主页面的菜单链接中按权限编号去掉菜单项的模块菜单页（本类的各菜单和员工自助菜单）：模块名称、页面
+        /// </summary>
+        private static readonly string[,] Menus = { { "员工自助", "~/Staffdivtable.aspx" }, { "招聘管理", "~/Employmenttable.aspx" }, { "培训管理", "~/TrainManagetable.aspx" },
+            { "薪资管理", "~/Wagestable.aspx" }, { "绩效考核", "~/Performancetable.aspx" }, { "企业文化", "~/CompanyCulturetable.aspx" }, { "系统管理", "~/SystemManagetable.aspx" } };
+
+        /// <summary>
+        /// 各模块菜单的菜单项，按菜单中的次序：{ 文字, 权限编号（节点的 Value）, 层次 }，模块本身的层次为 0、没有编号。
+        /// 读自菜单页本身：执行菜单页，在它按权限去掉菜单项（Page_Load）之前读它的树
+        /// </summary>
+        public static List<string[]> Entries()
+        {
+            List<string[]> entries = new List<string[]>();
+            for (int i = 0; i < Menus.GetLength(0); i++)
+            {
+                entries.Add(new string[] { Menus[i, 0], null, "0" });
+                Page menu = (Page)System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath(Menus[i, 1], typeof(Page));
+                menu.Init += delegate { ReadTree(menu, 1, entries); };
+                System.Web.HttpContext.Current.Server.Execute(menu, System.IO.TextWriter.Null, false);
+            }
+            return entries;
+        }
+
+        private static void ReadTree(Control parent, int depth, List<string[]> entries)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is TreeView)
+                    ReadNodes(((TreeView)control).Nodes, depth, entries);
+                else
+                    ReadTree(control, depth, entries);
+            }
+        }
+
+        private static void ReadNodes(TreeNodeCollection nodes, int depth, List<string[]> entries)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                entries.Add(new string[] { System.Text.RegularExpressions.Regex.Replace(node.Text, "<[^>]+>", "").Trim(), node.Value, depth.ToString() });
+                ReadNodes(node.ChildNodes, depth + 1, entries);
+            }
         }
 
         protected void Page_Load(object sender, EventArgs e)
