@@ -60,20 +60,20 @@ namespace garmerix
             {
                 entries.Add(new string[] { Menus[i, 0], null, "0" });
                 Page menu = (Page)System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath(Menus[i, 1], typeof(Page));
-                menu.Init += delegate { ReadTree(menu, 1, entries); };
+                menu.Init += delegate { ReadTree(menu, entries); };
                 System.Web.HttpContext.Current.Server.Execute(menu, System.IO.TextWriter.Null, false);
             }
             return entries;
         }
 
-        private static void ReadTree(Control parent, int depth, List<string[]> entries)
+        private static void ReadTree(Control parent, List<string[]> entries)
         {
             foreach (Control control in parent.Controls)
             {
                 if (control is TreeView)
-                    ReadNodes(((TreeView)control).Nodes, depth, entries);
+                    ReadNodes(((TreeView)control).Nodes, 1, entries);
                 else
-                    ReadTree(control, depth, entries);
+                    ReadTree(control, entries);
             }
         }
 
