@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Garmerix.Tests;
@@ -202,5 +203,20 @@ public class RecruitmentTests(SiteFixture site)
         await client.Get("HireManage/peoplerccb_add.aspx");
         Assert.Contains("文件格式不正确", await client.Post("Button1", ("uploadFile", "cv.exe", "MZ"u8.ToArray()), ("XingMing", "储备丙"), ("JieGuo", "一般")));
         Assert.Equal(0L, site.Sql("select count(*) from garmerix_peoplerccb where XingMing='储备丙'"));
+    }
+
+    [Fact]
+    public async Task HireRegisteredFromTheMenuIsAStaffMemberInPostInTheChosenDepartment()
+    {
+        site.Sql("insert into garmerix_JiGou (JgName, Name, ParentNodesID) values ('录用部', '录用部', 1)");
+        var bm = (long)site.Sql("select max(id) from garmerix_JiGou");
+        var client = await SignInTests.SignIn(site);
+        var url = Regex.Match(await client.Get("Employmenttable.aspx"), @"function openfromrylydj\(\) \{[^}]*rform\.location\.href = '([^']*)'").Groups[1].Value;
+        await client.Get(url);
+        Assert.EndsWith("HumanManage/Staff_list_update.aspx", client.Page.AbsolutePath);
+        var saved = await client.Post("Button1", ("GongHao", "L001"), ("XingMing", "录用甲"), ("YinPinBM", "录用部"), ("YinPinBMId", bm.ToString()), ("DaoGangRQ", "2026-12-01"));
+        var id = (long)site.Sql("select id from garmerix_Staff where XingMing='录用甲' and YgZhuangTai='在职' and YinPinBM='录用部' and YinPinBMId=@b", ("@b", bm));
+        Assert.Contains("alert('添加成功！');window.location='Staff_list_update.aspx?id=" + id + "'", saved);
+        Assert.Contains("Staff_list_update.aspx?id=" + id, await client.Get("HumanManage/ZZGLFrom_list.aspx?BuMenId=" + bm));
     }
 }

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 namespace garmerix.HumanManage
 {
     /// <summary>
-    /// 修改员工档案：按 id 读出员工记录，保存修改和照片、附件
+    /// 员工档案：按 id 读出员工记录，保存修改和照片、附件；不带 id 打开时登记一名新的在职员工（人员录用登记）
     /// </summary>
     public partial class Staff_list_update
     {
@@ -61,7 +61,7 @@ namespace garmerix.HumanManage
                 }
                 read.Close();
                 Attachments.Bind(fjlb, Number.Text);
-                YinPinBM.Attributes.Add("readonly", "readonly");
+                if (Number.Text != "") YinPinBM.Attributes.Add("readonly", "readonly");
             }
             XinagPian = Convert.ToString(ViewState["XiangPian"]) == "" ? "" : "<img src=\"../" + ViewState["XiangPian"] + "\" width=\"100\" />";
         }
@@ -89,8 +89,11 @@ namespace garmerix.HumanManage
                 sql += (i == 0 ? "" : ",") + Fields[i] + "=?";
                 values[i] = value == "" ? null : value;
             }
-            values[Fields.Length] = Number.Text;
-            List.ExeSql(sql + " where id=?", values);
+            bool add = Number.Text == "";
+            values[Fields.Length] = add ? "在职" : Number.Text;
+            List.ExeSql(add ? "insert into garmerix_Staff (" + string.Join(",", Fields) + ",YgZhuangTai) values (?" + new string(',', Fields.Length).Replace(",", ",?") + ")"
+                : sql + " where id=?", values);
+            if (add) Number.Text = List.GetCount("select max(id) from garmerix_Staff");
             if (File1.PostedFile != null && File1.PostedFile.ContentLength > 0)
             {
                 string path = "upload/Staff/" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(File1.PostedFile.FileName);
@@ -98,8 +101,8 @@ namespace garmerix.HumanManage
                 File1.PostedFile.SaveAs(Server.MapPath("~/" + path));
                 List.ExeSql("update garmerix_Staff set XiangPian=? where id=?", path, Number.Text);
             }
-            List.InsertLog("修改员工档案[" + XingMing.Text + "]", "员工档案");
-            Response.Write("<script language=javascript>alert('修改成功！');window.location='Staff_list_update.aspx?id=" + Number.Text + "';</script>");
+            List.InsertLog((add ? "添加" : "修改") + "员工档案[" + XingMing.Text + "]", "员工档案");
+            Response.Write("<script language=javascript>alert('" + (add ? "添加" : "修改") + "成功！');window.location='Staff_list_update.aspx?id=" + Number.Text + "';</script>");
         }
 
         protected void Button4_Click(object sender, EventArgs e)
