@@ -80,19 +80,17 @@ namespace garmerix.HumanManage
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            string sql = "update garmerix_Staff set ";
             object[] values = new object[Fields.Length + 1];
             for (int i = 0; i < Fields.Length; i++)
             {
                 Control control = FindControl(Fields[i]);
                 string value = control is DropDownList ? ((DropDownList)control).SelectedValue : ((TextBox)control).Text.Trim();
-                sql += (i == 0 ? "" : ",") + Fields[i] + "=?";
                 values[i] = value == "" ? null : value;
             }
             bool add = Number.Text == "";
             values[Fields.Length] = add ? "在职" : Number.Text;
             List.ExeSql(add ? "insert into garmerix_Staff (" + string.Join(",", Fields) + ",YgZhuangTai) values (?" + new string(',', Fields.Length).Replace(",", ",?") + ")"
-                : sql + " where id=?", values);
+                : "update garmerix_Staff set " + string.Join("=?,", Fields) + "=? where id=?", values);
             if (add) Number.Text = List.GetCount("select max(id) from garmerix_Staff");
             if (File1.PostedFile != null && File1.PostedFile.ContentLength > 0)
             {
@@ -101,8 +99,9 @@ namespace garmerix.HumanManage
                 File1.PostedFile.SaveAs(Server.MapPath("~/" + path));
                 List.ExeSql("update garmerix_Staff set XiangPian=? where id=?", path, Number.Text);
             }
-            List.InsertLog((add ? "添加" : "修改") + "员工档案[" + XingMing.Text + "]", "员工档案");
-            Response.Write("<script language=javascript>alert('" + (add ? "添加" : "修改") + "成功！');window.location='Staff_list_update.aspx?id=" + Number.Text + "';</script>");
+            string done = add ? "添加" : "修改";
+            List.InsertLog(done + "员工档案[" + XingMing.Text + "]", "员工档案");
+            Response.Write("<script language=javascript>alert('" + done + "成功！');window.location='Staff_list_update.aspx?id=" + Number.Text + "';</script>");
         }
 
         protected void Button4_Click(object sender, EventArgs e)
