@@ -81,6 +81,7 @@ namespace garmerix.TrainManage
                     FeiYongZJ1 = dr["FeiYongZJ1"].ToString();
                     BuMenId.Text = dr["BuMenId"].ToString();
                 }
+                dr.Close();
 
                 Bianhao = Bianhao.Trim();
                 Mingcheng = Mingcheng.Trim();
