@@ -57,7 +57,7 @@ namespace garmerix.SystemManage
                 oPercentComplete = new SQLDMO.BackupSink_PercentCompleteEventHandler(OnPercentComplete);
                 oBackup.PercentComplete += oPercentComplete;
                 oBackup.Initialize = true;
-                oBackup.Database = sqlinitiallog;
+                oBackup.Database = sqlname;
                 text += "正在恢复日志";
                 attr.Text = text;
                 try
@@ -75,7 +75,7 @@ namespace garmerix.SystemManage
                 oBackup.Devices = LivePath.Text + ".mdf";
                 oBackup.Files = LivePath.Text + "_log.LDF";
                 oBackup.Database = sqlname;
-                oBackup.Action = SQLDMO.SQLDMO_BACKUP_TYPE.SQLDMOBackup_Log;
+                oBackup.Action = SQLDMO.SQLDMO_BACKUP_TYPE.SQLDMOBackup_Database;
                 oPercentComplete = new SQLDMO.BackupSink_PercentCompleteEventHandler(OnPercentComplete);
                 oBackup.PercentComplete += oPercentComplete;
                 text += br + "完成.<br />正在恢复数据库.";
