@@ -95,34 +95,34 @@ namespace garmerix.Performance
             int aa = Convert.ToInt32(dt.Tables[0].Rows[0]["n"].ToString());
             if (KaoheLX.SelectedValue == "")
             {
-                Response.Write("<script>alert('请选择考核类型！！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                Response.Write("<script>alert('请选择考核类型！！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
             }
             else if (KaoheQJ.SelectedValue == "")
             {
-                Response.Write("<script>alert('请选择全局登记！！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                Response.Write("<script>alert('请选择全局登记！！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
             }
             else if (XingMing.Text == "" || XingMing.Text == "VC_SelectName1")
             {
-                Response.Write("<script>alert('被考核人错误！！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                Response.Write("<script>alert('被考核人错误！！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
             }
             else if (KaoheSJ.Text == "")
             {
-                Response.Write("<script>alert('请录入考核日期！！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                Response.Write("<script>alert('请录入考核日期！！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
             }
             else if (KaohePJ.Text == "")
             {
-                Response.Write("<script>alert('请录入考核评价！！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                Response.Write("<script>alert('请录入考核评价！！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
             }
 
             else if (Number.Text == "NEW")
             {
                 if (StaffId.Text == "" || StaffId.Text == "VC_WorkerSN1")
                 {
-                    Response.Write("<script>alert('没有输入被考核人员工号！！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                    Response.Write("<script>alert('没有输入被考核人员工号！！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
                 }
                 else if (aa == 0)
                 {
-                    Response.Write("<script>alert('没有考核时间段的时长记录，不能考核！');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                    Response.Write("<script>alert('没有考核时间段的时长记录，不能考核！');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
                 }
                 else
                 {
@@ -234,7 +234,7 @@ namespace garmerix.Performance
                 object o = dp.GetObject("SELECT ZhuangTai FROM T_Employees WHERE ZhuangTai='离职' and StaffId='" + SqlText(dt2.Tables[0].Rows[0]["StaffId"]) + "'");
                 if (o != null)
                 {
-                    fj.Attributes.Add("onclick", "location.href='fjjl_add.aspx?pid=khlbupdate&pids=khxx_list_update" + "&Number=" + Number.Text + "&NameGGID=" + dt2.Tables[0].Rows[0]["NameGGID"].ToString() + "&bm="+dt2.Tables[0].Rows[0]["BuMenId"].ToString()+"'");
+                    fj.Attributes.Add("onclick", "location.href='fjjl_add.aspx?pid=khlbupdate&pids=khxx_list_update" + "&Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "&NameGGID=" + dt2.Tables[0].Rows[0]["NameGGID"].ToString() + "&bm="+dt2.Tables[0].Rows[0]["BuMenId"].ToString()+"'");
                 }
             }
         }
@@ -286,8 +286,7 @@ namespace garmerix.Performance
                                 {
                                     Button3.CssClass = "button";
                                     Response.Write("<script language='javascript' defer> alert('非本人不允许删除相关记录的附件!');location.href='khxx_list.aspx';</script>");
-                                    dp.ExecuteSql("delete from T_KaoHe_KHXX where id='" + SqlText(Number.Text) + "'", CommandType.Text);
-                                    break;
+                                    return;
                                 }
                             }
                             else
@@ -345,7 +344,7 @@ namespace garmerix.Performance
                         else
                         {
                             Button3.CssClass = "button";
-                            Response.Write("<script>alert('删除失败，您的相关附件已上传至流程操作中，无法直接删除!!');location.href='khxx_list_update.aspx?Number=" + Number.Text + "'</script>");
+                            Response.Write("<script>alert('删除失败，您的相关附件已上传至流程操作中，无法直接删除!!');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "'</script>");
                         }
                     }
                 }
@@ -376,6 +375,14 @@ namespace garmerix.Performance
                     yuandian = uploadFile.Value.ToString();
                     string fullYuanDianFilename = Path.GetFileName(yuandian);  //获取源文件的文件名和扩展名
                     string fileEXtension = fullYuanDianFilename.Substring(fullYuanDianFilename.LastIndexOf(".") + 1).ToLower();//上传文件的格式
+                    string checkName = fullYuanDianFilename.TrimEnd('.', ' ');
+                    string checkExtension = checkName.Substring(checkName.LastIndexOf(".") + 1).ToLower();
+                    if (new[] { "aspx", "asp", "asa", "ashx", "asmx", "ascx", "asax", "axd", "cer", "cdx", "config", "cs", "vb", "cshtml", "vbhtml", "master", "svc", "shtml", "stm", "php", "jsp", "exe", "dll", "bat", "cmd" }.Contains(checkExtension))
+                    {
+                        Button4.CssClass = "button_blue";
+                        Response.Write("<script language='javascript' defer> alert('不允许上传该类型的文件!');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "';</script>");
+                        return;
+                    }
                     string destDir = Server.MapPath("/files/khlbjl/");//上传的文件的路径
                     int fileLength = uploadFile.PostedFile.ContentLength;//获取上传文件的大小
                     string databasePath;
@@ -407,25 +414,25 @@ namespace garmerix.Performance
                         dp.ExecuteSql("insert into v_fj(DocumentID,FileName,filepath,FileNameType,FileTypeSize,FileWenjianming,kindid,suoshuren,faburen,FabnRname,FabBumen,FabtiemTm,gengxinshj,path,xiazailiang) values ('" + SqlText(fjkey) + "','" + SqlText(fullYuanDianFilename) + "','" + SqlText(destDir) + "','" + SqlText(fileEXtension) + "','" + fileLength + "','" + SqlText(uploadFid.Value) + "','2','" + SqlText(Profile.id) + "','" + SqlText(Profile.id) + "','" + SqlText(Profile.Name) + "','" + SqlText(Profile.DepartMentId) + "','" + DateTime.Now.ToString() + "','" + DateTime.Now.ToString() + "','" + SqlText(databasePath) + "','0')", CommandType.Text);
                         fjbind();
                         Button4.CssClass = "button_blue";
-                        Response.Write("<script language='javascript' defer> alert('上传文档成功!');location.href='khxx_list_update.aspx?Number=" + Number.Text + "';</script>");
+                        Response.Write("<script language='javascript' defer> alert('上传文档成功!');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "';</script>");
                     }
                     catch (Exception ex)
                     {
                         Button4.CssClass = "button_blue";
-                        Response.Write("<script language='javascript' defer> alert('上传文档失败，请联系系统管理员!');location.href='khxx_list_update.aspx?Number=" + Number.Text + "';</script>");
+                        Response.Write("<script language='javascript' defer> alert('上传文档失败，请联系系统管理员!');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "';</script>");
                     }
 
                 }
                 else
                 {
                     Button4.CssClass = "button_blue";
-                    Response.Write("<script language='javascript' defer> alert('上传文档失败，请联系系统管理员!');location.href='khxx_list_update.aspx?Number=" + Number.Text + "';</script>");
+                    Response.Write("<script language='javascript' defer> alert('上传文档失败，请联系系统管理员!');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "';</script>");
                 }
             }
             else
             {
                 Button4.CssClass = "button_blue";
-                Response.Write("<script language='javascript' defer> alert('请选择文件!');location.href='khxx_list_update.aspx?Number=" + Number.Text + "';</script>");
+                Response.Write("<script language='javascript' defer> alert('请选择文件!');location.href='khxx_list_update.aspx?Number=" + HttpUtility.JavaScriptStringEncode(Number.Text) + "';</script>");
             }
         }
         #endregion
