@@ -32,7 +32,6 @@ namespace garmerix.CompanyCulture
                     d_content.Value = ds文章.Tables[0].Rows[0]["content"].ToString();
                     fjkey = ds文章.Tables[0].Rows[0]["filesaddress"].ToString();
                     fjlb.Items.Add(new ListItem(ds文章.Tables[0].Rows[0]["filesname"].ToString(), "1"));
-                    fjlb.DataBind();
                 }
             }
         }
@@ -57,6 +56,11 @@ namespace garmerix.CompanyCulture
 
                     FileOldName = Path.GetFileName(uploadFile.PostedFile.FileName);//获取上传文件名
                     string eName = uploadFile.PostedFile.FileName.ToString().Remove(0, uploadFile.Value.LastIndexOf(".") + 1);
+                    if (IsBlockedExtension(eName))
+                    {
+                        goErrorPage("不允许上传该类型的文件！");
+                        return;
+                    }
 
                     FileNewName = "1" + DateTime.Now.Year.ToString()
                                 + DateTime.Now.Month.ToString()
@@ -74,7 +78,7 @@ namespace garmerix.CompanyCulture
             }
             #endregion
 
-            string[] arrDel = business.Common.ArrDelRepeat(Request.Form["arr"].ToString().Split(','));
+            string[] arrDel = Request.Form["arr"] == null ? new string[0] : business.Common.ArrDelRepeat(Request.Form["arr"].ToString().Split(','));
 
             if (arrDel.Length > 0 && arrDel.Length < 11)
             {
@@ -128,6 +132,11 @@ namespace garmerix.CompanyCulture
 
                     FileOldName = Path.GetFileName(uploadFile.PostedFile.FileName);//获取上传文件名
                     string eName = uploadFile.PostedFile.FileName.ToString().Remove(0, uploadFile.Value.LastIndexOf(".") + 1);
+                    if (IsBlockedExtension(eName))
+                    {
+                        goErrorPage("不允许上传该类型的文件！");
+                        return;
+                    }
 
                     FileNewName = "1" + DateTime.Now.Year.ToString()
                                 + DateTime.Now.Month.ToString()
@@ -156,6 +165,13 @@ namespace garmerix.CompanyCulture
 
                 goErrorPage("请选择文档类型！");
             }
+        }
+
+        private static bool IsBlockedExtension(string eName)
+        {
+            string ext = eName.Trim().TrimEnd('.', ' ').ToLowerInvariant();
+            string[] blocked = { "aspx", "asp", "ashx", "asmx", "ascx", "asax", "axd", "config", "cshtml", "vbhtml", "svc", "soap", "rem", "cer", "asa", "cdx", "shtml", "shtm", "stm", "master", "php", "jsp", "exe", "dll", "bat", "cmd", "com", "ps1", "vbs" };
+            return ext.IndexOfAny(new[] { ':', '/', '\\', ';' }) >= 0 || Array.IndexOf(blocked, ext) >= 0;
         }
 
     }
