@@ -18,6 +18,10 @@ namespace garmerix.CompanyCulture
                 Number.Text = Request.QueryString["Number"].ToString();
 
                 DataSet ds = business.qiyexinxi.find("id='" + Number.Text.Replace("'", "''") + "'", session("db"));
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                {
+                    return;
+                }
 
                 Biaoti.Text = ds.Tables[0].Rows[0]["Title"].ToString();
                 Neirong.Text = ds.Tables[0].Rows[0]["Content"].ToString();
@@ -29,9 +33,9 @@ namespace garmerix.CompanyCulture
                 {
                     for (int i = 0; i < ds2.Tables[0].Rows.Count; i++)
                     {
-                        filesstr += "<a onclick=\"return downback('" + ds2.Tables[0].Rows[i]["filesaddress"].ToString() + "')\" href=\"download.aspx?down=1&filename="
-                            + ds2.Tables[0].Rows[i]["filename"].ToString() + "\">"
-                            + ds2.Tables[0].Rows[i]["filename"].ToString() + "</a>";
+                        filesstr += "<a onclick=\"return downback('" + HttpUtility.JavaScriptStringEncode(ds2.Tables[0].Rows[i]["filesaddress"].ToString()) + "')\" href=\"download.aspx?down=1&filename="
+                            + HttpUtility.UrlEncode(ds2.Tables[0].Rows[i]["filename"].ToString()) + "\">"
+                            + HttpUtility.HtmlEncode(ds2.Tables[0].Rows[i]["filename"].ToString()) + "</a>";
                     }
                 }
 
