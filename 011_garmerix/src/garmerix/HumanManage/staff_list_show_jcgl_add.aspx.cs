@@ -90,12 +90,12 @@ namespace garmerix.HumanManage
                  string s = System.IO.Path.GetFileName(filenames[filenames.GetUpperBound(0)].ToString());
                  string wjday = garmerix.Weixin.function.ReturnDateTime.ReturnDate();
                  string wjs = garmerix.Weixin.function.ReturnDateTime.ReturnTime();
-                 string wj_l = s + "_" + wjday + "_" + wjs;
+                 string wj_l = s.Replace(",", "_") + "_" + wjday + "_" + wjs;
                  //保存到指定的路径
 
                  string savePath = @"upload/StaffEducation/" + wj_l;
                  myFile.PostedFile.SaveAs(Server.MapPath(savePath));
-                 str = myFile.Value + "," + wj_l + "," + System.IO.Path.GetExtension(myFile.Value) + "," + myFile.PostedFile.ContentLength / 1024;
+                 str = myFile.Value.Replace(",", "_") + "," + wj_l + "," + System.IO.Path.GetExtension(myFile.Value).Replace(",", "_") + "," + myFile.PostedFile.ContentLength / 1024;
                  showjg = "<script>alert('文件上传成功! 文件名为：" + s + "');</script>";
              }
              return str;
