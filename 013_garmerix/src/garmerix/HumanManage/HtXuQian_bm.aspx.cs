@@ -27,9 +27,10 @@ namespace garmerix.HumanManage
         #region xzld 显示部门
         private void xzld()
         {
-                // Top-level departments are the units whose code starts with "000000"; each one
+                // Top-level departments are the units whose code starts with "000000" and does not
+                // begin with a shorter such code; each one
                 // becomes a child of the "所有部门" root node.
-                string sql = "select *  from ph_unit where left(unitNumer,6)='000000'";
+                string sql = "select *  from ph_unit c where left(c.unitNumer,6)='000000' and not exists (select 1 from ph_unit p where left(p.unitNumer,6)='000000' and len(rtrim(p.unitNumer))<len(rtrim(c.unitNumer)) and left(c.unitNumer,len(rtrim(p.unitNumer)))=rtrim(p.unitNumer))";
                 DataSet ds = myAccess.reDataSet(sql);//执行SQL查询
                 // A null DataSet means the query failed, which is a different case from a
                 // successful query that returns no rows.
@@ -62,14 +63,15 @@ namespace garmerix.HumanManage
 
         #region 查找下级部门
         /// <summary>
-        /// Adds every unit whose code starts with ls and is longer than ls, then recurses on each
+        /// Adds every unit whose code starts with ls and is longer than ls, with no other unit code
+        /// between them, then recurses on each
         /// one. For example, with ls "000000", the code "00000001" matches.
         /// </summary>
         private void xztreev(TreeNode TreeNode2, string ls)
         {
             // The prefix length comes from the trimmed code, but the compared value is not
             // trimmed, so ls should have no trailing spaces.
-            string sql = "select *  from ph_unit where left(unitNumer," + ls.Trim().Length.ToString() + ")='" + ls.Replace("'", "''") + "' and len(rtrim(unitNumer))>" + ls.Trim().Length;
+            string sql = "select *  from ph_unit c where left(c.unitNumer," + ls.Trim().Length.ToString() + ")='" + ls.Replace("'", "''") + "' and len(rtrim(c.unitNumer))>" + ls.Trim().Length + " and not exists (select 1 from ph_unit p where len(rtrim(p.unitNumer))>" + ls.Trim().Length + " and len(rtrim(p.unitNumer))<len(rtrim(c.unitNumer)) and left(c.unitNumer,len(rtrim(p.unitNumer)))=rtrim(p.unitNumer))";
             DataSet ds = myAccess.reDataSet(sql);//执行SQL查询
             if (ds == null)//如果返回结果为空
             {
