@@ -24,6 +24,7 @@ namespace HumanResources.Attendance
             // render as GB2312.
             Response.Charset="GB2312";
             Response.ContentEncoding=System.Text.Encoding.GetEncoding("GB2312");
+            if (IsPostBack) return;
             // All department nodes hang under this single root at Nodes[0].
             ListTreeView.Nodes.Add(new TreeNode("管理部门", "1", "~/images/home.gif"));
             foreach (DataRow dr in ds.Rows)
