@@ -97,6 +97,7 @@ namespace HumanResources.Attendance
             if (base.Session["username"] == null)
             {
                 base.Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                base.Response.End();
             }
             else
             {
