@@ -58,7 +58,7 @@ namespace garmerix.Staffdiy
                     if (sfck.Text == "1")
                     {
                         title.Text = HttpUtility.HtmlEncode(myTable.Rows[0]["Title"].ToString());
-                        content.Text = myTable.Rows[0]["ContentText"].ToString();
+                        content.Text = HttpUtility.HtmlEncode(myTable.Rows[0]["ContentText"].ToString());
                        sendrealname.Text = HttpUtility.HtmlEncode(myTable.Rows[0]["SendRealname"].ToString());
                         itimes.Text = HttpUtility.HtmlEncode(myTable.Rows[0]["Itimes"].ToString());
                         acceptrealname.Text = HttpUtility.HtmlEncode(myTable.Rows[0]["AcceptRealname"].ToString());
