@@ -65,7 +65,12 @@ namespace garmerix.Staffdiy
                 + " ,t.JianKangZhuangKuang,t.SuoJiBuWei,t.EMail,t.WaiYu,t.JiaoYuPeiXun,t.GongZuoJuese,t.ZaiZhiZhuangTai,t.ZhuanZheng ";
                 sql += " ,t.SuoZaiDiQu,t.HuKouLeiBie,t.Huji_Address,t.DangAnCunFangDi,t.ZhuYaoGongZuoJingLi,not_in_Reason,t.LiZhiShiJian,t.TeChang,t.Aihao,t.XueXing,t.ShenFenLX,t.ShenFenZhuanXiang,t.JiuSuanJiDengJi,t.suihu,t.ShenGao,t.TiZhong from renShi_ZhuGuanYView t  where t.id=@id";
 
-                DataTable dt = ExeTable(sql, new SqlParameter("@id", id));
+                DataTable dt = ExeTable(sql, new SqlParameter("@id", (object)id ?? DBNull.Value));
+                if (dt.Rows.Count == 0)
+                {
+                    Number.Text = "0;id" + ToIndef(id);
+                    return;
+                }
 
                 XingMing.Text = dt.Rows[0]["XingMing"] + "";
                 GongHao.Text = dt.Rows[0]["GongHao"] + ""; XingBie.Text = dt.Rows[0]["XingBie"] + "";
@@ -449,7 +454,7 @@ namespace garmerix.Staffdiy
                         {
                             RenCaiFenLei.Text = "其它人员";
                         }
-                        else
+                        else if (RenCaiFenLei.Text != "专业技术人员" && RenCaiFenLei.Text != "管理人员" && RenCaiFenLei.Text != "其它人员")
                         {
                             RenCaiFenLei.Text = "";
                         }
@@ -475,7 +480,7 @@ namespace garmerix.Staffdiy
                         {
                             RenCaiDengJi.Text = "E类";
                         }
-                        else
+                        else if (RenCaiDengJi.Text != "A类" && RenCaiDengJi.Text != "B类" && RenCaiDengJi.Text != "C类")
                         {
                             RenCaiDengJi.Text = "";
                         }
