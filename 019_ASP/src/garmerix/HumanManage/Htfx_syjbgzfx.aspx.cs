@@ -1,6 +1,7 @@
 using garmerix.HumanManage.DB_PACK;
 using System.Data;
 using System;
+using System.Web;
 using GetCode;
 namespace garmerix.HumanManage
 {
@@ -12,6 +13,9 @@ namespace garmerix.HumanManage
                      string _hh = Request.Form["a"] == null ? "" : Request.Form["a"].ToString();
                      if (_hh != "")
                      {
+                            actlmt = op_orgaid + op_Action + op_guser + 380;
+                            qxlimits();
+                            if (qxlimit_prin == 0) return;
                             if (Request.Form["ztai"] != null && Request.Form["ztai"] != "")
                             {
                                    int ztai = int.Parse(Request.Form["ztai"]);
@@ -56,7 +60,7 @@ namespace garmerix.HumanManage
                                    string[] tableRu = { Request.Form["moban"], "用工总人数=" + sclwz + "" };
                                    ECommon_Pack siji = new ECommon_Pack();
                                    siji.TABLE_MoBan(Request.Form["id"], tableNa, tableRu, op_unitid);
-                                   Response.Write("<SCRIPT language=JavaScript>window.showModalDialog('../AUTO_page/page_index.aspx?tablename=" + table + "&id=" + Request.Form["id"] + "&page=old&hui=old&unitid=" + op_unitid + "','','dialogWidth:" + Request.Form["width"] + ",dialogHeight:" + Request.Form["height"] + ",status:no,center:yes,scrollbars:no,resizable:yes,minimize:yes,maximize:yes');</script>");
+                                   Response.Write("<SCRIPT language=JavaScript>window.showModalDialog('../AUTO_page/page_index.aspx?tablename=" + table + "&id=" + HttpUtility.JavaScriptStringEncode(Request.Form["id"]) + "&page=old&hui=old&unitid=" + op_unitid + "','','dialogWidth:" + HttpUtility.JavaScriptStringEncode(Request.Form["width"]) + ",dialogHeight:" + HttpUtility.JavaScriptStringEncode(Request.Form["height"]) + ",status:no,center:yes,scrollbars:no,resizable:yes,minimize:yes,maximize:yes');</script>");
                             }
 
                             if (Request.QueryString["title"] == "ways")
@@ -102,7 +106,7 @@ namespace garmerix.HumanManage
 
                             string starttime = Request.QueryString["starttime"];
                             string endtime = Request.QueryString["endtime"];
-                            if (starttime != "" && endtime != "")
+                            if (!string.IsNullOrEmpty(starttime) && !string.IsNullOrEmpty(endtime))
                             {
                                    wherezf = wherezf + " and ((a.JBSJ between '" + SqlText(starttime) + "' and '" + SqlText(endtime) + "') or (a.JBSJ='' or a.JBSJ is null))";
                             }
@@ -119,18 +123,18 @@ namespace garmerix.HumanManage
                             }
 
                             string ygname = Request.QueryString["ygname"];
-                            if (ygname != "")
+                            if (!string.IsNullOrEmpty(ygname))
                             {
                                    wherezf = wherezf + " and a.NAME='" + SqlText(ygname) + "'";
                             }
 
                             string ygcode1 = Request.QueryString["ygcode"];
-                            if (ygcode1 != "")
+                            if (!string.IsNullOrEmpty(ygcode1))
                             {
                                    wherezf = wherezf + " and a.CODE='" + SqlText(ygcode1) + "'";
                             }
 
-                            if (ygcode1 == "")
+                            if (string.IsNullOrEmpty(ygcode1))
                             {
                                    wherezf = wherezf + " and a.DEATHTYPE=0";
                             }
