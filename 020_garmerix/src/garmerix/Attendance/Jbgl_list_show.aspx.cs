@@ -106,13 +106,17 @@ public partial class Jbgl_list_show : System.Web.UI.Page
 			Response.Redirect(ComStr._login_path);
 			return;
 		}
+		if (!User.IsInRole("Staff"))
+		{
+			return;
+		}
 
         for (int i = 0; i < arr.Length; i++)
         {
-            string filePath = Server.MapPath("../attachment/Attendance/") + Number.Text + arr[i];
+            string filePath = Server.MapPath("../attachment/Attendance/") + System.IO.Path.GetFileName(Number.Text) + arr[i];
             if (System.IO.File.Exists(filePath))
             {
-                FileDel("Attendance/" + Number.Text + arr[i]);
+                FileDel("Attendance/" + System.IO.Path.GetFileName(Number.Text) + arr[i]);
             }
         }
 
