@@ -313,7 +313,7 @@ namespace garmerix.HumanManage
                 if (isValidType == true)
                 {
                     string loadWenjian = Path.Combine(this.GetUploadPath(), fileName1); //给上传的文件一个路径
-                    string fjName = DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();//自定义文件名
+                    string fjName = DateTime.Now.ToString("yyyyMMddHHmmss") + Guid.NewGuid().ToString("N");//自定义文件名
                     Random random = new Random();
                     int w = random.Next(0, 9);
                     string wendjName = fjName + w;
