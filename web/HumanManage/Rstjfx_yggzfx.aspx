@@ -15,7 +15,7 @@
         <td align="center" class="form_20">最多年龄</td><td align="center" class="form_20">人数</td><td align="center" class="form_20">最多职称</td>
         <td align="center" class="form_20">人数</td><td align="center" class="form_20">最多学历</td><td align="center" class="form_20">人数</td>
       </tr>
-      <%=garmerix.HumanManage.Rstjfx_yggzfx.showjg%>
+      <%=showjg%>
     </table>
     </form>
 </body>

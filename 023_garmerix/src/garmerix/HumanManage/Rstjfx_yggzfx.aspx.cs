@@ -13,9 +13,9 @@ namespace garmerix.HumanManage
 {
     public partial class Rstjfx_yggzfx : Config.PageBase
     {
-        public static string showjg;
+        public string showjg;
 
-        public static string showlb;
+        public string showlb;
 
         protected System.Web.UI.HtmlControls.HtmlGenericControl doing; //等候遮罩层
 
