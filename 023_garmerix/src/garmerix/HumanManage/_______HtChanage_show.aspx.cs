@@ -20,7 +20,7 @@ namespace garmerix.HumanManage
             if (!IsPostBack)
             {
                 UserManage checkLogin = new UserManage();
-                if (checkLogin.Islogin(Convert.ToString(Request.Cookies["username"].Value), Convert.ToString(Request.Cookies["userpwd"].Value), Convert.ToString(Request.Cookies["userid"].Value)))
+                if (Request.Cookies["username"] != null && Request.Cookies["userpwd"] != null && Request.Cookies["userid"] != null && checkLogin.Islogin(Convert.ToString(Request.Cookies["username"].Value), Convert.ToString(Request.Cookies["userpwd"].Value), Convert.ToString(Request.Cookies["userid"].Value)))
                 {
                     htchanage();
                 }
