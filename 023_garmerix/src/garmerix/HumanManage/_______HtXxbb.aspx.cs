@@ -18,7 +18,7 @@ namespace garmerix.HumanManage
             if (!IsPostBack)
             {
                 UserManage checkLogin = new UserManage();
-                if (checkLogin.Islogin(Convert.ToString(Request.Cookies["username"].Value), Convert.ToString(Request.Cookies["userpwd"].Value), Convert.ToString(Request.Cookies["userid"].Value)))
+                if (Request.Cookies["username"] != null && Request.Cookies["userpwd"] != null && Request.Cookies["userid"] != null && checkLogin.Islogin(Convert.ToString(Request.Cookies["username"].Value), Convert.ToString(Request.Cookies["userpwd"].Value), Convert.ToString(Request.Cookies["userid"].Value)))
                 {
                     htXxbbLoad();
                 }
@@ -39,9 +39,12 @@ namespace garmerix.HumanManage
             {
                 DataSet htDs = new DataSet();
                 htDs = dbconn.dataset("select * from HtXxbb_v where ht_id=" + htidValue + "");
-                HtId.Text = htDs.Tables[0].Rows[0]["ht_id"].ToString();
-                StaffId.Text = htDs.Tables[0].Rows[0]["id"].ToString();
-                BuMenId.Text = htDs.Tables[0].Rows[0]["bumen_id"].ToString();
+                if (htDs.Tables[0].Rows.Count > 0)
+                {
+                    HtId.Text = htDs.Tables[0].Rows[0]["ht_id"].ToString();
+                    StaffId.Text = htDs.Tables[0].Rows[0]["id"].ToString();
+                    BuMenId.Text = htDs.Tables[0].Rows[0]["bumen_id"].ToString();
+                }
             }
             else
             {
