@@ -66,7 +66,7 @@ namespace garmerix.TrainManage
 						SheHuiTX.Text=ds.Tables[0].Rows[0]["SheHuiTX"].ToString();
 						LianXiDH.Text=ds.Tables[0].Rows[0]["LianXiDH"].ToString();
 						Email.Text=ds.Tables[0].Rows[0]["Email"].ToString();
-						BeiZhu.Text=ds.Tables[0].Rows[0]["BeiZhu"].ToString().Replace("\r\n","<br>");
+						BeiZhu.Text=HttpUtility.HtmlEncode(ds.Tables[0].Rows[0]["BeiZhu"].ToString()).Replace("\r\n","<br>");
 						Number.Text=ds.Tables[0].Rows[0]["ResultID"].ToString();
 				}		
 	
