@@ -49,6 +49,12 @@ public class TrainingTests(SiteFixture site)
         await client.Post("ImageButton6", ("GridView1$ctl02$CheckSelect", "on"));
         Assert.Contains("TrainKj_show.aspx", client.Page.ToString());
         Assert.Contains("第一章消防", client.Html);
+
+        for (var i = 1; i <= 12; i++) site.Sql("insert into garmerix_TrainKj (KeJianMC, KeJianLB) values ('翻页课件" + i + "', '安全')");
+        await client.Get("TrainManage/trainkj.aspx?Master=");
+        Assert.DoesNotContain("安全生产课件", client.Html);
+        Assert.Contains("安全生产课件", await client.Post("btnNext"));
+        Assert.DoesNotContain("翻页课件12", client.Html);
     }
 
     [Fact]

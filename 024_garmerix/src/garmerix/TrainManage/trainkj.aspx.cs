@@ -35,6 +35,7 @@ namespace garmerix.TrainManage
             if (Session["UserName"] == null)//判断用户是否已经登陆
             {
                 Response.Write("<Script language='JavaScript'>window.alert('你还未登陆,请先登陆!');window.open('../login.aspx','_top')</Script>");
+                Response.End();
                 return;
             }
             if (Request.QueryString["Master"] == null)
@@ -60,6 +61,7 @@ namespace garmerix.TrainManage
                 CountsLabel = pds.DataSourceCount;
                 AllPageLabel = pds.PageCount;
                 CurrentlyPageLabel = pds.CurrentPageIndex + 1;
+                Session["GoPage"] = CurrentlyPageLabel;
                 GridView1.AllowSorting = true;
                 GridView1.DataBind();
             }
@@ -88,7 +90,7 @@ namespace garmerix.TrainManage
                     return;
                 }
             }
-            GridView1.DataBind();
+            BindGrid();
             Response.Write("<Script language='JavaScript'>window.alert('没有找到选中的信息！');</Script>");
         }
 
@@ -107,7 +109,7 @@ namespace garmerix.TrainManage
                     return;
                 }
             }
-            GridView1.DataBind();
+            BindGrid();
             Response.Write("<Script language='JavaScript'>window.alert('没有找到选中的信息！');</Script>");
         }
         /// <summary>
@@ -136,6 +138,25 @@ namespace garmerix.TrainManage
                     bd.Delete(Convert.ToInt32(lbID.Text));
                 }
             }
+            BindGrid();
+        }
+
+        /// <summary>
+        /// 重新绑定列表
+        /// </summary>
+        private void BindGrid()
+        {
+            BLL.Train.KeJian bd = new BLL.Train.KeJian();
+            PagedDataSource pds = new PagedDataSource();
+            pds.AllowPaging = true;
+            pds.PageSize = GridView1.PageSize;
+            pds.CurrentPageIndex = 0;
+            pds.DataSource = bd.GetList("  order by ID desc ").Tables[0].DefaultView;
+            GridView1.DataSource = pds;
+            CountsLabel = pds.DataSourceCount;
+            AllPageLabel = pds.PageCount;
+            CurrentlyPageLabel = pds.CurrentPageIndex + 1;
+            Session["GoPage"] = CurrentlyPageLabel;
             GridView1.DataBind();
         }
 
@@ -185,6 +206,7 @@ namespace garmerix.TrainManage
             CountsLabel = pds.DataSourceCount;
             AllPageLabel = pds.PageCount;
             CurrentlyPageLabel = pds.CurrentPageIndex + 1;
+            Session["GoPage"] = CurrentlyPageLabel;
             GridView1.AllowSorting = true;
             GridView1.DataBind();
         }
@@ -198,6 +220,8 @@ namespace garmerix.TrainManage
             GridView1.PageSize = 12;
             GridView1.PagerSettings.Visible = false;//取消系统底部的分页信息
             string arg = ((System.Web.UI.WebControls.LinkButton)sender).CommandArgument;
+            if (Session["GoPage"] != null)//从当前页开始翻页
+                GridView1.PageIndex = (int)Session["GoPage"] - 1;
 
             switch (arg)
             {
@@ -209,7 +233,7 @@ namespace garmerix.TrainManage
                         GridView1.PageIndex--;
                     break;
                 case "last":
-                    GridView1.PageIndex = GridView1.PageCount;
+                    GridView1.PageIndex = int.MaxValue;
                     break;
                 case "first":
                     GridView1.PageIndex = 0;
@@ -221,7 +245,9 @@ namespace garmerix.TrainManage
             }
 
             DataView dataview = bll_ZYBC.GetList("  order by ID desc ").Tables[0].DefaultView;//定义包含所有记录的DataView对象
+            pds.PageSize = GridView1.PageSize;
             pds.DataSource = dataview;   // 关键实体对象
+            pds.CurrentPageIndex = Math.Max(0, Math.Min(GridView1.PageIndex, pds.PageCount - 1));
             CountsLabel = pds.DataSourceCount;
             AllPageLabel = pds.PageCount;
             CurrentlyPageLabel = pds.CurrentPageIndex + 1;
@@ -272,6 +298,7 @@ namespace garmerix.TrainManage
             GridView1.PageSize = 12;
             GridView1.PagerSettings.Visible = false;//取消系统底部的分页信息
             DataView dataview = bll_ZYBC.GetList("  order by ID desc ").Tables[0].DefaultView;//定义包含所有记录的DataView对象
+            pds.PageSize = GridView1.PageSize;
             pds.DataSource = dataview;  // 关键实体对象
             //设置属性值
             CountsLabel = pds.DataSourceCount;
