@@ -33,7 +33,7 @@ namespace garmerix.SystemManage
                 }
                 else
                 {
-                    Response.Redirect("../index/indexno.aspx", false);
+                    Response.Redirect("../index/indexno.aspx", true);
                 }
             }
             DataTable dt = syscheck.getWebView("select top 1 * from " + sbackupsUdata + " where E_MESSAGE<>'null'" + " order by settimes desc");
