@@ -29,7 +29,7 @@ namespace garmerix.Wages
             string badString = "$|#|$|`|%|&|*|'|<|>|?|[|]|;|(|)|@|.|~|$$|1=1|and 1|and&nbsp;1|and%1|1|and%(1|and%11=count(*)|and 'and'='and|and ('and'='and|and/*|and/**/" + "and%2f*/1";
             string[] badStrings = badString.Split('|');
             string myFilter = "\\\\,\",',--,and,┆,or,and%,and 1=1,and'and,,w<script,w<http://,union,update,insert,create,drop,if,alter,delete,truncate,index,exists,begin,master,;,select,1,0,1=1,and a=a,and a=b,>,<,=,;,|,&";
-            string[] strfilter = myFilter.Split(',');
+            string[] strfilter = myFilter.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < badStrings.Length; i++)
             {
                 // The search is case-insensitive because of ToLower.
