@@ -137,7 +137,7 @@ namespace ASP {
             grid.SelectedRowStyle.ForeColor = Color.White;
 
             grid.PagerStyle.BackColor = Color.FromArgb(148, 195, 206);
-            grid.PagerStyle.ForeColor = Color.Transparent;
+            grid.PagerStyle.ForeColor = Color.Black;
             grid.PagerStyle.HorizontalAlign = HorizontalAlign.Right;
 
             grid.HeaderStyle.BackColor = Color.FromArgb(74, 60, 140);
