@@ -91,7 +91,7 @@ namespace ASP {
     window.close();
   }
   function select_Node() {//左树树节点点击事件
-      document.getElementById('txtShowName').value = window.event.srcElement.InnerText;//@通建ziding  可能是原牵口处调整兼容Chrome
+      document.getElementById('txtShowName').value = window.event.srcElement.innerText;//@通建ziding  可能是原牵口处调整兼容Chrome
       document.getElementById('txtShowValue').value=window.event.srcElement.id;//@通建ziding  可能是原牵口处调整兼容Chrome
   }
   function wClose(){//左树取消按钮事件
