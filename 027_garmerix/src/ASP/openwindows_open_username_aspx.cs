@@ -370,7 +370,7 @@ namespace ASP {
                         "ter\">\r\n                        &nbsp;</td>\r\n                </tr>\r\n              "+
                         "  \r\n            </table>\r\n            <b><font color=\"white\">查找<input id=\"text1\" name=\"t"+
                         "ext1\"  type=\"text\" /><input id=\"button1\" type=\"button\" value=\"查找\" onclick=\"showDiv(text1"+
-                        ".value);"+
+                        ".value);\" />"+
                         "\r\n            </font></b>\r\n            \r\n            \r\n \r\n        "));
             return @__ctrl;
         }
@@ -414,7 +414,7 @@ function LTrim(str)
  var j;
  for (i = 0; i < str.length; ++i)
   {
-  if (str.charAt(i) != "" "" && str.charAt(i) != ""\xa"" && str.charAt(i) != ""\t"")
+  if (str.charAt(i) != "" "" && str.charAt(i) != ""\x0a"" && str.charAt(i) != ""\t"")
    {
    break;
    }
@@ -428,7 +428,7 @@ function RTrim(str)
  var j;
  for (i = str.length - 1; i >= 0; --i)
   {
-  if (str.charAt(i) != "" "" && str.charAt(i) != ""\xa"" && str.charAt(i) != ""\t"")
+  if (str.charAt(i) != "" "" && str.charAt(i) != ""\x0a"" && str.charAt(i) != ""\t"")
     {
     break;
     }
