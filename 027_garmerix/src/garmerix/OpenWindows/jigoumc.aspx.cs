@@ -55,6 +55,8 @@ namespace garmerix.OpenWindows
                         SqlConnection myConnection = new SqlConnection(ConnectionString);
                        
                         myConnection.Open();
+                        try
+                        {
                         SqlCommand myCommand = new SqlCommand();
                         myCommand.Connection = myConnection;
                         myCommand.CommandText = "insert into dbo.OaWangZhan(gzdwId,wbId,wz,shijian) values(@gzdwId,@wbId,@wz,@shijian)";
@@ -64,8 +66,11 @@ namespace garmerix.OpenWindows
                         myCommand.Parameters.Add("@shijian", DateTime.Now);
 
                         myCommand.ExecuteNonQuery();
-
+                        }
+                        finally
+                        {
                         myConnection.Close();
+                        }
                         Session["wzxxId"] = null;
 
                     }
