@@ -16,8 +16,8 @@ namespace garmerix.OpenWindows
     public partial class open_UnitName_list : System.Web.UI.Page
     {
         /// <summary>
-        /// Runs on every request, postbacks included, so the source list is rebuilt from the
-        /// database each time and any moves made on an earlier postback are lost from it.
+        /// Runs on every request, postbacks included; the source list is bound from the database
+        /// only on the first load, so moves made on a later postback are kept.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -112,10 +112,13 @@ namespace garmerix.OpenWindows
                 Datas = new DataSet();
                 Datas.Tables.Add();
             }
-            SourceListBox.DataSource = Datas.Tables[0];
-            SourceListBox.DataValueField = "UnitID";
-            SourceListBox.DataTextField = "UnitName";
-            SourceListBox.DataBind();
+            if (!IsPostBack)
+            {
+                SourceListBox.DataSource = Datas.Tables[0];
+                SourceListBox.DataValueField = "UnitID";
+                SourceListBox.DataTextField = "UnitName";
+                SourceListBox.DataBind();
+            }
 
             // In mode 1, if the work group has no units left to choose, the user goes to the
             // message page instead.
