@@ -20,7 +20,7 @@ namespace garmerix.OpenWindows
                 if (requeststr.Text == "wfdesign")
                 {
                     Button4_Click(null, null);
-                    requeststr.Text = "wfdesigning";
+                    requeststr.Text = "";
                 }
                 else
                 {
