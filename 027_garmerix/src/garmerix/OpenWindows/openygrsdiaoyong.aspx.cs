@@ -19,6 +19,11 @@ namespace garmerix.OpenWindows
             this.requeststr.Text = Request.QueryString.ToString();
             if (!Page.IsPostBack)
             {
+                if (Session["admin"] == null || Session["xtVersion"] == null)
+                {
+                    FormsAuthentication.RedirectToLoginPage();
+                    return;
+                }
                 GridView1.PageSize = 15;
                 ClassLibrary.Bll.QxWeiHu bll = new ClassLibrary.Bll.QxWeiHu();
 
