@@ -48,9 +48,9 @@ namespace garmerix
                             if (AdjustStr.IndexOf(tmpsql) != -1)
                             {
                                 TextBox1.Text = TextBox1.Text + dr["Number"].ToString().Trim() + ",";
-                                // Each name becomes "Name<-1->1##"; for "Li" the target item is
-                                // later built as "Li@1".
-                                TextBox2.Text = TextBox2.Text + dr["Name"].ToString().Trim() + "<-1->1##";
+                                // Each person becomes "Number<-1->Name##"; for "A1" and "Li" the
+                                // target item is later built as "A1@Li".
+                                TextBox2.Text = TextBox2.Text + dr["Number"].ToString().Trim() + "<-1->" + dr["Name"].ToString().Trim() + "##";
                                 this.SourceListBox.Items.Add(dr["Number"].ToString().Trim() + "@" + dr["Name"].ToString().Trim());
                             }
 
@@ -70,7 +70,7 @@ namespace garmerix
                             if (AdjustStr.IndexOf(tmpsql) != -1)
                             {
                                 TextBox1.Text = TextBox1.Text + dr["Number"].ToString().Trim() + ",";
-                                TextBox2.Text = TextBox2.Text + dr["Name"].ToString().Trim() + "<-1->1##";
+                                TextBox2.Text = TextBox2.Text + dr["Number"].ToString().Trim() + "<-1->" + dr["Name"].ToString().Trim() + "##";
                                 this.SourceListBox.Items.Add(dr["Number"].ToString().Trim() + "@" + dr["Name"].ToString().Trim());
                             }
                         }
@@ -138,7 +138,10 @@ namespace garmerix
                     // i is not advanced after a removal, so the next item at the same index is
                     // checked.
                     if (i == Target)
+                    {
                         TargetListBox.Items.RemoveAt(i);
+                        Target = -1;
+                    }
                     else
                         i++;
                 }
