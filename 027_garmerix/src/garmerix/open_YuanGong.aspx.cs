@@ -175,7 +175,7 @@ namespace garmerix
 
                 script.Append(");");
                 script.Append("window.close();");
-                Response.Write(script);
+                ClientScript.RegisterStartupScript(GetType(), "SendData", script.ToString(), true);
             }
             public static Coor.baseCoor C;
             public static Coor.ParentCoor E;
@@ -187,7 +187,7 @@ namespace garmerix
                     {
 
                         if (Request["IN.Message"] != null)
-                            message.Text = "---   " + Request["IN.Message"];
+                            message.Text = "---   " + HttpUtility.HtmlEncode(Request["IN.Message"]);
                         if (Request["Selectors"] != null)
                             Unit.Visible = bool.Parse(Request["Selectors"]);
                         if (Request["Filters"] != null)
@@ -290,6 +290,7 @@ namespace garmerix
                             if (Request["IsChange"] == "yes")
                             {
                                 tz = (TiaoZhengH)sqlHelper.getcoor("TiaoZhengH", t.dbname, 62, int.Parse(Request["KeyID"].ToString()), t.dataareacode, t.userid);
+                                C = tz;
                             }
                         }
                         else if (Request["Pname"] == "yewufenci")
