@@ -39,7 +39,11 @@ namespace garmerix
                 this.GridView1.PageIndex = e.NewPageIndex;
                 GlobalsTableAdapters.Bas_PersonTableAdapter da = new GlobalsTableAdapters.Bas_PersonTableAdapter();
                 String target = Request.QueryString["obj"].Replace("|", "");
-                GridView1.DataSource = da.Jsxmsz(target);
+                String search = ViewState["search"] as String;
+                if (search != null)
+                    GridView1.DataSource = da.GetDataByAssitantName2(search, target);
+                else
+                    GridView1.DataSource = da.Jsxmsz(target);
                 this.GridView1.DataBind();
             }
 
@@ -50,7 +54,8 @@ namespace garmerix
                 this.GridView1.PageIndex = 0;
                 GlobalsTableAdapters.Bas_PersonTableAdapter da = new GlobalsTableAdapters.Bas_PersonTableAdapter();
                 String target = Request.QueryString["obj"].Replace("|", "");
-                GridView1.DataSource = da.GetDataByAssitantName2(this.name.Text.Trim(), target);
+                ViewState["search"] = this.name.Text.Trim();
+                GridView1.DataSource = da.GetDataByAssitantName2((String)ViewState["search"], target);
                 this.GridView1.DataBind();
             }
         }
