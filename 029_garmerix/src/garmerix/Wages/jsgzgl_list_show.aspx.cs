@@ -87,6 +87,8 @@ namespace garmerix.Wages
             string[] totalname = new string[] { "填写申请时间", "联系电话", "是否补发", "申请状态", "工资代码" };
             string[] totalnamee = new string[] { "RequestDate", "LinkTel", "IsReissue", "ReqState", "ReqCode" };
             string strBM, strZW, strGW;
+            try
+            {
             if (objReader.HasRows)
             {
                 objReader.Read();
@@ -164,6 +166,11 @@ namespace garmerix.Wages
             else
             {
                 showjg = "<script language=javascript>{window.alert(\"您没有权限做此操作! \\n\\n请他人修改您的资料 \");history.go(-1);}</script>";
+            }
+            }
+            finally
+            {
+                objReader.Close();
             }
         }
     }
