@@ -116,6 +116,13 @@ namespace garmerix.Wages
                     return;
                 }
                 fjname = Path.GetFileName(uploadFile.Value.Substring(uploadFile.Value.LastIndexOf('\\') + 1));
+                string fjext = Path.GetExtension(fjname.TrimEnd('.', ' ')).ToLowerInvariant();
+                string[] fjdeny = { ".aspx", ".asp", ".asa", ".ashx", ".asmx", ".ascx", ".axd", ".svc", ".soap", ".rem", ".master", ".cshtml", ".vbhtml", ".config", ".cer", ".cdx", ".shtml", ".shtm", ".stm", ".php", ".jsp", ".exe", ".dll", ".bat", ".cmd", ".htaccess" };
+                if (fjname.IndexOfAny(new char[] { ':', ';' }) >= 0 || Array.IndexOf(fjdeny, fjext) >= 0)
+                {
+                    Response.Write("<script>alert('不允许上传此类型的文件！')</script>");
+                    return;
+                }
                 
                 fjurl = Class.Function.GetUploadPath(Request.QueryString["id"],"tcgzgl_list");
                 string filePath = rootstr + fjurl + fjname;
