@@ -83,7 +83,7 @@ namespace garmerix.Wages
                 DB.SqlFunction.Function().AddNumber(number, strSQL);
                 qhrs.MoneyDecimal md = new qhrs.MoneyDecimal();
                 string[] sa = SaItem.Text.Split('|');
-                string str = SaItem.Text.Substring(0, SaItem.Text.Length - 1 - sa[sa.Length-1].Length);
+                string str = SaItem.Text.Substring(0, Math.Max(0, SaItem.Text.Length - 1 - sa[sa.Length-1].Length));
                 md.SetEmployeeMoneyBase(Name.Text, SaItem.Text, sa[sa.Length-1],str, SaMoney.Text);
                 Response.Write("<script language='javascript'>alert('添加成功');WitchOne('message9','../wages/SalariesAddSet_list.aspx?Number=" + number + "','message8',8,'message1,message2,message4,message5,message9','message8|薪资的加项');HiddenWin('2','close');</script>");
                 Response.End();
