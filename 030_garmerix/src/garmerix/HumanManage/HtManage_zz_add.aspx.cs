@@ -54,7 +54,11 @@ namespace garmerix.HumanManage
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            if (this.HtNum.Text == "" || this.HtMc.Text == "" || this.QySj.Text == "" || this.JcLb.Text == "" )
+            if (Session["realname"] == null)
+            {
+                doing.InnerHtml = "对不起，你没有权限进行该操作。请与系统管理员联系！";
+            }
+            else if (this.HtNum.Text == "" || this.HtMc.Text == "" || this.QySj.Text == "" || this.JcLb.Text == "" )
             {
                 doing.InnerHtml = "抱歉,你添写的信息有部分为空，请认真检查后再进行操作 !!!";
             }
