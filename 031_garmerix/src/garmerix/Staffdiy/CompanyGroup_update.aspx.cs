@@ -62,6 +62,7 @@ namespace garmerix.Staffdiy
                     "birth='" + SqlText(BothDay.Text) + "',officetel=N'" + SqlText(Officetel.Text) + "',fax=N'" + SqlText(Fax.Text) + "',moveTel=N'" + SqlText(MoveTel.Text) + "'," +
                     "homeTel=N'" + SqlText(HomeTel.Text) + "',email=N'" + SqlText(Email.Text) + "',qq=N'" + SqlText(QQNum.Text) + "',msn=N'" + SqlText(MsnNum.Text) + "',nb=N'" + SqlText(NbNum.Text) + "'," +
                     "remark=N'" + SqlText(Remark.Text) + "',seq='" + SqlText(PxNum.Text) + "',zipCode=N'" + SqlText(ZipCode.Text) + "',homeAddress=N'" + SqlText(Address.Text) + "'," +
+                    "wsdj=N'" + SqlText(Respon.Text) + "',zzmm=N'" + SqlText(Unit.Text) + "'," +
                     "name1='" + SqlText(Name.Text) + "',worknum1='" + SqlText(Worknum.Text) + "',post1='" + SqlText(Post.Text) + "',sex1='" + SqlText(Sex.SelectedItem.Value) + "'," +
                     "birth1='" + SqlText(BothDay.Text) + "',officetel1='" + SqlText(Officetel.Text) + "',fax1='" + SqlText(Fax.Text) + "',moveTel1='" + SqlText(MoveTel.Text) + "'," +
                     "homeTel1='" + SqlText(HomeTel.Text) + "',email1='" + SqlText(Email.Text) + "',qq1='" + SqlText(QQNum.Text) + "',msn1='" + SqlText(MsnNum.Text) + "',nb1='" + SqlText(NbNum.Text) + "'," +
