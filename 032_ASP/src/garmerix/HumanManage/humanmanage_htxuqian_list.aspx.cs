@@ -66,15 +66,14 @@ namespace garmerix.HumanManage
                                 " WHERE (comdepid = @comdepid))";
                      comdepid = a.CompanyId(Convert.ToInt32(Session["userid"]));
                  }
-                 // Dates are checked only when both are given; a single bound is added to the
-                 // query unchecked.
-                 if (StartTime.Text != "" && EndTime.Text != "")
+                 // Each date that is given is checked before it is added to the query.
+                 if (StartTime.Text != "" || EndTime.Text != "")
                  {
-                     if (!a.IsDateString(StartTime.Text))
+                     if (StartTime.Text != "" && !a.IsDateString(StartTime.Text))
                      { Response.Write("<script language=javascript>alert('所输日期不正确！');history.back();</script>"); return; }
 
 
-                     if (!a.IsDateString(EndTime.Text))
+                     if (EndTime.Text != "" && !a.IsDateString(EndTime.Text))
                      { Response.Write("<script language=javascript>alert('所输日期不正确！');history.back();</script>"); return; }
                  }
                  if (StartTime.Text != "")
@@ -120,12 +119,6 @@ namespace garmerix.HumanManage
                  }
                  this.GridView1.DataKeyNames = new string[] { "Id" };
                  this.GridView1.DataBind();
-                 if (GridView1.Rows.Count > 0)
-                 {
-                     // The last bound row of the current page is kept in the grid but not
-                     // rendered.
-                     GridView1.Rows[GridView1.Rows.Count - 1].Visible = false;;
-                 }
                  int counts, allpage, currentlypage;
                  GetAllPage(out counts, out allpage, out currentlypage);
                  control();
