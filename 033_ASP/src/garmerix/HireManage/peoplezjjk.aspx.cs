@@ -82,7 +82,7 @@ namespace garmerix.HireManage
             if (State.SelectedIndex == 1 || State.SelectedIndex == 2)
             {
                 //等待办理
-                sqlState = " AND State<>'退回' AND IsComplete1='0' AND '," + SqlText(HttpContext.Current.Session["userid"]) + ",'  in (select * from zzz1('  '+UpUserID+','  '))";
+                sqlState = " AND State<>'退回' AND IsComplete1='0' AND '," + SqlText(HttpContext.Current.Session["userid"]) + ",'  in (select * from zzz1(','+UpUserID+','))";
                 if (State.SelectedIndex == 2)
                 {
                     //正在办理
@@ -143,7 +143,7 @@ namespace garmerix.HireManage
                 Label Lid = (Label)e.Row.FindControl("Lid");
                 Label LState = (Label)e.Row.FindControl("LState");
                 Label la1 = (Label)e.Row.FindControl("Label1");
-                string nodeName = Convert.ToString(DataBinder.Eval(e.Row.DataItem, "NodeName"));
+                string nodeName = HttpUtility.HtmlAttributeEncode(HttpUtility.UrlEncode(Convert.ToString(DataBinder.Eval(e.Row.DataItem, "NodeName"))));
                 if (LState.Text != "正常结束")
                 {
                     la1.Text = "<a href='javascript:void(0)' onclick='window.open (\"AddWorkFlow_show_lc.aspx?FlowNumber=" + Lid.Text + "&NodeName=" + nodeName + "&ZP=1" + "\", \"_blank\", \"toolbar=no, menubar=no, scrollbars=yes,resizable=yes,location=no, status=no,top=0,left=0\")'>审批操作</a>";
