@@ -23,9 +23,14 @@ namespace garmerix.JiGouManage
                 NodeNumber.Text = "0";
             }
             // Scales the entered number into the stored key: 3 becomes 3*100+10000 = "10300.01",
-            // and an empty entry becomes "10000.01". Text that is not an integer makes int.Parse
-            // throw.
-            NodeNumber.Text = (int.Parse(NodeNumber.Text.ToString())*100+10000).ToString()+".01";
+            // and an empty entry becomes "10000.01". Text that is not an integer is rejected.
+            int nodeNumber;
+            if (!int.TryParse(NodeNumber.Text.ToString(), out nodeNumber))
+            {
+                Response.Write("<script language=javascript>alert('节点编号 必须为整数！');history.back();</script>");
+                return;
+            }
+            NodeNumber.Text = (nodeNumber*100+10000).ToString()+".01";
 
         
             // The insert runs only when the form posts back to this page itself.
