@@ -20,14 +20,16 @@ namespace MIDAREX
             {
                 var myReq = (HttpWebRequest)HttpWebRequest.Create(a_StrUrl);
                 myReq.Timeout = timeout;
-                var HttpWResp = (HttpWebResponse)myReq.GetResponse();
-                var myStream = HttpWResp.GetResponseStream();
-                var sr = new StreamReader(myStream, Encoding.Default);
                 var strBuilder = new StringBuilder();
-                // ReadLine strips line breaks, so lines are joined with no separator between them.
-                while (-1 != sr.Peek())
+                using (var HttpWResp = (HttpWebResponse)myReq.GetResponse())
+                using (var myStream = HttpWResp.GetResponseStream())
+                using (var sr = new StreamReader(myStream, Encoding.Default))
                 {
-                    strBuilder.Append(sr.ReadLine());
+                    // ReadLine strips line breaks, so lines are joined with no separator between them.
+                    while (-1 != sr.Peek())
+                    {
+                        strBuilder.Append(sr.ReadLine());
+                    }
                 }
 
                 str = strBuilder.ToString();
