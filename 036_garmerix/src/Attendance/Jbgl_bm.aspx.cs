@@ -25,7 +25,7 @@ namespace garmerix.Attendance
             if (!Page.IsPostBack)
             {
                 BindTree(ListTreeView.Nodes, 0);
-                List.QuanXianVis(ListTreeView, "cccc1a", Session["perstr"].ToString());
+                List.QuanXianVis(ListTreeView, "cccc1a", Convert.ToString(Session["perstr"]));
             }
         }
         private void BindTree(TreeNodeCollection Nds, int IDStr)
