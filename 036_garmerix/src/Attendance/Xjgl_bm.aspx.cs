@@ -24,7 +24,7 @@ public class Xjgl_bm
         { 
             
             BindTree(ListTreeView.Nodes, 0);
-            List.QuanXianVis(ListTreeView, "cccc1a", Session["perstr"].ToString());
+            List.QuanXianVis(ListTreeView, "cccc1a", Convert.ToString(Session["perstr"]));
         }
     }
     private void BindTree(TreeNodeCollection Nds, int IDStr)
