@@ -5,7 +5,7 @@
     <link href="../css/public.css" type="text/css" rel="stylesheet" />
     <script type="text/javascript">
         // 图形数据
-        var chartXml = "<graph caption='休假管理类型分析'><%= garmerix.Attendance.xjgllx.showjg %></graph>";
+        var chartXml = "<graph caption='休假管理类型分析'><%= showjg %></graph>";
         function openfrom(str) { window.location = 'Xjgl_list.aspx?' + str; }
     </script>
 </head>
@@ -14,7 +14,7 @@
     <H1 class="title" align=left>休假管理类型分析</H1>
     <table width="100%" cellpadding="3" cellspacing="1">
         <tr><td><div align="center">休假类型</div></td><td><div align="center">记录数</div></td><td>比例</td><td><div align="center">操作</div></td></tr>
-        <%= garmerix.Attendance.xjgllx.showlb %>
+        <%= showlb %>
     </table>
     </form>
 </body>

@@ -15,11 +15,11 @@ public class xjgllx
     protected HtmlForm form1;
     
     fentatia.Public.Db List = new fentatia.Public.Db();
-    public static string showjg;
+    public string showjg;
     
     
     
-    public static string showlb;
+    public string showlb;
 
     
     
