@@ -60,7 +60,7 @@ namespace garmerix.CompanyCulture
                     while (mydr1.Read())
                     {
 
-                        fujian.Text += " <td width=100% >·<a href=../file_down.aspx?number=" + mydr1["NewName"].ToString() + "  target=_blank>" + mydr1["Name"].ToString() + "</a></td>";
+                        fujian.Text += " <td width=100% >·<a href=../file_down.aspx?number=" + mydr1["NewName"].ToString() + "  target=_blank>" + HttpUtility.HtmlEncode(mydr1["Name"].ToString()) + "</a></td>";
                         x = x + 1;
                         if (x == 1)
                         {
