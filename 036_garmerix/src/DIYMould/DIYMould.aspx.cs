@@ -211,7 +211,7 @@ namespace garmerix.DIYMould
             try
             {
                 GridView1.PageIndex = Convert.ToInt32((sender as LinkButton).CommandName) - 1;
-                DataBindToGridview("order by id desc");
+                DataBindToGridview("order by PaiXun asc");
             }
             catch
             {
@@ -296,7 +296,7 @@ namespace garmerix.DIYMould
                 OleDbDataReader mydr = List.GetList(sql);
                 if (mydr.Read() == true)
                 {
-                    string sSql1 = "Update garmerix_DIYMould  Set Paixun='" + mydr["PaiXun"].ToString() + "'  where Paixun='" + id.ToString() + "'";
+                    string sSql1 = "Update garmerix_DIYMould  Set Paixun='" + mydr["PaiXun"].ToString() + "'  where Paixun='" + id.ToString() + "' and Username='" + Convert.ToString(Session["Username"]).Replace("'", "''") + "'";
                     List.ExeSql(sSql1);
 
                     string sSql2 = "Update garmerix_DIYMould  Set Paixun='" + id.ToString() + "'  where id='" + mydr["id"].ToString() + "'";
@@ -317,7 +317,7 @@ namespace garmerix.DIYMould
                 OleDbDataReader mydr = List.GetList(sql);
                 if (mydr.Read() == true)
                 {
-                    string sSql1 = "Update garmerix_DIYMould  Set Paixun='" + mydr["PaiXun"].ToString() + "'  where Paixun='" + id.ToString() + "'";
+                    string sSql1 = "Update garmerix_DIYMould  Set Paixun='" + mydr["PaiXun"].ToString() + "'  where Paixun='" + id.ToString() + "' and Username='" + Convert.ToString(Session["Username"]).Replace("'", "''") + "'";
                     List.ExeSql(sSql1);
 
                     string sSql2 = "Update garmerix_DIYMould  Set Paixun='" + id.ToString() + "'  where id='" + mydr["id"].ToString() + "'";
