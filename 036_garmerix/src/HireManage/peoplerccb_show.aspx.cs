@@ -21,10 +21,10 @@ namespace garmerix.HireManage
 
         /// <summary>
         /// Static fields are shared by all requests in the application. XinagPian holds the
-        /// XiangPian column of the profile loaded last.
+        /// XiangPian column of the profile loaded by this request.
         /// </summary>
         public static string AttachmentKey;
-        public static string XinagPian;
+        public string XinagPian;
 
         protected HtmlHead Head1;
         protected HtmlForm form1;
@@ -146,8 +146,8 @@ namespace garmerix.HireManage
                         ZhaoPinLY.Text = dr["ZhaoPinLY"].ToString();
                         JieGuo.Text = dr["JieGuo"].ToString();
                         BeiZhu.Text = dr["BeiZhu"].ToString();
-                        // Assigned to a static field, not a control, so it is not kept in view
-                        // state and every request sees the last value set here.
+                        // Assigned to a field of this page, not a control, so it is not kept in
+                        // view state and each request sees only its own value.
                         XinagPian = dr["XiangPian"].ToString();
                     }
                     dr.Close();
