@@ -17,13 +17,13 @@ namespace garmerix.HireManage
     {
         private Db List = new Db();
         /// <summary>
-        /// Filled on first load and read back by Button1_Click on the postback. Being static, they
-        /// hold what the most recent load in the application stored.
+        /// Filled on first load and read back by Button1_Click on the postback. Kept in this
+        /// page's view state, so each page holds the values of its own record.
         /// </summary>
-        public static string NodeName;
-        public static string Name;
-        public static string HyUsername;
-        public static string HyRealname;
+        public string NodeName { get { return (string)ViewState["NodeName"]; } set { ViewState["NodeName"] = value; } }
+        public string Name { get { return (string)ViewState["Name"]; } set { ViewState["Name"] = value; } }
+        public string HyUsername { get { return (string)ViewState["HyUsername"]; } set { ViewState["HyUsername"] = value; } }
+        public string HyRealname { get { return (string)ViewState["HyRealname"]; } set { ViewState["HyRealname"] = value; } }
 
         protected HtmlHead Head1;
         protected HtmlForm form1;
@@ -80,6 +80,7 @@ namespace garmerix.HireManage
         /// <param name="e">包含事件数据的 System.EventArgs。</param>
         protected void Button1_Click(object sender, EventArgs e)
         {
+            if (Session["username"] == null) return;
             string sql;
             // The new handler goes in front of the remaining ones: WtUsername "d" with "a,c,"
             // stored gives "d,a,c,". int.Parse throws when id is missing or not numeric.
