@@ -84,7 +84,7 @@ namespace garmerix.HireManage
                     showjg = showjg + "<tr> <td align=center class=newtd2 colspan=4 height=26 width=33%><div align=center><strong>用户自定义字段</strong></div> </td> </tr>";
                     while (dr2.Read())
                     {
-                        showjg = showjg + " <tr> <td align=right class=newtd1 height=17 nowrap=nowrap width=17%>" + dr2["Name"] + "：</td> <td class=newtd2 height=17 width=33% colspan=3>" + List.TbToLb(dr2["ivalue"].ToString()) + "</td></tr>";
+                        showjg = showjg + " <tr> <td align=right class=newtd1 height=17 nowrap=nowrap width=17%>" + Server.HtmlEncode(dr2["Name"].ToString()) + "：</td> <td class=newtd2 height=17 width=33% colspan=3>" + List.TbToLb(dr2["ivalue"].ToString()) + "</td></tr>";
                         ks = ks + 1;
                         if (ks == 1) { ks = 0; }
                     }
