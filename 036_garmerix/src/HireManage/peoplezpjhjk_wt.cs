@@ -20,10 +20,10 @@ namespace garmerix.HireManage
         protected Button Button1;
         protected TextBox WtUsername;
         Db List = new Db();
-        public static string NodeName;
-        public static string Name;
-        public static string HyUsername;
-        public static string HyRealname;
+        public string NodeName { get { return (string)ViewState["NodeName"]; } set { ViewState["NodeName"] = value; } }
+        public string Name { get { return (string)ViewState["Name"]; } set { ViewState["Name"] = value; } }
+        public string HyUsername { get { return (string)ViewState["HyUsername"]; } set { ViewState["HyUsername"] = value; } }
+        public string HyRealname { get { return (string)ViewState["HyRealname"]; } set { ViewState["HyRealname"] = value; } }
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Session["username"] == null)
