@@ -51,6 +51,8 @@ namespace garmerix.HumanManage
                     BindAttribute();
                     string sql = "select * from garmerix_HtChanage   where id='" + List.GetFormatStr(Request.QueryString["id"]) + "'";
                     OleDbDataReader RdsStr = List.GetList(sql);
+                    try
+                    {
                     if (RdsStr.Read())
                     {
                         HtId.Text = RdsStr["HtId"].ToString();
@@ -65,13 +67,18 @@ namespace garmerix.HumanManage
                         GangWei.Text = RdsStr["GangWei"].ToString();
                         ZhiWu.Text = RdsStr["ZhiWu"].ToString();
                         HtMc.Text = RdsStr["HtMc"].ToString();
-                        QySj.Text = DateTime.Parse(RdsStr["QySj"].ToString()).ToShortDateString();
-                        BgSj.Text = DateTime.Parse(RdsStr["BgSj"].ToString()).ToShortDateString();
+                        DateTime qy, bg;
+                        QySj.Text = DateTime.TryParse(RdsStr["QySj"].ToString(), out qy) ? qy.ToShortDateString() : "";
+                        BgSj.Text = DateTime.TryParse(RdsStr["BgSj"].ToString(), out bg) ? bg.ToShortDateString() : "";
                         BgLb.Text = RdsStr["BgLb"].ToString();
                         BgNr.Text = RdsStr["BgNr"].ToString();
 
                     }
-                    RdsStr.Close();
+                    }
+                    finally
+                    {
+                        RdsStr.Close();
+                    }
                 }
             }
         }
