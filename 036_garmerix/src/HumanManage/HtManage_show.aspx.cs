@@ -42,6 +42,8 @@ namespace garmerix.HumanManage
 
                     string sqldata = "select * from garmerix_HtManage  where id='" + List.GetFormatStr(Request.QueryString["id"]) + "'";
                     System.Data.OleDb.OleDbDataReader dr = List.GetList(sqldata);
+                    try
+                    {
 
                     if (dr.Read())
                     {
@@ -61,20 +63,24 @@ namespace garmerix.HumanManage
                         HtLeiXing.Text = dr["HtLeiXing"].ToString();
                         QiXian.Text = dr["QiXian"].ToString();
                         ZhuanZheng.Text = dr["ZhuanZheng"].ToString();
-                        QinYue.Text = DateTime.Parse(dr["QinYue"].ToString()).ToShortDateString();
+                        QinYue.Text = ShortDate(dr["QinYue"]);
                         HtZt.Text = dr["HtZt"].ToString();
                         ShiYongQx.Text = dr["ShiYongQx"].ToString();
-                        ShiYongSj.Text = DateTime.Parse(dr["ShiYongSj"].ToString()).ToShortDateString();
+                        ShiYongSj.Text = ShortDate(dr["ShiYongSj"]);
                         ShiYongGz.Text = dr["ShiYongGz"].ToString();
-                        ShiYongDq.Text = DateTime.Parse(dr["ShiYongDq"].ToString()).ToShortDateString();
+                        ShiYongDq.Text = ShortDate(dr["ShiYongDq"]);
                         HeTongQx.Text = dr["HeTongQx"].ToString();
-                        HeTongSj.Text = DateTime.Parse(dr["HeTongSj"].ToString()).ToShortDateString();
+                        HeTongSj.Text = ShortDate(dr["HeTongSj"]);
                         HeTongGz.Text = dr["HeTongGz"].ToString();
-                        HeTongqxsj.Text = DateTime.Parse(dr["HeTongqxsj"].ToString()).ToShortDateString();
+                        HeTongqxsj.Text = ShortDate(dr["HeTongqxsj"]);
                         HtNeiRong.Text = dr["HtNeiRong"].ToString();
                         HtBeiZhu.Text = dr["HtBeiZhu"].ToString();
                     }
-                    dr.Close();
+                    }
+                    finally
+                    {
+                        dr.Close();
+                    }
 
                     string sqldatas = "select  * from garmerix_fileupload where KeyField='" + Number.Text.Replace("'", "''") + "' order by id desc";
                     System.Data.OleDb.OleDbDataReader drs = List.GetList(sqldatas);
@@ -140,6 +146,11 @@ namespace garmerix.HumanManage
 
                 drfield.Close();
             }
+        }
+        private static string ShortDate(object value)
+        {
+            DateTime d;
+            return DateTime.TryParse(value.ToString(), out d) ? d.ToShortDateString() : "";
         }
         public void BindAttribute()
         {
