@@ -12,10 +12,10 @@
 <body class="newbody">
     <form id="form1" runat="server">
     <div class="divheader">合同年份分析</div>
-    <div style="display:none" id="chartdata"><graph><%=garmerix.HumanManage.Htfx_htnffx.showjg%></graph></div>
+    <div style="display:none" id="chartdata"><graph><%=showjg%></graph></div>
     <table width="98%" border="0" align="center" cellpadding="3" cellspacing="1" bgcolor="#4D77B1">
       <tr class="newtitle"><td align="center">年份</td><td align="center">合同数</td><td align="center">比例</td><td align="center">详情</td></tr>
-      <%=garmerix.HumanManage.Htfx_htnffx.showlb%>
+      <%=showlb%>
     </table>
     </form>
 </body>

@@ -10,8 +10,8 @@ namespace garmerix.HumanManage
 {
     public partial class Htfx_htnffx : System.Web.UI.Page
     {
-        public static string showjg;
-        public static string showlb;
+        public string showjg;
+        public string showlb;
 
         public static string syzcounts;
         public static string sydqcounts;
