@@ -75,7 +75,7 @@ namespace garmerix.HumanManage
 
 
 
-                    string Sqlstr7 = "select  * from garmerix_fileupload where KeyField='" + Number.Text + "' order by id desc";
+                    string Sqlstr7 = "select  * from garmerix_fileupload where KeyField='" + List.GetFormatStr(Number.Text) + "' order by id desc";
                     OleDbDataReader read7 = List.GetList(Sqlstr7);
                     fujian.Text = null;
                     int j3 = 0;
@@ -83,7 +83,7 @@ namespace garmerix.HumanManage
                     fujian.Text += "<tr>";
                     while (read7.Read())
                     {
-                        fujian.Text += " <td width=100% >·<a href=../file_down.aspx?number=" + read7["NewName"].ToString() + "  target=_blank>" + read7["Name"].ToString()
+                        fujian.Text += " <td width=100% >·<a href=../file_down.aspx?number=" + HttpUtility.UrlEncode(read7["NewName"].ToString()) + "  target=_blank>" + HttpUtility.HtmlEncode(read7["Name"].ToString())
                         + "</a></td>";
                         j3++;
                         if (j3 == 1)
@@ -110,7 +110,7 @@ namespace garmerix.HumanManage
                     showjg += "<tr> <td align=center class=newtd2 colspan=4 height=26 width=33%><div align=center><strong>用户自定义字段</strong></div> </td> </tr>";
                     while (read8.Read())
                     {
-                        showjg += " <tr> <td align=right class=newtd1 height=17 nowrap=nowrap width=17%>" + read8["Name"] + "："
+                        showjg += " <tr> <td align=right class=newtd1 height=17 nowrap=nowrap width=17%>" + HttpUtility.HtmlEncode(read8["Name"].ToString()) + "："
                         + "</td> <td class=newtd2 height=17 width=33% colspan=3>" + List.TbToLb(read8["ivalue"].ToString()) + "</td></tr>";
                         j2++;
                         if (j2 == 1)
