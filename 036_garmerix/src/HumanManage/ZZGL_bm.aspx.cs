@@ -30,7 +30,7 @@ namespace garmerix.HumanManage
 
                 BindTree(ListTreeView.Nodes, 0);
 
-                List.QuanXianVis(ListTreeView, "cccc1c", Session["perstr"].ToString());
+                List.QuanXianVis(ListTreeView, "cccc1c", Convert.ToString(Session["perstr"]));
             }
         }
 
