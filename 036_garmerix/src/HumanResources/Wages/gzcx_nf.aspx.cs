@@ -20,7 +20,7 @@ namespace HumanResources.Wages
             if (!this.Page.IsPostBack)
             {
                 BindTree(ListTreeView.Nodes, 0);//绑定年月目录
-                List.QuanXianVis(ListTreeView, "cccc1a", Session["perstr"].ToString());
+                List.QuanXianVis(ListTreeView, "cccc1a", Convert.ToString(Session["perstr"]));
             }
         }
         //  年月目录树型结构
