@@ -220,9 +220,9 @@ namespace ASP {
             @__w.Write("\r\n                                     ");
             parameterContainer.Controls[3].RenderControl(@__w);
             base.WriteUTF8ResourceString(@__w, 90965, 849, false);
-            // showlb is read from a static member of the base type at render time and written into
+            // showlb is read from the page's own field at render time and written into
             // the output as-is, with no HTML encoding.
-            @__w.Write(global::HumanResources.Wages.SalaryShareReport.showlb);
+            @__w.Write(this.showlb);
             // The final argument is true only for this closing slice.
             base.WriteUTF8ResourceString(@__w, 91814, 645, true);
         }

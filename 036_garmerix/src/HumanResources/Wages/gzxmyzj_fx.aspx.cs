@@ -14,10 +14,10 @@ namespace HumanResources.Wages
     {
         Db List = new Db();
         BindDrowDownList list = new BindDrowDownList();
-        public static string showjg;
-        public static string showlb;
-        public static decimal allmoneys;
-        public static decimal countf;
+        public string showjg;
+        public string showlb;
+        public decimal allmoneys;
+        public decimal countf;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Session["username"] == null)//做用户判断
