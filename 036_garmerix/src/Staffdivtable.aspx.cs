@@ -18,7 +18,7 @@ namespace garmerix
         protected void Page_Load(object sender, EventArgs e)
         {
 
-            string UserPerStr = Session["perstr"].ToString();
+            string UserPerStr = Convert.ToString(Session["perstr"]);
             
             BindTheTree(TreeView1.Nodes, UserPerStr);
             // 菜单链接调用的脚本：在左边框架中打开单位通讯录的分类树和工资查询的年月树
