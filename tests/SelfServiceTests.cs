@@ -24,6 +24,8 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("萧喜", sender.Html);
 
         var id = Assert.IsType<long>(site.Sql("select id from garmerix_Messages where title='周会改到周三'"));
+        Assert.Contains("Messages_show.aspx?id=" + id, sender.Html);
+        Assert.Contains("请准时参加", await sender.Get("Staffdiy/Messages_show.aspx?id=" + id));
         Assert.Contains("周会改到周三", await reader.Get("Staffdiy/Messages.aspx"));
         Assert.DoesNotContain("周会改到周三", await reader.Get("Staffdiy/Messages_yd.aspx"));
         await reader.Get("Staffdiy/Messages.aspx");

@@ -30,7 +30,7 @@ namespace garmerix.Staffdiy
                     reader = List.GetList(sqlstr);
                     if (reader.Read())
                     {
-                        title.Text = reader["title"].ToString();
+                        title.Text = HttpUtility.HtmlEncode(reader["title"].ToString());
                         content.Text = List.TbToLb(reader["content"].ToString());
                         itimes.Text = reader["itimes"].ToString();
                         sendrealname.Text = reader["sendrealname"].ToString();
@@ -39,7 +39,7 @@ namespace garmerix.Staffdiy
                         AttachmentKey.Text = reader["fjkey"].ToString();
 
                         string yjstud;
-                        yjstud = "Update garmerix_Messages Set sfck='是'  where  id='" + List.GetFormatStr(Request.QueryString["id"]) + "' and (acceptusername='" + Session["username"] + "' or sendusername='" + Session["username"] + "')";
+                        yjstud = "Update garmerix_Messages Set sfck='是'  where  id='" + List.GetFormatStr(Request.QueryString["id"]) + "' and acceptusername='" + Session["username"] + "'";
                         List.ExeSql(yjstud);
                     }
                     reader.Close();
@@ -55,7 +55,7 @@ namespace garmerix.Staffdiy
                     fujian.Text = fujian.Text + "<tr>";
                     while (lbphread.Read())
                     {
-                        fujian.Text = fujian.Text + " <td width=100% >·<a href=../file_down.aspx?number=" + lbphread["NewName"].ToString() + "  target=_blank>" + lbphread["Name"].ToString() + "</a></td>";
+                        fujian.Text = fujian.Text + " <td width=100% >·<a href=../file_down.aspx?number=" + HttpUtility.UrlEncode(lbphread["NewName"].ToString()) + "  target=_blank>" + HttpUtility.HtmlEncode(lbphread["Name"].ToString()) + "</a></td>";
                         j = j + 1;
                         if (j == 1)
                         {
