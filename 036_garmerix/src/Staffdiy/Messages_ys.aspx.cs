@@ -11,15 +11,15 @@ namespace garmerix.Staffdiy
     {
 
         fentatia.Public.Db List = new fentatia.Public.Db();
-        public static string CountsLabel;
-        public static string AllPageLabel;
-        public static string CurrentlyPageLabel;
-        public static string SqlStrStart;
-        public static string SqlStrMid;
-        public static string SqlStr;
-        public static string SqlStrStartCount;
-        public static string SqlStrCount;
-        public static string XMStr;
+        public string CountsLabel;
+        public string AllPageLabel;
+        public string CurrentlyPageLabel;
+        public string SqlStrStart;
+        public string SqlStrMid;
+        public string SqlStr;
+        public string SqlStrStartCount;
+        public string SqlStrCount;
+        public string XMStr;
 
         public string CreateMidSql()
         {            //判断是否有查询串            
@@ -82,8 +82,8 @@ namespace garmerix.Staffdiy
 
         public void DataBindToGridview(string Sqlsort)
         {
-            SqlStrStart = "select * from garmerix_Messages where acceptusername='" + Session["username"] + "' and 1=1";
-            SqlStrStartCount = "select count(id) from garmerix_Messages where acceptusername='" + Session["username"] + "'  and 1=1";
+            SqlStrStart = "select * from garmerix_Messages where acceptusername='" + Session["username"].ToString().Replace("'", "''") + "' and 1=1";
+            SqlStrStartCount = "select count(id) from garmerix_Messages where acceptusername='" + Session["username"].ToString().Replace("'", "''") + "'  and 1=1";
             SqlStrMid = string.Empty;
             SqlStrMid = CreateMidSql();
             SqlStr = SqlStrStart + SqlStrMid;
@@ -100,9 +100,9 @@ namespace garmerix.Staffdiy
             }
             else
             {
-                sqlcount = "select count(id) from  garmerix_Messages where acceptusername='" + Session["username"] + "' ";
+                sqlcount = "select count(id) from  garmerix_Messages where acceptusername='" + Session["username"].ToString().Replace("'", "''") + "' ";
                 CountsLabel = List.GetCount(sqlcount) + "";
-                strSql = "select * from garmerix_Messages where acceptusername='" + Session["username"] + "'  " + Sqlsort;
+                strSql = "select * from garmerix_Messages where acceptusername='" + Session["username"].ToString().Replace("'", "''") + "'  " + Sqlsort;
                 GridView1.DataSource = List.GetGrid_Pages_not(strSql);
                 GridView1.DataBind();
             }
@@ -112,7 +112,7 @@ namespace garmerix.Staffdiy
             btnFirst.CommandName = "1";
             btnPrev.CommandName = GridView1.PageIndex == 0 ? "1" : GridView1.PageIndex.ToString();
             btnNext.CommandName = GridView1.PageCount == 1 ? GridView1.PageCount.ToString() : (GridView1.PageIndex + 2).ToString();
-            btnLast.CommandName = GridView1.PageCount.ToString();
+            btnLast.CommandName = Math.Max(GridView1.PageCount, 1).ToString();
         }
         /// <summary>
         /// 改变行样式
