@@ -15,8 +15,8 @@ namespace garmerix.Staffdiy
         fentatia.Public.Db List = new fentatia.Public.Db();
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
         public static decimal h_allmoney;
-        public static decimal jb_allmoney;
-        public static decimal hj_allmoney;
+        public decimal jb_allmoney;
+        public decimal hj_allmoney;
         public static string syear;
         public static string smonth;
         public int item_ts;
@@ -47,7 +47,7 @@ namespace garmerix.Staffdiy
                     this.SaNumber.Text = olerdynoString["SaNumber"].ToString();
                 }
                 olerdynoString.Close();
-                DyTime.Text = Request.QueryString["years"] + Request.QueryString["months"];
+                DyTime.Text = HttpUtility.HtmlEncode(Request.QueryString["years"] + Request.QueryString["months"]);
 
                 this.keystr1 = "and StaffId='" + Session["StaffId"] + "'  and DyYear='" + years
                          + "' " + "and DyMonth='" + months + "'";
