@@ -17,14 +17,14 @@ namespace garmerix.Staffdiy
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
 
 
-        public static string CountsLabel;
-        public static string AllPageLabel;
-        public static string CurrentlyPageLabel;
-        public static string SqlStrStart;//sql开始
-        public static string SqlStrMid;//sql中间
-        public static string SqlStr;//sql
-        public static string SqlStrStartCount;//sql开始计数
-        public static string SqlStrCount;//sql计数
+        public string CountsLabel;
+        public string AllPageLabel;
+        public string CurrentlyPageLabel;
+        public string SqlStrStart;//sql开始
+        public string SqlStrMid;//sql中间
+        public string SqlStr;//sql
+        public string SqlStrStartCount;//sql开始计数
+        public string SqlStrCount;//sql计数
 
         protected HtmlHead Head1;
         protected HtmlForm form1;
