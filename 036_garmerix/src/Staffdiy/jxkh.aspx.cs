@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using fentatia.Public;
 using System.Data.OleDb;
+using System.Text.RegularExpressions;
 
 namespace garmerix.Staffdiy
 {
@@ -15,14 +16,14 @@ namespace garmerix.Staffdiy
     {
         Db List = new Db();
         BindDrowDownList list = new BindDrowDownList();
-        public static string CountsLabel; //总记录条数
-        public static string AllPageLabel; //总页数
-        public static string CurrentlyPageLabel;  //当前页数
-        public static string SqlStrStart;    //前部份sql语句
-        public static string SqlStrMid;    //中间部份sql语句
-        public static string SqlStr;  //合成sql语句    
-        public static string SqlStrStartCount;    //前部份sql语句
-        public static string SqlStrCount;  //合成sql语句
+        public string CountsLabel; //总记录条数
+        public string AllPageLabel; //总页数
+        public string CurrentlyPageLabel;  //当前页数
+        public string SqlStrStart;    //前部份sql语句
+        public string SqlStrMid;    //中间部份sql语句
+        public string SqlStr;  //合成sql语句    
+        public string SqlStrStartCount;    //前部份sql语句
+        public string SqlStrCount;  //合成sql语句
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Session["username"] == null)//做用户判断
@@ -183,6 +184,10 @@ namespace garmerix.Staffdiy
         protected void GridView1_Sorting(object sender, GridViewSortEventArgs e)
         {
             string SortStr = "";
+            if (e.SortExpression == null || !Regex.IsMatch(e.SortExpression, @"^\w+$"))
+            {
+                return;
+            }
             if ((ViewState["SortDirection"] == null) || (ViewState["SortDirection"].ToString().CompareTo("") == 0))
             {
                 ViewState["SortDirection"] = " desc";
