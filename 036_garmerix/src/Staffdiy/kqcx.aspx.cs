@@ -25,14 +25,14 @@ namespace garmerix.Staffdiy
         fentatia.Public.Db List = new fentatia.Public.Db();
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
 
-        public static string CountsLabel;
-        public static string AllPageLabel;
-        public static string CurrentlyPageLabel;
-        public static string SqlStrStart;
-        public static string SqlStrMid;
-        public static string SqlStr;   
-        public static string SqlStrStartCount;
-        public static string SqlStrCount;
+        public string CountsLabel;
+        public string AllPageLabel;
+        public string CurrentlyPageLabel;
+        public string SqlStrStart;
+        public string SqlStrMid;
+        public string SqlStr;   
+        public string SqlStrStartCount;
+        public string SqlStrCount;
 
         protected void Page_Load(object sender, EventArgs e)
         {
