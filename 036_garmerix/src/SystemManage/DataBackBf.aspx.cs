@@ -66,6 +66,8 @@ namespace garmerix.SystemManage
 
         protected void Button1_Click(object sender, EventArgs e)
         {
+            if (Session["username"] == null)
+            { return; }
             try
             {
                 Backup oBackup = new BackupClass();
