@@ -245,28 +245,28 @@ namespace ASP {
 
             // This value sits inside an HTML attribute whose closing quote is written next, so
             // attribute encoding is used.
-            __w.Write(System.Web.HttpUtility.HtmlAttributeEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.type)));
+            __w.Write(System.Web.HttpUtility.HtmlAttributeEncode(System.Convert.ToString(this.type)));
 
             __w.Write("\"  class=\"line_b\">");
 
             // Every other typename output is element text, so it is HTML-encoded.
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.typename)));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.typename)));
 
             __w.Write("</a> >> 修改");
 
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.typename)));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.typename)));
 
              base.WriteUTF8ResourceString(__w, 7509, 1287, true);
 
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.typename)));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.typename)));
 
              base.WriteUTF8ResourceString(__w, 8796, 880, true);
 
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.typename)));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.typename)));
 
              base.WriteUTF8ResourceString(__w, 9676, 260, true);
 
-            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.typename)));
+            __w.Write(System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(this.typename)));
 
             // Closes the label cell and opens the cell that holds the Name box, which is rendered
             // just below.
@@ -316,7 +316,7 @@ namespace ASP {
             // The category name lands inside a JavaScript string literal in the validation script,
             // so it is JavaScript-encoded rather than HTML-encoded. A quote in the name would
             // otherwise end the literal.
-            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(garmerix.SystemManage.SysData_update.typename)));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.typename)));
 
             __w.Write("不能为空\');\r\n    form1.Name.focus();\r\n    return false;\r\n    }\t\r\n    " +
                     "\r\n    showwait();\t\r\n}  \r\n\t\t\t\t\r\n\r\n</script>\r\n\r\n\r\n");

@@ -11,8 +11,8 @@ namespace garmerix.SystemManage
 {
     public partial class SysData_update : System.Web.UI.Page
     {
-        public static string type;
-        public static string typename;
+        public string type;
+        public string typename;
         private fentatia.Public.Db List = new fentatia.Public.Db();
 
         #region "页面加载"
@@ -21,6 +21,7 @@ namespace garmerix.SystemManage
             if (Session["username"] == null)
             {
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
             }
             else
             {
@@ -257,6 +258,7 @@ namespace garmerix.SystemManage
                     }
 
                    
+                    ViewState["typename"] = typename;
                     sql = "select * from garmerix_SysData where id='" + List.GetFormatStr(Request.QueryString["id"]) + "'";
                     dr = List.GetList(sql);
                     if (dr.Read())
@@ -285,7 +287,7 @@ namespace garmerix.SystemManage
         #region "返回"
         protected void Button2_Click(object sender, EventArgs e)
         {
-            Response.Redirect("SysData.aspx?type=" + type);
+            Response.Redirect("SysData.aspx?type=" + HttpUtility.UrlEncode(Request.QueryString["type"]));
         }
         #endregion
 
@@ -298,7 +300,7 @@ namespace garmerix.SystemManage
                 + "Name='" + List.GetFormatStr(Name.Text) + "'" +
                        "  where id='" + int.Parse(Request.QueryString["id"]) + "'";
             List.ExeSql(sql);
-            List.InsertLog("修改基础数据[" + List.GetFormatStr(Name.Text) + "]", "系统管理-基础数据-" + typename);
+            List.InsertLog("修改基础数据[" + List.GetFormatStr(Name.Text) + "]", "系统管理-基础数据-" + (string)ViewState["typename"]);
             Response.Write("<script language=javascript>alert('提交成功！');window.location.href='SysData.aspx?type=" + HttpUtility.UrlEncode(Request.QueryString["type"].ToString()).Replace("'", "%27") + "'</script>");
         }
         #endregion
