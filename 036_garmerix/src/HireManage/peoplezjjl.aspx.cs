@@ -119,6 +119,7 @@ namespace garmerix.HireManage
             {
 
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");//登陆超时，弹出提示
+                Response.End();
             }
             else
             {

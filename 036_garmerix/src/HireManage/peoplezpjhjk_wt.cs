@@ -29,6 +29,7 @@ namespace garmerix.HireManage
             if (Session["username"] == null)
             {
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
             }
             else
             {

@@ -72,6 +72,7 @@ namespace garmerix.Staffdiy
             if (Session["username"] == null)
             {
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
             }
             else
             {

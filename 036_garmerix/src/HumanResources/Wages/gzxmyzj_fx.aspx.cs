@@ -23,6 +23,7 @@ namespace HumanResources.Wages
             if (Session["username"] == null)//做用户判断
             {
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
+                Response.End();
             }
             else
             {
