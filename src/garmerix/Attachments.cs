@@ -20,6 +20,9 @@ namespace garmerix
                 return "<script>alert('请选择要上传的文件');</script>";
             HttpServerUtility server = HttpContext.Current.Server;
             string getName = Path.GetFileName(uploadFile.PostedFile.FileName);
+            string fjkey = Convert.ToString(HttpContext.Current.Session["FjKey"]);
+            if (!fjkey.Contains(Path.GetExtension(getName).ToLower()))
+                return "<script>alert('上传文件错误！允许上传格式为" + HttpUtility.JavaScriptStringEncode(fjkey) + "');</script>";
             string newName = DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(getName);
             Directory.CreateDirectory(server.MapPath("~/" + folder));
             uploadFile.PostedFile.SaveAs(server.MapPath("~/" + folder + "/" + newName));

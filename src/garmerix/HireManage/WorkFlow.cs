@@ -120,7 +120,8 @@ namespace garmerix.HireManage
         public void Log(string number, string nodeName, string content, HtmlInputFile uploadFile)
         {
             string oldName = "", newName = "";
-            if (uploadFile != null && uploadFile.PostedFile != null && uploadFile.PostedFile.ContentLength > 0)
+            if (uploadFile != null && uploadFile.PostedFile != null && uploadFile.PostedFile.ContentLength > 0
+                && Convert.ToString(HttpContext.Current.Session["FjKey"]).Contains(Path.GetExtension(uploadFile.PostedFile.FileName).ToLower()))
             {
                 HttpServerUtility server = HttpContext.Current.Server;
                 oldName = Path.GetFileName(uploadFile.PostedFile.FileName);
