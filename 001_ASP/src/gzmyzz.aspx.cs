@@ -132,7 +132,7 @@ namespace ASP
             WriteUTF8ResourceString(writer, 78528, 849, false);
             // showlb is read from the base class at render time, so whatever it holds after
             // Button1_Click appears in the output.
-            writer.Write(garmerix.Wages.gzmyzz.showlb);
+            writer.Write(this.showlb);
             WriteUTF8ResourceString(writer, 79377, 645, true);
         }
 

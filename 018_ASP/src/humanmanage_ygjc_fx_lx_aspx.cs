@@ -142,12 +142,12 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 198518, 3886, false);
             // showjg is written after each of the first two slices. It is taken from a static
             // member of YGJC_fx_lx and written without HTML encoding.
-            __w.Write(YGJC_fx_lx.showjg);
+            __w.Write(this.showjg);
             this.WriteUTF8ResourceString(__w, 202404, 454, false);
-            __w.Write(YGJC_fx_lx.showjg);
+            __w.Write(this.showjg);
             this.WriteUTF8ResourceString(__w, 202858, 1129, false);
             // showlb goes between the last two slices. The final slice closes the page markup.
-            __w.Write(YGJC_fx_lx.showlb);
+            __w.Write(this.showlb);
             this.WriteUTF8ResourceString(__w, 203987, 649, true);
         }
         

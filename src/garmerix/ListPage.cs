@@ -23,9 +23,9 @@ namespace garmerix
 
         protected fentatia.Public.Db List = new fentatia.Public.Db();
 
-        public static string CountsLabel;
-        public static string AllPageLabel;
-        public static string CurrentlyPageLabel;
+        public string CountsLabel;
+        public string AllPageLabel;
+        public string CurrentlyPageLabel;
 
         /// <summary>按排序串绑定列表</summary>
         protected abstract void DataBindToGridview(string Sqlsort);

@@ -13,7 +13,7 @@ namespace garmerix
     public class sms_show : System.Web.UI.Page
     {
         Db List = new Db();
-        public static string CountsLabel, sendrealname, itimes, acceptrealname, title, content;
+        public string CountsLabel, sendrealname, itimes, acceptrealname, title, content;
         protected HtmlHead Head1;
         protected HtmlForm form1;
         protected LinkButton LinkButton1;

@@ -104,9 +104,9 @@
                                   &nbsp;&nbsp;&nbsp;<font color="#000000"> 页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
                                       <asp:Button ID="Button1" runat="server" CssClass="button_jdkd" Text="跳转" Width="36px" Height="20px" OnClick="Button1_Click1" />
                                       &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据
-                                      &nbsp;&nbsp; 共有<font color=red><%=garmerix.HireManage.JobMonitorList.CountsLabel %></font>条数据
-                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red><%=garmerix.HireManage.JobMonitorList.CurrentlyPageLabel %></font>页 
-                                      &nbsp;&nbsp;&nbsp; 共<font color=red><%=garmerix.HireManage.JobMonitorList.AllPageLabel %></font>页</font>
+                                      &nbsp;&nbsp; 共有<font color=red><%=CountsLabel %></font>条数据
+                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red><%=CurrentlyPageLabel %></font>页 
+                                      &nbsp;&nbsp;&nbsp; 共<font color=red><%=AllPageLabel %></font>页</font>
                                  </td>
                              </tr>
                         </table>

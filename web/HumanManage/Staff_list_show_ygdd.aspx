@@ -139,9 +139,9 @@ function hideWaitWin(){
                                       <asp:Button ID="Button1" runat="server" CssClass="button_jdkd" 
                           onclick="Button1_Click1" Text="跳转" Width="36px" Height="20px" />
                                       &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据
-                                      &nbsp;&nbsp; 共有<font color=red><%=garmerix.HumanManage.Staff_list_show_ygdd.CountsLabel%></font>条数据
-                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red><%=garmerix.HumanManage.Staff_list_show_ygdd.CurrentlyPageLabel%></font>页 
-                                      &nbsp;&nbsp;&nbsp; 共<font color=red><%=garmerix.HumanManage.Staff_list_show_ygdd.AllPageLabel%></font>页</TD></TR>
+                                      &nbsp;&nbsp; 共有<font color=red><%=CountsLabel%></font>条数据
+                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red><%=CurrentlyPageLabel%></font>页 
+                                      &nbsp;&nbsp;&nbsp; 共<font color=red><%=AllPageLabel%></font>页</TD></TR>
           </TABLE>
      </td>
     </tr>

@@ -40,9 +40,9 @@
         <asp:LinkButton ID="btnLast" runat="server" OnClick="PagerButtonClick">尾页</asp:LinkButton>
         页码：<asp:TextBox ID="GoPage" runat="server" Width="25px"></asp:TextBox>
         <asp:Button ID="Button1" runat="server" OnClick="Button1_Click1" Text="跳转" />
-        共有<font color=red><%=garmerix.HumanManage.ZZGLFrom_list.CountsLabel%></font>条数据
-        当前为第<font color=red><%=garmerix.HumanManage.ZZGLFrom_list.CurrentlyPageLabel%></font>页
-        共<font color=red><%=garmerix.HumanManage.ZZGLFrom_list.AllPageLabel%></font>页
+        共有<font color=red><%=CountsLabel%></font>条数据
+        当前为第<font color=red><%=CurrentlyPageLabel%></font>页
+        共<font color=red><%=AllPageLabel%></font>页
       </td></tr>
     </table>
     </form>

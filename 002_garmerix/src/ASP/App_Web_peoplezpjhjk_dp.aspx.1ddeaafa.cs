@@ -279,13 +279,13 @@ namespace ASP
             // fjkey is written raw into the script three times: into the regex, into the alert
             // text and into sAllowExt. All three uses come from the same static, so one value must
             // be valid both inside a regex and inside a quoted JavaScript string.
-            __w.Write(garmerix.HireManage.peoplezpjhjk_dp.fjkey);
+            __w.Write(this.fjkey);
             __w.Write(")$/;\r\n//if(!objRe.test(document.getElementById(\'uploadFile\').value))\r\n//{" +
                     "\r\n//alert(\"提示:\\r不支持此格式的文件！请区分文件扩展名大小写\\r只能上传");
-            __w.Write(garmerix.HireManage.peoplezpjhjk_dp.fjkey);
+            __w.Write(this.fjkey);
             __w.Write("\");\r\n//form1.uploadFile.focus();\r\n//return false;\r\n//}\r\nvar sAllowExt = " +
                     "\"");
-            __w.Write(garmerix.HireManage.peoplezpjhjk_dp.fjkey);
+            __w.Write(this.fjkey);
             base.WriteUTF8ResourceString(__w, 30061, 1726, false);
             // The query-string id is JavaScript-string encoded so that quotes or backslashes in it
             // cannot end the string literal in the window.open call. A missing id becomes an empty

@@ -1910,7 +1910,7 @@ namespace ASP {
             #line 74 "/Web/SystemManage/SysData_add.aspx"
             // type and typename are static members of the base page. Their current values are
             // written straight into the markup at render time, without encoding.
-            @__w.Write(garmerix.SystemManage.SysData_add.type);
+            @__w.Write(this.type);
             
             #line default
             #line hidden
@@ -1922,7 +1922,7 @@ namespace ASP {
             #line hidden
 
             #line 74 "/Web/SystemManage/SysData_add.aspx"
-            @__w.Write(garmerix.SystemManage.SysData_add.typename);
+            @__w.Write(this.typename);
             
             #line default
             #line hidden
@@ -1936,7 +1936,7 @@ namespace ASP {
             #line hidden
 
             #line 74 "/Web/SystemManage/SysData_add.aspx"
-            @__w.Write(garmerix.SystemManage.SysData_add.typename);
+            @__w.Write(this.typename);
             
             #line default
             #line hidden
@@ -1949,7 +1949,7 @@ namespace ASP {
             #line hidden
 
             #line 81 "/Web/SystemManage/SysData_add.aspx"
-            @__w.Write(garmerix.SystemManage.SysData_add.typename);
+            @__w.Write(this.typename);
             
             #line default
             #line hidden
@@ -1962,7 +1962,7 @@ namespace ASP {
             #line hidden
 
             #line 83 "/Web/SystemManage/SysData_add.aspx"
-            @__w.Write(garmerix.SystemManage.SysData_add.typename);
+            @__w.Write(this.typename);
             
             #line default
             #line hidden
@@ -1975,7 +1975,7 @@ namespace ASP {
             #line hidden
 
             #line 83 "/Web/SystemManage/SysData_add.aspx"
-            @__w.Write(garmerix.SystemManage.SysData_add.typename);
+            @__w.Write(this.typename);
             
             #line default
             #line hidden
@@ -2094,7 +2094,7 @@ namespace ASP {
             #line hidden
             
             #line 61 "/Web/SystemManage/SysData_add.aspx"
-            @__w.Write(garmerix.SystemManage.SysData_add.typename);
+            @__w.Write(this.typename);
             
             #line default
             #line hidden

@@ -323,11 +323,11 @@ namespace ASP
             this.WriteUTF8ResourceString(@__w, 63735, 3886, false);
             // showjg is written twice and showlb once, as raw text with no encoding. Their content
             // must already be valid for the markup position it lands in.
-            @__w.Write(garmerix.Performance.khqjfx.showjg);
+            @__w.Write(this.showjg);
             this.WriteUTF8ResourceString(@__w, 67621, 454, false);
-            @__w.Write(garmerix.Performance.khqjfx.showjg);
+            @__w.Write(this.showjg);
             this.WriteUTF8ResourceString(@__w, 68075, 1129, false);
-            @__w.Write(garmerix.Performance.khqjfx.showlb);
+            @__w.Write(this.showlb);
             // 69204 + 645 = 69849 closes the form body. The last range is flagged ASCII-only.
             this.WriteUTF8ResourceString(@__w, 69204, 645, true);
         }

@@ -189,21 +189,21 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 105541, 3886, false);
             
             #line 82 "performance_khdjfx.aspx"
-            __w.Write(garmerix.Performance.khdjfx.showjg);
+            __w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(__w, 109427, 454, false);
             
             #line 101 "performance_khdjfx.aspx"
-            __w.Write(garmerix.Performance.khdjfx.showjg);
+            __w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(__w, 109881, 1129, false);
             
             #line 134 "performance_khdjfx.aspx"
-            __w.Write(garmerix.Performance.khdjfx.showlb);
+            __w.Write(this.showlb);
             
             #line default
             #line hidden

@@ -189,21 +189,21 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 1086, 3886, false);
             
             #line 82 "performance_khlxfx.aspx"
-            __w.Write(garmerix.Performance.khlxfx.showjg);
+            __w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(__w, 4972, 454, false);
             
             #line 101 "performance_khlxfx.aspx"
-            __w.Write(garmerix.Performance.khlxfx.showjg);
+            __w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(__w, 5426, 1129, false);
             
             #line 134 "performance_khlxfx.aspx"
-            __w.Write(garmerix.Performance.khlxfx.showlb);
+            __w.Write(this.showlb);
             
             #line default
             #line hidden

@@ -342,11 +342,11 @@ namespace ASP {
             writer.Write("\r\n                                      ");
             container.Controls[16].RenderControl(writer);
             writer.Write("\r\n                                      &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n                                      &nbsp;&nbsp; 共有<font color=red>");
-            writer.Write(garmerix.HireManage.peoplerccb_cx.CountsLabel);
+            writer.Write(this.CountsLabel);
             writer.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>");
-            writer.Write(garmerix.HireManage.peoplerccb_cx.CurrentlyPageLabel);
+            writer.Write(this.CurrentlyPageLabel);
             writer.Write("</font>页 \r\n                                      &nbsp;&nbsp;&nbsp; 共<font color=red>");
-            writer.Write(garmerix.HireManage.peoplerccb_cx.AllPageLabel);
+            writer.Write(this.AllPageLabel);
             WriteUTF8ResourceString(writer, 43339, 453, false);
         }
         #endregion

@@ -613,12 +613,12 @@ namespace ASP {
             // CountsLabel, CurrentlyPageLabel and AllPageLabel are static members of FaGuishow, so
             // one value is shared by all requests. The page writes whatever they hold at render
             // time, as raw text with no encoding.
-            __w.Write(garmerix.CompanyCulture.FaGuishow.CountsLabel);
+            __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>" +
                     "");
-            __w.Write(garmerix.CompanyCulture.FaGuishow.CurrentlyPageLabel);
+            __w.Write(this.CurrentlyPageLabel);
             __w.Write("</font>页 \r\n                                      &nbsp;&nbsp;&nbsp; 共<font color=red>");
-            __w.Write(garmerix.CompanyCulture.FaGuishow.AllPageLabel);
+            __w.Write(this.AllPageLabel);
             // This chunk closes the markup that the preceding write opened after the page total.
             this.WriteUTF8ResourceString(__w, 103083, 537, false);
         }

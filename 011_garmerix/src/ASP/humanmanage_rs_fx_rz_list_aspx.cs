@@ -560,13 +560,13 @@ namespace ASP {
             // The total count, current page and page count are read from static members of
             // RS_fx_rz_list. Static values are shared by all requests in the application, not kept
             // per request.
-            __w.Write(garmerix.HumanManage.RS_fx_rz_list.CountsLabel);
+            __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                                                &nbsp;&nbsp;&nbsp;" +
                     "当前为第<font color=\"red\">");
-            __w.Write(garmerix.HumanManage.RS_fx_rz_list.CurrentlyPageLabel);
+            __w.Write(this.CurrentlyPageLabel);
             __w.Write("</font>页 &nbsp;&nbsp;&nbsp;\r\n                                                " +
                     "                共<font color=\"red\">");
-            __w.Write(garmerix.HumanManage.RS_fx_rz_list.AllPageLabel);
+            __w.Write(this.AllPageLabel);
             this.WriteUTF8ResourceString(__w, 69191, 665, false);
         }
         

@@ -149,17 +149,17 @@ namespace ASP {
         
         private void @__Renderform1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             this.WriteUTF8ResourceString(@__w, 311, 441, false);
-            __w.Write(garmerix.sms_show.CountsLabel);
+            __w.Write(this.CountsLabel);
             this.WriteUTF8ResourceString(@__w, 752, 370, false);
-            __w.Write(garmerix.sms_show.sendrealname);
+            __w.Write(this.sendrealname);
             __w.Write("&nbsp;&nbsp;");
-            __w.Write(garmerix.sms_show.itimes);
+            __w.Write(this.itimes);
             __w.Write("</TD>\r\n          <TD style=\"COLOR: #0000ff\" align=right>收信人：");
-            __w.Write(garmerix.sms_show.acceptrealname);
+            __w.Write(this.acceptrealname);
             __w.Write("</TD></TR>\r\n        <TR vAlign=top height=110>\r\n          <TD colSpan=2>");
-            __w.Write(garmerix.sms_show.title);
+            __w.Write(this.title);
             __w.Write("<hr/>");
-            __w.Write(garmerix.sms_show.content);
+            __w.Write(this.content);
             __w.Write("</TD>\r\n        </TR>\r\n        <TR>\r\n          <TD colSpan=2>\r\n            <DIV" +
                     " align=right>");
             parameterContainer.Controls[0].RenderControl(__w);

@@ -138,11 +138,11 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 101899, 3904, false);
             // showjg is written twice, at two places in the markup, and showlb once. All three are
             // static, so every request reads the same shared values. Both are written unencoded.
-            __w.Write(garmerix.HumanManage.Rstjfx_zwfx.showjg);
+            __w.Write(this.showjg);
             this.WriteUTF8ResourceString(__w, 105803, 454, false);
-            __w.Write(garmerix.HumanManage.Rstjfx_zwfx.showjg);
+            __w.Write(this.showjg);
             this.WriteUTF8ResourceString(__w, 106257, 1129, false);
-            __w.Write(garmerix.HumanManage.Rstjfx_zwfx.showlb);
+            __w.Write(this.showlb);
             this.WriteUTF8ResourceString(__w, 107386, 649, true);
         }
         

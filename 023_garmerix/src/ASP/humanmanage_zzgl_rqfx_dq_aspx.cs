@@ -585,11 +585,11 @@ namespace ASP
             // CountsLabel, CurrentlyPageLabel and AllPageLabel are read as static members of the
             // base class. Their values are shared by every request to this page type, not held per
             // instance. They are written into the page without HTML encoding.
-            __w.Write(garmerix.HumanManage.ZZGL_rqfx_dq.CountsLabel);
+            __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;当前为第<font color=red>");
-            __w.Write(garmerix.HumanManage.ZZGL_rqfx_dq.CurrentlyPageLabel);
+            __w.Write(this.CurrentlyPageLabel);
             __w.Write("</font>页 \r\n                                      &nbsp;&nbsp;共<font color=red>");
-            __w.Write(garmerix.HumanManage.ZZGL_rqfx_dq.AllPageLabel);
+            __w.Write(this.AllPageLabel);
             this.WriteUTF8ResourceString(__w, 164852, 450, false);
         }
         

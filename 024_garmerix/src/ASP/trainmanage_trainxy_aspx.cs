@@ -870,11 +870,11 @@ namespace ASP
 		    // CountsLabel, CurrentlyPageLabel and AllPageLabel are static members of TrainXy, read
 		    // at render time. They hold one value per application domain, not one per request or
 		    // user.
-		    __w.Write(garmerix.TrainManage.TrainXy.CountsLabel);
+		    __w.Write(this.CountsLabel);
 		    __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>");
-		    __w.Write(garmerix.TrainManage.TrainXy.CurrentlyPageLabel);
+		    __w.Write(this.CurrentlyPageLabel);
 		    __w.Write("</font>页 \r\n                                      &nbsp;&nbsp;&nbsp; 共<font color=red>");
-		    __w.Write(garmerix.TrainManage.TrainXy.AllPageLabel);
+		    __w.Write(this.AllPageLabel);
 		    this.WriteUTF8ResourceString(__w, 143757, 450, false);
 		}
 

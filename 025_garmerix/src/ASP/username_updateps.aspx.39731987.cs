@@ -225,7 +225,7 @@ namespace ASP {
             // state, not from this instance. Convert.ToString turns null into an empty string, and
             // JavaScriptStringEncode escapes quotes and backslashes, because the value is placed
             // inside a quoted script string in an onclick.
-            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(garmerix.SystemManage.username_updateps.requestid)));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.requestid)));
             __w.Write("\';showwait();\"" +
                     " type=\"button\">\r\n                                    <font class=\"shadow" +
                     "_but\">用户信息</font></button>\r\n                                <bu" +
@@ -233,7 +233,7 @@ namespace ASP {
                     ".aspx?id=");
             // The same value is written into the second button's link, and it is encoded for the
             // same reason as the first.
-            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(garmerix.SystemManage.username_updateps.requestid)));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.requestid)));
             this.WriteUTF8ResourceString(__w, 22339, 1579, false);
             parameterContainer.Controls[1].RenderControl(__w);
             this.WriteUTF8ResourceString(__w, 23918, 391, false);

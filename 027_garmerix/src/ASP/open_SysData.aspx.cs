@@ -349,7 +349,7 @@ namespace ASP
             this.WriteUTF8ResourceString(@__w, 32205, 274, false);
             // The static typename from the base class is written straight between two resource
             // slices, so whatever it holds at render time appears in the page heading area.
-            @__w.Write(garmerix.OpenWindows.open_SysData.typename);
+            @__w.Write(this.typename);
             this.WriteUTF8ResourceString(@__w, 32479, 329, false);
             parameterContainer.Controls[1].RenderControl(@__w);
             @__w.Write("\r\n                            ");

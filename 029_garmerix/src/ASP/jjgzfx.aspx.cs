@@ -167,20 +167,20 @@ namespace ASP {
             #line 312 "D:\项目\峻瑞系统\Wages\jjgzfx.aspx"
             // The value is read from a static member of the base type, so it is shared by every
             // request and user of this page, not held per request.
-            @__w.Write(garmerix.Wages.jjgzfx.showjg);
+            @__w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(@__w, 197179, 454, false);
             #line 338 "D:\项目\峻瑞系统\Wages\jjgzfx.aspx"
             // The same shared value is written a second time at a later point in the markup.
-            @__w.Write(garmerix.Wages.jjgzfx.showjg);
+            @__w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(@__w, 197633, 1129, false);
             #line 359 "D:\项目\峻瑞系统\Wages\jjgzfx.aspx"
-            @__w.Write(garmerix.Wages.jjgzfx.showlb);
+            @__w.Write(this.showlb);
             
             #line default
             #line hidden

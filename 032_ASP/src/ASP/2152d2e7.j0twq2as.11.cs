@@ -555,11 +555,11 @@ namespace ASP {
             // These three values are read as static members of the base type, so they belong to
             // the type, not to this request's page instance; every request renders whatever was
             // last stored there.
-            __w.Write(garmerix.HumanManage.RS_fx_fz_list.CountsLabel);
+            __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>");
-            __w.Write(garmerix.HumanManage.RS_fx_fz_list.CurrentlyPageLabel);
+            __w.Write(this.CurrentlyPageLabel);
             __w.Write("</font>页 \r\n                                      &nbsp;&nbsp;&nbsp; 共<font color=red>");
-            __w.Write(garmerix.HumanManage.RS_fx_fz_list.AllPageLabel);
+            __w.Write(this.AllPageLabel);
             this.WriteUTF8ResourceString(@__w, 5497, 450, false);
         }
         

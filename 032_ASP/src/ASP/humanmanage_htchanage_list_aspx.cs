@@ -980,11 +980,11 @@ namespace ASP {
             // CountsLabel, CurrentlyPageLabel and AllPageLabel are static members of the base
             // class, read at render time. They show whatever values they hold when this runs, so
             // the event handlers must assign them before rendering.
-            __w.Write(garmerix.HumanManage.HtChanage_list.CountsLabel);
+            __w.Write(this.CountsLabel);
             __w.Write("</font>条数据&nbsp;&nbsp;当前为第<font color=red>");
-            __w.Write(garmerix.HumanManage.HtChanage_list.CurrentlyPageLabel);
+            __w.Write(this.CurrentlyPageLabel);
             __w.Write("</font>页 \r\n                                      &nbsp;&nbsp; 共<font color=red>");
-            __w.Write(garmerix.HumanManage.HtChanage_list.AllPageLabel);
+            __w.Write(this.AllPageLabel);
             this.WriteUTF8ResourceString(__w, 16499, 535, false);
         }
         

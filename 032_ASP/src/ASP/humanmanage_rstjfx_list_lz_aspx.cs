@@ -813,11 +813,11 @@ namespace ASP {
             // CountsLabel, CurrentlyPageLabel and AllPageLabel are read as static members of the
             // base type, not from this page instance. What is shown is whatever those statics hold
             // when the form renders.
-            @__w.Write(global::garmerix.HumanManage.Rstjfx_list_lz.CountsLabel);
+            @__w.Write(this.CountsLabel);
             @__w.Write("</font>条数据&nbsp;&nbsp;当前为第<font color=red>");
-            @__w.Write(global::garmerix.HumanManage.Rstjfx_list_lz.CurrentlyPageLabel);
+            @__w.Write(this.CurrentlyPageLabel);
             @__w.Write("</font>页 \r\n                                      &nbsp;&nbsp; 共<font color=red>");
-            @__w.Write(global::garmerix.HumanManage.Rstjfx_list_lz.AllPageLabel);
+            @__w.Write(this.AllPageLabel);
             this.WriteUTF8ResourceString(@__w, 46562, 450, false);
         }
         

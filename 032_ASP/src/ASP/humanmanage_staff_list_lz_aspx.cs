@@ -804,11 +804,11 @@ namespace ASP {
             // CountsLabel, CurrentlyPageLabel and AllPageLabel are read from the base type, not
             // from this instance. Their values are therefore shared by every request in the
             // application domain at render time.
-            @__w.Write(garmerix.HumanManage.Staff_list_lz.CountsLabel);
+            @__w.Write(this.CountsLabel);
             @__w.Write("</font>条数据&nbsp;&nbsp;当前为第<font color=red>");
-            @__w.Write(garmerix.HumanManage.Staff_list_lz.CurrentlyPageLabel);
+            @__w.Write(this.CurrentlyPageLabel);
             @__w.Write("</font>页 \r\n                                      &nbsp;&nbsp; 共<font color=red>");
-            @__w.Write(garmerix.HumanManage.Staff_list_lz.AllPageLabel);
+            @__w.Write(this.AllPageLabel);
             // The final range ends at 163730 + 450 = 164180 and closes the markup that the earlier
             // ranges opened.
             this.WriteUTF8ResourceString(@__w, 163730, 450, false);

@@ -722,13 +722,13 @@ this.AppRelativeVirtualPath = "~/HumanManage/Staff_list_show_ygfz.aspx";        
                     "                                    &nbsp;&nbsp; 共有<font color=red>");
             // The totals and page numbers come from static members of the base class. They are
             // written as they stand, so they must be set before rendering.
-            __w.Write(global::garmerix.HumanManage.Staff_list_show_ygfz.CountsLabel);
+            __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font " +
                     "color=red>");
-            __w.Write(global::garmerix.HumanManage.Staff_list_show_ygfz.CurrentlyPageLabel);
+            __w.Write(this.CurrentlyPageLabel);
             __w.Write("</font>页 \r\n                                      &nbsp;&nbsp;&nbsp; 共<font colo" +
                     "r=red>");
-            __w.Write(global::garmerix.HumanManage.Staff_list_show_ygfz.AllPageLabel);
+            __w.Write(this.AllPageLabel);
             this.WriteUTF8ResourceString(__w, 79055, 450, false);
         }
         

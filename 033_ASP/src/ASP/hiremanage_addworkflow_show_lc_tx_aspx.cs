@@ -138,9 +138,9 @@ namespace ASP {
         
         private void @__Renderform1(global::System.Web.UI.HtmlTextWriter @__w, global::System.Web.UI.Control parameterContainer) {
             @__w.Write("\r\n<vml:Line id=line1 \r\nstyle=\"DISPLAY: none; Z-INDEX: 15; POSITION: absolute\" to=\"0,0\" from=\"0,0\"><!--直线可视化--><vml:Stroke \r\ndashstyle=\"shortDash\"></vml:Stroke></vml:Line>\r\n");
-            @__w.Write(global::garmerix.HireManage.AddWorkFlow_show_lc_tx.LineContent);
+            @__w.Write(this.LineContent);
             @__w.Write("\r\n");
-            @__w.Write(global::garmerix.HireManage.AddWorkFlow_show_lc_tx.ContentLable);
+            @__w.Write(this.ContentLable);
             @__w.Write("\r\n\r\n\r\n\r\n \r\n        ");
             parameterContainer.Controls[0].RenderControl(@__w);
             @__w.Write("\r\n        ");

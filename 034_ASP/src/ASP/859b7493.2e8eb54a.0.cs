@@ -1447,21 +1447,21 @@ namespace ASP {
             #line 201 "diymould_bxdq_list_aspx"
             // These three values are read from the base class only at render time. They show
             // whatever the event handlers left in them during this request's earlier stages.
-            @__w.Write(garmerix.DIYMould.bxdq_list.CountsLabel);
+            @__w.Write(this.CountsLabel);
             
             #line default
             #line hidden
             @__w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;当前为第<font color=red>");
             
             #line 202 "diymould_bxdq_list_aspx"
-            @__w.Write(garmerix.DIYMould.bxdq_list.CurrentlyPageLabel);
+            @__w.Write(this.CurrentlyPageLabel);
             
             #line default
             #line hidden
             @__w.Write("</font>页 \r\n                                      &nbsp; 共<font color=red>");
             
             #line 203 "diymould_bxdq_list_aspx"
-            @__w.Write(garmerix.DIYMould.bxdq_list.AllPageLabel);
+            @__w.Write(this.AllPageLabel);
             
             #line default
             #line hidden

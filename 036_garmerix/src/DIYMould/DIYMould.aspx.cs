@@ -14,12 +14,12 @@ namespace garmerix.DIYMould
     public class DIYMould : System.Web.UI.Page
     {
         Db List = new Db(); 
-        public static string CountsLabel, AllPageLabel, CurrentlyPageLabel;
-        public static string SqlStrStart;
-        public static string SqlStrMid;
-        public static string SqlStr;
-        public static string SqlStrStartCount;
-        public static string SqlStrCount;
+        public string CountsLabel, AllPageLabel, CurrentlyPageLabel;
+        public string SqlStrStart;
+        public string SqlStrMid;
+        public string SqlStr;
+        public string SqlStrStartCount;
+        public string SqlStrCount;
         public static string type, typename,ShangYiId,PaiXun;
 
         protected HtmlHead Head1;

@@ -18,42 +18,42 @@ namespace garmerix.DIYMould
         /// <summary>
         /// 总记录数显示
         /// </summary>
-        public static string CountsLabel;
+        public string CountsLabel;
 
         /// <summary>
         /// 总页数显示
         /// </summary>
-        public static string AllPageLabel;
+        public string AllPageLabel;
 
         /// <summary>
         /// 当前页数显示
         /// </summary>
-        public static string CurrentlyPageLabel;
+        public string CurrentlyPageLabel;
 
         /// <summary>
         /// 查询语句开头不变部分
         /// </summary>
-        public static string SqlStrStart;
+        public string SqlStrStart;
 
         /// <summary>
         /// 查询语句中间变化部分
         /// </summary>
-        public static string SqlStrMid;
+        public string SqlStrMid;
 
         /// <summary>
         /// 完整查询语句
         /// </summary>
-        public static string SqlStr;
+        public string SqlStr;
 
         /// <summary>
         /// 查询记录数语句开头不变部分
         /// </summary>
-        public static string SqlStrStartCount;
+        public string SqlStrStartCount;
 
         /// <summary>
         /// 完整查询记录数语句
         /// </summary>
-        public static string SqlStrCount;
+        public string SqlStrCount;
 
         protected HtmlHead Head1;
         protected HtmlForm form1;

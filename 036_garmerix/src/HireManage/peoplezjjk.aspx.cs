@@ -35,14 +35,14 @@ public class peoplezjjk
     
     #region  分页功能
      
-    public static string CountsLabel;
-    public static string AllPageLabel;
-    public static string CurrentlyPageLabel;
-    public static string SqlStrStart;
-    public static string SqlStrMid;
-    public static string SqlStr;
-    public static string SqlStrStartCount;
-    public static string SqlStrCount;
+    public string CountsLabel;
+    public string AllPageLabel;
+    public string CurrentlyPageLabel;
+    public string SqlStrStart;
+    public string SqlStrMid;
+    public string SqlStr;
+    public string SqlStrStartCount;
+    public string SqlStrCount;
 
     #endregion 
     public string CreateMidSql()

@@ -24,14 +24,14 @@ namespace garmerix.HireManage
         /// These are static, so one copy is shared by every request in the application. Each
         /// DataBindToGridview call overwrites them.
         /// </summary>
-        public static string CountsLabel;
-        public static string AllPageLabel;
-        public static string CurrentlyPageLabel;
-        public static string SqlStrStart;
-        public static string SqlStrMid;
-        public static string SqlStr;
-        public static string SqlStrStartCount;
-        public static string SqlStrCount;
+        public string CountsLabel;
+        public string AllPageLabel;
+        public string CurrentlyPageLabel;
+        public string SqlStrStart;
+        public string SqlStrMid;
+        public string SqlStr;
+        public string SqlStrStartCount;
+        public string SqlStrCount;
         #endregion
 
         protected HtmlHead Head1;

@@ -15,15 +15,15 @@ namespace garmerix.Staffdiy
     public partial class Messages : System.Web.UI.Page
     {
         Db List = new Db();
-        public static string CountsLabel; //总记录条数
-        public static string AllPageLabel; //总页数
-        public static string CurrentlyPageLabel;  //当前页数
-        public static string SqlStrStart;    //前部份sql语句
-        public static string SqlStrMid;    //中间部份sql语句
-        public static string SqlStr;  //合成sql语句    
-        public static string SqlStrStartCount;    //前部份sql语句
-        public static string SqlStrCount;  //合成sql语句
-        public static string XMStr;//项目过滤sql
+        public string CountsLabel; //总记录条数
+        public string AllPageLabel; //总页数
+        public string CurrentlyPageLabel;  //当前页数
+        public string SqlStrStart;    //前部份sql语句
+        public string SqlStrMid;    //中间部份sql语句
+        public string SqlStr;  //合成sql语句    
+        public string SqlStrStartCount;    //前部份sql语句
+        public string SqlStrCount;  //合成sql语句
+        public string XMStr;//项目过滤sql
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Session["username"] == null)//做用户判断

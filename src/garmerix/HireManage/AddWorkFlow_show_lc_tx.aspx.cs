@@ -16,8 +16,8 @@ namespace garmerix.HireManage
         protected HtmlForm form1;
         protected TextBox SET_SQL;
         protected TextBox FlowNumber;
-        public static string ContentLable;
-        public static string LineContent;
+        public string ContentLable;
+        public string LineContent;
 
         fentatia.Public.Db List = new fentatia.Public.Db();
 

@@ -19,7 +19,7 @@ namespace garmerix.HireManage
         protected TextBox TextBox1;
         protected TextBox ContractContent;
         protected TextBox Number;
-        public static string fjkey;
+        public string fjkey;
 
         fentatia.Public.Db List = new fentatia.Public.Db();
 

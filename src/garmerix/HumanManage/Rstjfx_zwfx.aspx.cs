@@ -10,8 +10,8 @@ namespace garmerix.HumanManage
         protected System.Web.UI.HtmlControls.HtmlHead Head1;
         protected System.Web.UI.HtmlControls.HtmlForm form1;
 
-        public static string showjg;
-        public static string showlb;
+        public string showjg;
+        public string showlb;
 
         private fentatia.Public.Db List = new fentatia.Public.Db();
 

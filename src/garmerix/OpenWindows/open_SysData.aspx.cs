@@ -6,7 +6,7 @@ namespace garmerix.OpenWindows
     /// </summary>
     public partial class open_SysData : OpenWindowsPage
     {
-        public static string typename;
+        public string typename;
 
         protected override void FirstLoad()
         {

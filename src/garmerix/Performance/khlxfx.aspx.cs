@@ -12,8 +12,8 @@ namespace garmerix.Performance
         protected HtmlHead Head1;
         protected HtmlForm form1;
 
-        public static string showjg;
-        public static string showlb;
+        public string showjg;
+        public string showlb;
 
         protected void Page_Load(object sender, EventArgs e)
         {

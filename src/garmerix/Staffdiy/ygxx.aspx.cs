@@ -19,7 +19,7 @@ namespace garmerix.Staffdiy
             YgGongZ, Zhiwu, ZhiCheng, JbGongZ, YgZhuangTai, KaiHu, ZhangHao, Shgx, Gzjl, Xxjl, fujian, BeiZhu;
         protected TextBox YinPinBMId, Number;
 
-        public static string XinagPian;
+        public string XinagPian;
         public string showjg;
 
         fentatia.Public.Db List = new fentatia.Public.Db();

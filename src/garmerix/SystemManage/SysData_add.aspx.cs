@@ -17,8 +17,8 @@ namespace garmerix.SystemManage
         protected Button Button1;
         protected Button Button2;
 
-        public static string type;
-        public static string typename;
+        public string type;
+        public string typename;
         fentatia.Public.Db List = new fentatia.Public.Db();//实例化
 
         /// <summary>
@@ -49,10 +49,10 @@ namespace garmerix.SystemManage
                 Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
                 Response.End();
             }
+            type = Convert.ToString(Request.QueryString["type"]);
+            typename = TypeName(type);
             if (!Page.IsPostBack)
             {
-                type = Convert.ToString(Request.QueryString["type"]);
-                typename = TypeName(type);
                 Button2.Attributes["onclick"] = "javascript:return showwait();";
             }
         }

@@ -19,7 +19,7 @@ namespace garmerix.SystemManage
         protected TextBox oldPassword;
         protected Button Button1;
 
-        public static string requestid;
+        public string requestid;
         fentatia.Public.Db List = new fentatia.Public.Db();//实例化
 
         #region "页面加载"

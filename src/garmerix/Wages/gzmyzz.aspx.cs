@@ -14,7 +14,7 @@ namespace garmerix.Wages
         protected DropDownList DropDownList1;
         protected Button Button1;
 
-        public static string showlb;
+        public string showlb;
 
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();
 

@@ -16,7 +16,7 @@ namespace garmerix.Wages
         protected DropDownList year1, month1, year2, month2, DropDownList2;
         protected Button Button1;
 
-        public static string showlb;
+        public string showlb;
 
         fentatia.Public.Db List = new fentatia.Public.Db();
         fentatia.Public.BindDrowDownList list = new fentatia.Public.BindDrowDownList();

@@ -13,8 +13,8 @@ namespace garmerix.Wages
         protected HtmlHead Head1;
         protected HtmlForm form1;
 
-        public static string showjg;
-        public static string showlb;
+        public string showjg;
+        public string showlb;
 
         fentatia.Public.Db List = new fentatia.Public.Db();
 

@@ -29,17 +29,17 @@ namespace HumanResources.Wages
 
         Db List = new Db();
         BindDrowDownList list = new BindDrowDownList();
-        public static string CountsLabel;
+        public string CountsLabel;
 
-        public static string AllPageLabel;
-        public static string CurrentlyPageLabel;
+        public string AllPageLabel;
+        public string CurrentlyPageLabel;
 
         //统计SQSL的
-        public static string SqlStrStart;
-        public static string SqlStrMid;
-        public static string SqlStr;
-        public static string SqlStrStartCount;
-        public static string SqlStrCount;
+        public string SqlStrStart;
+        public string SqlStrMid;
+        public string SqlStr;
+        public string SqlStrStartCount;
+        public string SqlStrCount;
 
         //构造SQL条件语句
         public string CreateMidSql()
