@@ -92,7 +92,7 @@ namespace garmerix.HireManage
                     showjg += "<tr> <td align=center class=newtd2 colspan=4 height=26 width=33%><div align=center><strong>用户自定义字段</strong></div> </td> </tr>";
                     while (mydr2.Read())
                     {
-                        showjg += " <tr> <td align=right class=newtd1 height=17 nowrap=nowrap width=17%>" + mydr2["Name"] + "：</td> <td class=newtd2 height=17 width=33% colspan=3>" + List.TbToLb(mydr2["ivalue"].ToString()) + "</td></tr>";
+                        showjg += " <tr> <td align=right class=newtd1 height=17 nowrap=nowrap width=17%>" + HttpUtility.HtmlEncode(mydr2["Name"].ToString()) + "：</td> <td class=newtd2 height=17 width=33% colspan=3>" + List.TbToLb(mydr2["ivalue"].ToString()) + "</td></tr>";
                         px = px + 1;
                         if (px == 1)
                         {

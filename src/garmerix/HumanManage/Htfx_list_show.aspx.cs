@@ -40,7 +40,7 @@ namespace garmerix.HumanManage
             read.Close();
             HtWenJians = Attachments.Links(Number.Text);
             foreach (System.Data.DataRow row in List.GetTable("select * from garmerix_SysFieldDIYAdd where keyfile=? order by PaiXun asc", Number.Text).Rows)
-                showjg += " <tr bgcolor=\"#ffffff\"> <td align=\"right\" style=\"width: 207px\">" + row["Name"] + "：</td> <td align=\"left\">" + List.TbToLb(row["ivalue"].ToString()) + "</td></tr>";
+                showjg += " <tr bgcolor=\"#ffffff\"> <td align=\"right\" style=\"width: 207px\">" + System.Web.HttpUtility.HtmlEncode(row["Name"].ToString()) + "：</td> <td align=\"left\">" + List.TbToLb(row["ivalue"].ToString()) + "</td></tr>";
         }
     }
 }
