@@ -11,8 +11,8 @@ namespace garmerix
     public partial class main : System.Web.UI.Page
     {
         ClassGnfun cg = new ClassGnfun();
-        public static string showtime;
-        public static string showrealname;
+        public string showtime;
+        public string showrealname;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (Session["userName"] == null)
