@@ -23,6 +23,7 @@ namespace garmerix
             if (Session["username"] == null)
             {
                 Response.Write("<script>window.open('public/tanlogin.htm','_top');</script>");
+                Response.End();
             }
             else if (!Page.IsPostBack)
             {
