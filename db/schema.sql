@@ -1971,7 +1971,7 @@ INSERT INTO garmerix_DataLjUrl (LjUr, LjUser, LjPas, BfName) VALUES ('(local)', 
 GO
 INSERT INTO garmerix_DataMap (MapName, MapFileName) VALUES ('', 'garmerix')
 GO
--- Desk (工作台, issue 8): the staff birthday the birthday reminder counts from, and the reminder
+-- Desk (工作台): the staff birthday the birthday reminder counts from, and the reminder
 -- intervals the reminder trees (DIYMould/*_sj.aspx) list; 10000 = already past (bxdq_list.aspx)
 ALTER TABLE garmerix_Staff ADD ChuShengRiQi datetime
 GO
@@ -1983,7 +1983,7 @@ INSERT INTO garmerix_htdqsj (days, name) VALUES (30, '一个月内')
 GO
 INSERT INTO garmerix_htdqsj (days, name) VALUES (10000, '已到期')
 GO
--- Contracts (issue 15): the contract types and states the contract pages choose from (garmerix_nygl htlx, htzt)
+-- Contracts: the contract types and states the contract pages choose from (garmerix_nygl htlx, htzt)
 INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htlx', '固定期限^无固定期限^以完成一定工作任务为期限', 0)
 GO
 INSERT INTO garmerix_nygl (nycode, NyCcode, isshow) VALUES ('htzt', '试用中^试用到期^生效中^已到期^已解除', 0)
