@@ -439,9 +439,9 @@ namespace ASP
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
             // Children must be added in the order @__Renderform1 expects them. The doing div is 0,
-            // the text boxes and list run from 1 to 13, the editor is 14, fjlb is 15, Button3 is
-            // 16, uploadFile is 17, Button4 is 18, Button1 is 19, and the five hidden boxes are 20
-            // to 24.
+            // the text boxes and list run from 1 to 12, the editor is 13, fjlb is 14, Button3 is
+            // 15, uploadFile is 16, Button4 is 17, Button1 is 18, and the five hidden boxes are 19
+            // to 23.
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2 = this.@__BuildControldoing();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
