@@ -1,36 +1,22 @@
-using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
 using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
 
 namespace garmerix.HumanManage
 {
-    /// <summary>
-    /// 入职分析：查看入职员工的档案（id）
-    /// </summary>
-    public partial class RS_fx_rz_list_show
+    public partial class RS_fx_rz_list_show : System.Web.UI.Page
     {
-        fentatia.Public.Db List = new fentatia.Public.Db();
+        /// <summary>
+        /// Written unencoded inside a script block; being static, one value serves every request.
+        /// </summary>
+        public static string XinagPian;
 
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            if (Session["username"] == null)
-            {
-                Response.Write("<script language=javascript>alert('登陆超时！');window.parent.location = '../main_d.aspx'</script>");
-                return;
-            }
-            System.Data.DataTable table = List.GetTable("select * from garmerix_Staff where id=?", Request.QueryString["id"]);
-            if (table.Rows.Count > 0)
-            {
-                YinPinBMId.Text = table.Rows[0]["YinPinBMId"].ToString();
-                Number.Text = table.Rows[0]["id"].ToString();
-                foreach (System.Data.DataColumn column in table.Columns)
-                {
-                    Label label = form1.FindControl(column.ColumnName) as Label;
-                    object value = table.Rows[0][column];
-                    if (label != null)
-                        label.Text = value is DateTime ? ((DateTime)value).ToShortDateString() : List.TbToLb(value.ToString());
-                }
-            }
-            fujian.Text = Attachments.Links(Number.Text);
-        }
+        /// <summary>
+        /// Written raw into the table after the remarks row.
+        /// </summary>
+        protected string showjg;
     }
 }
