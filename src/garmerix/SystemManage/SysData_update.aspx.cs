@@ -300,7 +300,7 @@ namespace garmerix.SystemManage
                 + "Name='" + List.GetFormatStr(Name.Text) + "'" +
                        "  where id='" + int.Parse(Request.QueryString["id"]) + "'";
             List.ExeSql(sql);
-            List.InsertLog("修改基础数据[" + List.GetFormatStr(Name.Text) + "]", "系统管理-基础数据-" + (string)ViewState["typename"]);
+            List.InsertLog("修改基础数据[" + List.GetFormatStr(Name.Text) + "]", "系统管理-基础数据-" + ViewState["typename"]);
             Response.Write("<script language=javascript>alert('提交成功！');window.location.href='SysData.aspx?type=" + HttpUtility.UrlEncode(Request.QueryString["type"].ToString()).Replace("'", "%27") + "'</script>");
         }
         #endregion
