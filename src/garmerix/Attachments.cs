@@ -20,9 +20,8 @@ namespace garmerix
                 return "<script>alert('请选择要上传的文件');</script>";
             HttpServerUtility server = HttpContext.Current.Server;
             string getName = Path.GetFileName(uploadFile.PostedFile.FileName);
-            string fjkey = Convert.ToString(HttpContext.Current.Session["FjKey"]);
-            if (!fjkey.Contains(Path.GetExtension(getName).ToLower()))
-                return "<script>alert('上传文件错误！允许上传格式为" + HttpUtility.JavaScriptStringEncode(fjkey) + "');</script>";
+            if (!Allowed(getName))
+                return "<script>alert('上传文件错误！允许上传格式为" + HttpUtility.JavaScriptStringEncode(Convert.ToString(HttpContext.Current.Session["FjKey"])) + "');</script>";
             string newName = DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(getName);
             Directory.CreateDirectory(server.MapPath("~/" + folder));
             uploadFile.PostedFile.SaveAs(server.MapPath("~/" + folder + "/" + newName));
@@ -31,6 +30,14 @@ namespace garmerix
             List.InsertLog("上传附件[" + getName + "]", module);
             Bind(fjlb, key);
             return "<script>alert('文件上传成功! 文件名为：" + HttpUtility.JavaScriptStringEncode(getName) + "');</script>";
+        }
+
+        /// <summary>
+        /// 文件的格式是否在附件设置允许上传的格式（登录时读入 Session["FjKey"]）中
+        /// </summary>
+        public static bool Allowed(string fileName)
+        {
+            return Convert.ToString(HttpContext.Current.Session["FjKey"]).Contains(Path.GetExtension(fileName).ToLower());
         }
 
         public static void Bind(DropDownList fjlb, string key)

@@ -121,7 +121,7 @@ namespace garmerix.HireManage
         {
             string oldName = "", newName = "";
             if (uploadFile != null && uploadFile.PostedFile != null && uploadFile.PostedFile.ContentLength > 0
-                && Convert.ToString(HttpContext.Current.Session["FjKey"]).Contains(Path.GetExtension(uploadFile.PostedFile.FileName).ToLower()))
+                && Attachments.Allowed(uploadFile.PostedFile.FileName))
             {
                 HttpServerUtility server = HttpContext.Current.Server;
                 oldName = Path.GetFileName(uploadFile.PostedFile.FileName);

@@ -92,7 +92,7 @@ namespace garmerix.HumanManage
             List.ExeSql(add ? "insert into garmerix_Staff (" + string.Join(",", Fields) + ",YgZhuangTai) values (?" + new string(',', Fields.Length).Replace(",", ",?") + ")"
                 : "update garmerix_Staff set " + string.Join("=?,", Fields) + "=? where id=?", values);
             if (add) Number.Text = List.GetCount("select max(id) from garmerix_Staff");
-            if (File1.PostedFile != null && File1.PostedFile.ContentLength > 0 && Convert.ToString(Session["FjKey"]).Contains(Path.GetExtension(File1.PostedFile.FileName).ToLower()))
+            if (File1.PostedFile != null && File1.PostedFile.ContentLength > 0 && Attachments.Allowed(File1.PostedFile.FileName))
             {
                 string path = "upload/Staff/" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(File1.PostedFile.FileName);
                 Directory.CreateDirectory(Server.MapPath("~/upload/Staff"));
