@@ -610,9 +610,9 @@ namespace ASP {
             // one without the other makes the footer wrong.
             __w.Write("\r\n                                      &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据" +
                     "\r\n                                      &nbsp;&nbsp; 共有<font color=red>");
-            // CountsLabel, CurrentlyPageLabel and AllPageLabel are static members of FaGuishow, so
-            // one value is shared by all requests. The page writes whatever they hold at render
-            // time, as raw text with no encoding.
+            // CountsLabel, CurrentlyPageLabel and AllPageLabel are fields of the page (ListPage),
+            // set while the grid is bound. The page writes whatever they hold at render time, as
+            // raw text with no encoding.
             __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>" +
                     "");

@@ -277,7 +277,7 @@ namespace ASP
         {
             base.WriteUTF8ResourceString(__w, 29281, 780, false);
             // fjkey is written raw into the script three times: into the regex, into the alert
-            // text and into sAllowExt. All three uses come from the same static, so one value must
+            // text and into sAllowExt. All three uses come from the same field, so one value must
             // be valid both inside a regex and inside a quoted JavaScript string.
             __w.Write(this.fjkey);
             __w.Write(")$/;\r\n//if(!objRe.test(document.getElementById(\'uploadFile\').value))\r\n//{" +

@@ -977,7 +977,7 @@ namespace ASP {
             // The "12" here is literal text and does not follow GridView1.PageSize. Changing the
             // page size needs this text changed too.
             __w.Write("\r\n                                      &nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n                                      &nbsp;&nbsp;共有<font color=red>");
-            // CountsLabel, CurrentlyPageLabel and AllPageLabel are static members of the base
+            // CountsLabel, CurrentlyPageLabel and AllPageLabel are instance fields of the base
             // class, read at render time. They show whatever values they hold when this runs, so
             // the event handlers must assign them before rendering.
             __w.Write(this.CountsLabel);

@@ -552,9 +552,8 @@ namespace ASP {
             // the grid.
             __w.Write("\r\n                                      &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n                                      &nbsp;&n" +
                     "bsp; 共有<font color=red>");
-            // These three values are read as static members of the base type, so they belong to
-            // the type, not to this request's page instance; every request renders whatever was
-            // last stored there.
+            // These three values are fields of the page (ListPage), set when the grid is bound, so
+            // each request renders the values its own page instance stored.
             __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>");
             __w.Write(this.CurrentlyPageLabel);

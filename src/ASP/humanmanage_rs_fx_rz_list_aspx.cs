@@ -557,9 +557,8 @@ namespace ASP {
             // The per-page count written here is fixed text, not read from GridView1.PageSize.
             __w.Write("\r\n                                                                &nbsp;&nbsp;&nbsp;每页<font color=\"red\">1" +
                     "2</font>条数据 &nbsp;&nbsp; 共有<font color=\"red\">");
-            // The total count, current page and page count are read from static members of
-            // RS_fx_rz_list. Static values are shared by all requests in the application, not kept
-            // per request.
+            // The total count, current page and page count are fields of the page (ListPage), set
+            // when the grid is bound and read at render time.
             __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                                                &nbsp;&nbsp;&nbsp;" +
                     "当前为第<font color=\"red\">");

@@ -810,8 +810,8 @@ namespace ASP {
             // on GridView1 ever changes.
             @__w.Write("\r\n                                      &nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n" +
                     "                                      &nbsp;&nbsp;共有<font color=red>");
-            // CountsLabel, CurrentlyPageLabel and AllPageLabel are read as static members of the
-            // base type, not from this page instance. What is shown is whatever those statics hold
+            // CountsLabel, CurrentlyPageLabel and AllPageLabel are fields of this page instance
+            // (ListPage), set when the grid is bound. What is shown is whatever they hold
             // when the form renders.
             @__w.Write(this.CountsLabel);
             @__w.Write("</font>条数据&nbsp;&nbsp;当前为第<font color=red>");

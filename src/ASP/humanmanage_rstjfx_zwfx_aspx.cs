@@ -136,8 +136,8 @@ namespace ASP {
             // Chunks are contiguous. 101899 + 3904 = 105803, which is the start of the next chunk,
             // and 105803 + 454 = 106257 after that. Changing one length shifts every later offset.
             this.WriteUTF8ResourceString(__w, 101899, 3904, false);
-            // showjg is written twice, at two places in the markup, and showlb once. All three are
-            // static, so every request reads the same shared values. Both are written unencoded.
+            // showjg is written twice, at two places in the markup, and showlb once. Both are
+            // fields of the page (Rstjfx_zwfx), set in Page_Load, and both are written unencoded.
             __w.Write(this.showjg);
             this.WriteUTF8ResourceString(__w, 105803, 454, false);
             __w.Write(this.showjg);

@@ -9,7 +9,7 @@ namespace ASP {
     
     /// <summary>
     /// This is the runnable page type for the former-staff list; the base class supplies the
-    /// handlers, urlstr and the static count labels. Much of the rendering depends on the order in
+    /// handlers, urlstr and the count labels. Much of the rendering depends on the order in
     /// which the child controls are added, so read the notes on that order before moving markup.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
@@ -801,9 +801,8 @@ namespace ASP {
             // The "12" here is fixed text and does not read GridView1.PageSize.
             @__w.Write("\r\n                                      &nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n" +
                     "                                      &nbsp;&nbsp;共有<font color=red>");
-            // CountsLabel, CurrentlyPageLabel and AllPageLabel are read from the base type, not
-            // from this instance. Their values are therefore shared by every request in the
-            // application domain at render time.
+            // CountsLabel, CurrentlyPageLabel and AllPageLabel are fields of this page instance
+            // (ListPage), set when the grid is bound and read at render time.
             @__w.Write(this.CountsLabel);
             @__w.Write("</font>条数据&nbsp;&nbsp;当前为第<font color=red>");
             @__w.Write(this.CurrentlyPageLabel);

@@ -720,7 +720,7 @@ this.AppRelativeVirtualPath = "~/HumanManage/Staff_list_show_ygfz.aspx";        
             // This 12 is literal text and has to match GridView1.PageSize.
             __w.Write("\r\n                                      &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n  " +
                     "                                    &nbsp;&nbsp; 共有<font color=red>");
-            // The totals and page numbers come from static members of the base class. They are
+            // The totals and page numbers are fields of the page (ListPage). They are
             // written as they stand, so they must be set before rendering.
             __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font " +

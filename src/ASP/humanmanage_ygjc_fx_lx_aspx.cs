@@ -140,8 +140,8 @@ namespace ASP {
             // The slices follow each other: 198518 + 3886 = 202404, then 202404 + 454 = 202858.
             // The values are written in between, so this order must stay.
             this.WriteUTF8ResourceString(__w, 198518, 3886, false);
-            // showjg is written after each of the first two slices. It is taken from a static
-            // member of YGJC_fx_lx and written without HTML encoding.
+            // showjg is written after each of the first two slices. It is a field of the page
+            // (YGJC_fx_lx), set in Page_Load, and is written without HTML encoding.
             __w.Write(this.showjg);
             this.WriteUTF8ResourceString(__w, 202404, 454, false);
             __w.Write(this.showjg);

@@ -582,9 +582,8 @@ namespace ASP
             __w.Write("\r\n                                      ");
             parameterContainer.Controls[7].RenderControl(__w);
             __w.Write("\r\n                                      &nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n                                      &nbsp;&nbsp;共有<font color=red>");
-            // CountsLabel, CurrentlyPageLabel and AllPageLabel are read as static members of the
-            // base class. Their values are shared by every request to this page type, not held per
-            // instance. They are written into the page without HTML encoding.
+            // CountsLabel, CurrentlyPageLabel and AllPageLabel are fields of the page (ListPage),
+            // set when the grid is bound. They are written into the page without HTML encoding.
             __w.Write(this.CountsLabel);
             __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;当前为第<font color=red>");
             __w.Write(this.CurrentlyPageLabel);

@@ -165,15 +165,15 @@ namespace ASP {
             // and 197633 + 1129 = 198762.
             this.WriteUTF8ResourceString(@__w, 193293, 3886, false);
             #line 312 "D:\项目\峻瑞系统\Wages\jjgzfx.aspx"
-            // The value is read from a static member of the base type, so it is shared by every
-            // request and user of this page, not held per request.
+            // The value is read from an instance field of the base page (jjgzfx), set in
+            // Page_Load, so each request writes its own value.
             @__w.Write(this.showjg);
             
             #line default
             #line hidden
             this.WriteUTF8ResourceString(@__w, 197179, 454, false);
             #line 338 "D:\项目\峻瑞系统\Wages\jjgzfx.aspx"
-            // The same shared value is written a second time at a later point in the markup.
+            // The same value is written a second time at a later point in the markup.
             @__w.Write(this.showjg);
             
             #line default

@@ -347,7 +347,7 @@ namespace ASP
             // The UTF-8 resource slices run back to back: 32205+274=32479, 32479+329=32808 and
             // 32808+715=33523. The page header then starts at 33523.
             this.WriteUTF8ResourceString(@__w, 32205, 274, false);
-            // The static typename from the base class is written straight between two resource
+            // The typename field from the base class is written straight between two resource
             // slices, so whatever it holds at render time appears in the page heading area.
             @__w.Write(this.typename);
             this.WriteUTF8ResourceString(@__w, 32479, 329, false);

@@ -1908,7 +1908,7 @@ namespace ASP {
             #line hidden
 
             #line 74 "/Web/SystemManage/SysData_add.aspx"
-            // type and typename are static members of the base page. Their current values are
+            // type and typename are instance fields of the base page. Their current values are
             // written straight into the markup at render time, without encoding.
             @__w.Write(this.type);
             

@@ -221,8 +221,8 @@ namespace ASP {
             // The slices are contiguous: 20321 + 2018 = 22339, which is the next slice's offset.
             // Later ones follow the same rule, for example 22339 + 1579 = 23918.
             this.WriteUTF8ResourceString(__w, 20321, 2018, false);
-            // requestid is a static member of the base class, so its value comes from class-level
-            // state, not from this instance. Convert.ToString turns null into an empty string, and
+            // requestid is a field of the page, set from the id query string in Page_Load.
+            // Convert.ToString turns null into an empty string, and
             // JavaScriptStringEncode escapes quotes and backslashes, because the value is placed
             // inside a quoted script string in an onclick.
             __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.requestid)));

@@ -867,9 +867,8 @@ namespace ASP
 		    // The 12 in this text is fixed markup and does not follow GridView1.PageSize. Both
 		    // must be changed together.
 		    __w.Write("\r\n                                      &nbsp;&nbsp;&nbsp;每页<font color=red>12</font>条数据\r\n                                      &nbsp;&nbsp; 共有<font color=red>");
-		    // CountsLabel, CurrentlyPageLabel and AllPageLabel are static members of TrainXy, read
-		    // at render time. They hold one value per application domain, not one per request or
-		    // user.
+		    // CountsLabel, CurrentlyPageLabel and AllPageLabel are fields of the page (ListPage), set
+		    // when the grid is bound and read at render time.
 		    __w.Write(this.CountsLabel);
 		    __w.Write("</font>条数据\r\n                                      &nbsp;&nbsp;&nbsp;当前为第<font color=red>");
 		    __w.Write(this.CurrentlyPageLabel);

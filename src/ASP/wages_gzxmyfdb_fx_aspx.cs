@@ -242,8 +242,8 @@ namespace ASP {
             @__w.Write("\r\n                                     ");
             parameterContainer.Controls[6].RenderControl(@__w);
             this.WriteUTF8ResourceString(@__w, 4839, 849, false);
-            // showlb is a static field of the base page, so its value is shared by all requests
-            // and users. It is written into the HTML as raw text without encoding.
+            // showlb is an instance field of the base page, so each request renders its own value.
+            // It is written into the HTML as raw text without encoding.
             @__w.Write(this.showlb);
             // Only this last slice passes true, while the earlier ones pass false.
             this.WriteUTF8ResourceString(@__w, 5688, 645, true);
