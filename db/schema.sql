@@ -2225,6 +2225,6 @@ BEGIN
     SET @P1 = (SELECT count(*) FROM wages_jsgzgl WHERE Number=@Number)
     SET @t1 = (SELECT 'JS' + cast(count(*) + 1 AS varchar(10)) FROM wages_jsgzgl)
     SET @errmsg = ''
-    INSERT INTO wages_jsgzgl (Number, staffId, StaffNumer, createId, submitId, createTime, shenpi) VALUES (@Number, @Number, @t1, @UserID, @UserID, getdate(), '0')
+    INSERT INTO wages_jsgzgl (Number, StaffNumer, createId, submitId, createTime, shenpi) VALUES (@Number, @t1, @UserID, @UserID, getdate(), '0')
 END
 GO

@@ -88,6 +88,12 @@ public class ContractTests(SiteFixture site)
         Assert.Contains("提交成功", client.Html);
         Assert.Contains("续签三年", await client.Get("HumanManage/HtManage_xq.aspx?id=" + id));
         Assert.Contains("2031-12-31", await client.Get("HumanManage/HtManage_list.aspx?BuMenId=" + bm));
+
+        site.Sql("insert into garmerix_username (Username, Password, XingMing, Iflogin, ResponQx) values ('oneil', '21232F297A57A5A743894A0E4A801FC3', 'O''Neil', '是', '')");
+        var other = await SignInTests.SignIn(site, "oneil");
+        await other.Get("HumanManage/HtManage_xq_add.aspx?id=" + id);
+        Assert.Contains("提交成功", await other.Post("Button1", ("XqShiJian", "2031-12-01"), ("XqLeiBie", "续签一年"), ("XqSxSj", "2032-01-01"), ("XqDqSj", "2032-12-31")));
+        Assert.Equal("O'Neil", site.Sql("select Realname from garmerix_HtXuQian where XqLeiBie='续签一年'"));
     }
 
     [Fact]

@@ -34,7 +34,11 @@ public class RecruitmentTests(SiteFixture site)
 
         await client.Get("HireManage/peoplezjsp_bl.aspx?id=" + id);
         Assert.Contains("审批通过", await client.Post("Button4", ("SpContent", "部门同意")));
+        const string drafts = "select count(*) from garmerix_peoplezj where State='等待送审' and FqRealname=@n";
+        site.Sql("insert into garmerix_peoplezj (Title, State, FqRealname) values ('别人的草稿', '等待送审', '钱草稿'), ('自己的草稿', '等待送审', '系统管理员')");
         Assert.Contains("总经理审批", await client.Get("HireManage/peoplezjjk.aspx"));
+        Assert.Equal(1L, site.Sql(drafts, ("@n", "钱草稿")));
+        Assert.Equal(0L, site.Sql(drafts, ("@n", "系统管理员")));
         Assert.Contains("正在办理", client.Html);
         Assert.Contains("Sort$UpNodeName", client.Html);
         Assert.Contains("总经理审批", await client.Post("x", ("__EVENTTARGET", "GridView1"), ("__EVENTARGUMENT", "Sort$UpNodeName")));
@@ -42,6 +46,7 @@ public class RecruitmentTests(SiteFixture site)
         await client.Get("HireManage/peoplezjsp_bl.aspx?id=" + id);
         await client.Post("Button4", ("SpContent", "总经理同意"));
         Assert.Contains("正常结束", await client.Get("HireManage/peoplezjjl.aspx"));
+        Assert.Equal(1L, site.Sql(drafts, ("@n", "钱草稿")));
         var number = site.Sql("select Number from garmerix_peoplezj where id=@id", ("@id", id));
         Assert.Equal(3L, site.Sql("select count(*) from garmerix_WorkFlowLog where Number=@n and FormName in ('发起申请','部门审批','总经理审批')", ("@n", number)));
         Assert.Contains("招聘会计", await client.Get("HireManage/peoplezj_dy.aspx?id=" + id));

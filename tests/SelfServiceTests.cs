@@ -105,7 +105,10 @@ public class SelfServiceTests(SiteFixture site)
         site.Sql("insert into companygroup (folder, name, post, officetel, updatenum) values (@f, '冯通讯', '干事', '010-5678', 0)", ("@f", dept));
 
         Assert.Contains("CompanyGroupAll_list.aspx?id=" + top, await client.Get("Staffdiy/CompanyGroupAll_bm.aspx"));
+        for (var i = 0; i < 9; i++)
+            site.Sql("insert into companygroup (folder, name, post, updatenum) values (@f, @n, '科员', 0)", ("@f", dept), ("@n", "通讯员" + i));
         var list = await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
+        Assert.Contains("共<font color=red>1</font>页", list);
         Assert.Contains("郑通讯", list);
         Assert.Contains("冯通讯", list);
         var found = await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top + "&SM=" + Uri.EscapeDataString("主任"));
@@ -115,6 +118,7 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("13800000001", await client.Get("Staffdiy/CompanyGroup_show.aspx?id=" + keyid));
 
         await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
+        await (await SignInTests.SignIn(site)).Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + dept);
         await client.Post("LinkButton3");
         await client.Post("ImageButton1", ("BoxName", "通讯财务部"));
         Assert.Equal(long.Parse(top), site.Sql("select ParentNodesID from garmerix_CompanyGroup_type where name='通讯财务部'"));

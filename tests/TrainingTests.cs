@@ -30,6 +30,7 @@ public class TrainingTests(SiteFixture site)
         Assert.Contains("value=\"周讲师\"", client.Html);
         await client.Post("Button1", ("XingMing", "周讲师"), ("XingBie", "女"), ("SheHuiTX", "教授"), ("lesson_name", jid.ToString()));
         Assert.Contains("教授", await client.Get("TrainManage/TrainJg_add_show.aspx?ResultID=" + rid));
+        Assert.Contains("document.getElementById('lesson_name" + jid + "').checked=true", await client.Get("TrainManage/TrainJg_js_update.aspx?ID=" + rid));
         var export = await client.Get("TrainManage/TrainJg_add_dc.aspx?id=" + jid);
         Assert.Contains("星火培训中心", export);
         Assert.Contains("教授", export);

@@ -189,6 +189,12 @@ public class WagesTests(SiteFixture site)
         Assert.Contains("修改成功", client.Html);
         Assert.Equal(300m, Convert.ToDecimal(site.Sql("select zongJia from wages_jsgzgl where Number=@n", ("@n", number))));
         Assert.Contains("加班小时", await client.Get("Wages/jsgzgl_list.aspx"));
+
+        site.Sql("insert into garmerix_username (Username, Password, XingMing, Iflogin, ResponQx) values ('jishi', '21232F297A57A5A743894A0E4A801FC3', '计时', '是', '')");
+        var other = await SignInTests.SignIn(site, "jishi");
+        await other.Get("Wages/jsgzgl_list_add.aspx?Number=" + number);
+        Assert.Contains("权限不够", await other.Post("Button1", ("ShuLiang", "1"), ("ZongJia", "999")));
+        Assert.Equal(300m, Convert.ToDecimal(site.Sql("select zongJia from wages_jsgzgl where Number=@n", ("@n", number))));
     }
 
     [Fact]

@@ -10,19 +10,19 @@
 <body class="newbody">
     <form id="form1" runat="server">
     <div class="divheader">合同状态分析</div>
-    <div style="display:none" id="chartdata"><graph><%=Htfx_htztfx.syzcounts%><%=Htfx_htztfx.sydqcounts%><%=Htfx_htztfx.sxzcounts%><%=Htfx_htztfx.ydqcounts%><%=Htfx_htztfx.yjccounts%></graph></div>
+    <div style="display:none" id="chartdata"><graph><%=syzcounts%><%=sydqcounts%><%=sxzcounts%><%=ydqcounts%><%=yjccounts%></graph></div>
     <table width="98%" border="0" align="center" cellpadding="3" cellspacing="1" bgcolor="#4D77B1">
       <tr class="newtitle"><td align="center">合同状态</td><td align="center">合同数</td><td align="center">比例</td></tr>
-      <tr bgcolor="#FFFFFF"><td><div align="center">试用中</div></td><td><div align="center"><%=Htfx_htztfx.syzcount%></div></td>
-        <td align="left"><img src="../images/bar2.gif" width="<%=Htfx_htztfx.syzcountw%>" height="11"/><%=Htfx_htztfx.syzcountf%>%</td></tr>
-      <tr bgcolor="#FFFFFF"><td><div align="center">试用到期</div></td><td><div align="center"><%=Htfx_htztfx.sydqcount%></div></td>
-        <td align="left"><img src="../images/bar2.gif" width="<%=Htfx_htztfx.sydqcountw%>" height="11"/><%=Htfx_htztfx.sydqcountf%>%</td></tr>
-      <tr bgcolor="#FFFFFF"><td><div align="center">生效中</div></td><td><div align="center"><%=Htfx_htztfx.sxzcount%></div></td>
-        <td align="left"><img src="../images/bar2.gif" width="<%=Htfx_htztfx.sxzcountw%>" height="11"/><%=Htfx_htztfx.sxzcountf%>%</td></tr>
-      <tr bgcolor="#FFFFFF"><td><div align="center">已到期</div></td><td><div align="center"><%=Htfx_htztfx.ydqcount%></div></td>
-        <td align="left"><img src="../images/bar2.gif" width="<%=Htfx_htztfx.ydqcountw%>" height="11"/><%=Htfx_htztfx.ydqcountf%>%</td></tr>
-      <tr bgcolor="#FFFFFF"><td><div align="center">已解除</div></td><td><div align="center"><%=Htfx_htztfx.yjccount%></div></td>
-        <td align="left"><img src="../images/bar2.gif" width="<%=Htfx_htztfx.yjccountw%>" height="11"/><%=Htfx_htztfx.yjccountf%>%</td></tr>
+      <tr bgcolor="#FFFFFF"><td><div align="center">试用中</div></td><td><div align="center"><%=syzcount%></div></td>
+        <td align="left"><img src="../images/bar2.gif" width="<%=syzcountw%>" height="11"/><%=syzcountf%>%</td></tr>
+      <tr bgcolor="#FFFFFF"><td><div align="center">试用到期</div></td><td><div align="center"><%=sydqcount%></div></td>
+        <td align="left"><img src="../images/bar2.gif" width="<%=sydqcountw%>" height="11"/><%=sydqcountf%>%</td></tr>
+      <tr bgcolor="#FFFFFF"><td><div align="center">生效中</div></td><td><div align="center"><%=sxzcount%></div></td>
+        <td align="left"><img src="../images/bar2.gif" width="<%=sxzcountw%>" height="11"/><%=sxzcountf%>%</td></tr>
+      <tr bgcolor="#FFFFFF"><td><div align="center">已到期</div></td><td><div align="center"><%=ydqcount%></div></td>
+        <td align="left"><img src="../images/bar2.gif" width="<%=ydqcountw%>" height="11"/><%=ydqcountf%>%</td></tr>
+      <tr bgcolor="#FFFFFF"><td><div align="center">已解除</div></td><td><div align="center"><%=yjccount%></div></td>
+        <td align="left"><img src="../images/bar2.gif" width="<%=yjccountw%>" height="11"/><%=yjccountf%>%</td></tr>
     </table>
     </form>
 </body>

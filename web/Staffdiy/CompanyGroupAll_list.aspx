@@ -10,7 +10,7 @@
     <form id="form1" runat="server">
     <div id="doing" class="tddisp" runat="server"><!--#include file="../public/pleasewait.htm"--></div>
     <table cellpadding="0" cellspacing="0" width="100%">
-      <tr><td class="table1">单位通讯录 <%= garmerix.Staffdiy.CompanyGroupAll_list.Namefile %>
+      <tr><td class="table1">单位通讯录 <%= Namefile %>
         <asp:LinkButton ID="LinkButton3" runat="server" OnClick="LinkButton3_Click">新建子类别</asp:LinkButton>
         <asp:LinkButton ID="LinkButton4" runat="server" OnClick="LinkButton4_Click">修改类别</asp:LinkButton>
         <asp:LinkButton ID="LinkButton5" runat="server" OnClick="LinkButton5_Click">删除类别</asp:LinkButton>

@@ -84,8 +84,8 @@ public class peoplezjjk
         }
         else
         {
-            string Delfl = " Delete from garmerix_peoplezj where State='等待送审'";
-            List.ExeSql(Delfl);
+            string Delfl = " Delete from garmerix_peoplezj where State='等待送审' and FqRealname=?";
+            List.ExeSql(Delfl, Session["realname"]);
 
             if (!Page.IsPostBack)
             {

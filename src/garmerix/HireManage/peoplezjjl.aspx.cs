@@ -123,10 +123,10 @@ namespace garmerix.HireManage
             }
             else
             {
-                // Runs on every load, postbacks included. It removes every row in the table whose
-                // State is 等待送审, not only the current user's.
-                string sql =" Delete from garmerix_peoplezj where State='等待送审'";//将为送审的工作纪要删除
-                List.ExeSql(sql);//执行sql语句
+                // Runs on every load, postbacks included. It removes the current user's rows whose
+                // State is 等待送审.
+                string sql =" Delete from garmerix_peoplezj where State='等待送审' and FqRealname=?";//将为送审的工作纪要删除
+                List.ExeSql(sql, Session["realname"]);//执行sql语句
                 if (!Page.IsPostBack)
                 {
 

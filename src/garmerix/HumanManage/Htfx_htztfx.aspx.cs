@@ -11,29 +11,29 @@ namespace garmerix.HumanManage
 {
     public partial class Htfx_htztfx : System.Web.UI.Page
     {
-        public static string syzcount;
-        public static string sydqcount;
-        public static string sxzcount;
-        public static string ydqcount;
-        public static string yjccount;
-        public static string syzcounts;
-        public static string sydqcounts;
-        public static string sxzcounts;
-        public static string ydqcounts;
-        public static string yjccounts;
+        public string syzcount;
+        public string sydqcount;
+        public string sxzcount;
+        public string ydqcount;
+        public string yjccount;
+        public string syzcounts;
+        public string sydqcounts;
+        public string sxzcounts;
+        public string ydqcounts;
+        public string yjccounts;
 
 
-        public static decimal syzcountf;
-        public static decimal sydqcountf;
-        public static decimal sxzcountf;
-        public static decimal ydqcountf;
-        public static decimal yjccountf;
+        public decimal syzcountf;
+        public decimal sydqcountf;
+        public decimal sxzcountf;
+        public decimal ydqcountf;
+        public decimal yjccountf;
 
-        public static decimal syzcountw;
-        public static decimal sydqcountw;
-        public static decimal sxzcountw;
-        public static decimal ydqcountw;
-        public static decimal yjccountw;
+        public decimal syzcountw;
+        public decimal sydqcountw;
+        public decimal sxzcountw;
+        public decimal ydqcountw;
+        public decimal yjccountw;
 
         private fentatia.Public.Db List = new fentatia.Public.Db();
         protected void Page_Load(object sender, EventArgs e)

@@ -57,26 +57,6 @@ namespace garmerix.HumanManage
 			string sysql= "select count(htzt) as syzcount from xus#qp_sys#v_dic_staffinfo where wxyxsqy= 'Y' and (htzt='试用中'"
 				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
 				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='生效中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已解除'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
 				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))))";
 			System.Data.DataTable sytab;
 			sytab =SqlHelper.QueryTable(PubConstant.ConnectionString,sysql);
@@ -95,26 +75,6 @@ namespace garmerix.HumanManage
 			string sdqsql= "select count(htzt) as sydqcount from xus#qp_sys#v_dic_staffinfo where wxyxsqy= 'Y' and (htzt='试用到期'"
 				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
 				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='生效中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已解除'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
 				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))))";
 			System.Data.DataTable sdqtab;
 			sdqtab =SqlHelper.QueryTable(PubConstant.ConnectionString,sdqsql);
@@ -131,26 +91,6 @@ namespace garmerix.HumanManage
 
 			#region 生效中
 			string sxzsql= "select count(htzt) as sxzcount from xus#qp_sys#v_dic_staffinfo where wxyxsqy= 'Y' and (htzt='生效中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已解除'"
 				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
 				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
 				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))))";
@@ -172,26 +112,6 @@ namespace garmerix.HumanManage
 			string ydqsql= "select count(htzt) as ydqcount from xus#qp_sys#v_dic_staffinfo where wxyxsqy= 'Y' and (htzt='已到期'"
 				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
 				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='生效中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已解除'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
 				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))))";
 			System.Data.DataTable ydqtab;
 			ydqtab =SqlHelper.QueryTable(PubConstant.ConnectionString,ydqsql);
@@ -208,26 +128,6 @@ namespace garmerix.HumanManage
 
 			#region 已解除
 			string yjcsql= "select count(htzt) as yjccount from xus#qp_sys#v_dic_staffinfo where wxyxsqy= 'Y' and (htzt='已解除' "
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='生效中'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='已到期'"
-				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
-				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
-				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8))))"
-
-				+") or (htzt='试用中'"
 				+" and (staffnumber = to_number(SUBSTR('"+staffnumber+"',1,8))"
 				+" or (pstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))"
 				+" or (ppstaffnumber= to_number(SUBSTR('"+staffnumber+"',1,8)))))";

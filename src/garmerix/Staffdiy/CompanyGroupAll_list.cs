@@ -10,9 +10,9 @@ namespace garmerix.Staffdiy
 	public partial class CompanyGroupAll_list : System.Web.UI.Page
 	{
 		public static string SqlStrMid;
-		public static string strtypeid;
+		public string strtypeid { get { return Convert.ToString(ViewState["strtypeid"]); } set { ViewState["strtypeid"] = value; } }
 		public static string XMStr;
-		public static string Namefile;
+		public string Namefile { get { return Convert.ToString(ViewState["Namefile"]); } set { ViewState["Namefile"] = value; } }
 		public static string CountsLabel;
 		public static string CurrentlyPageLabel;
 		public static string AllPageLabel;
@@ -147,11 +147,10 @@ namespace garmerix.Staffdiy
 				dv = new DataView(dt);
 				objPds.DataSource = dv;
 				objPds.AllowPaging = true;
+				objPds.PageSize = GridView1.PageSize;
 				int iCountsP = objPds.PageCount;
 				ViewState["CountsP"] = iCountsP;
 				CountsLabel = dt.Rows.Count.ToString();
-
-				objPds.PageSize = GridView1.PageSize;
 
 				// Clamp the stored page index into range. Rows exist at this point, so PageCount
 				// is at least 1 and the upper clamp never gives -1. For example, index 7 with 5

@@ -131,7 +131,7 @@ namespace garmerix.TrainManage
 					
 					for(int j=0;j<ds.Tables[0].Rows.Count;j++)
 					{
-						if(ds.Tables[0].Rows[i]["ResultRef"]==ds.Tables[0].Rows[j]["ResultRef"])
+						if(ds.Tables[0].Rows[i]["ResultRef"].Equals(ds.Tables[0].Rows[j]["ResultRef"]))
 						{
 							ClientScript.RegisterStartupScript(GetType(),"lesson_name"+ds.Tables[0].Rows[i]["ResultRef"],"<script language='javascript'>document.getElementById('lesson_name"+ds.Tables[0].Rows[i]["ResultRef"]+"').checked=true;</script>");
 						}

@@ -39,7 +39,7 @@ namespace garmerix.Wages
         protected string showjg;
         protected string fjkey;
 
-        private garmerix.Public.DBConnect conn;
+        private garmerix.Public.DBConnect conn = new garmerix.Public.DBConnect();
         private DataSet dsTemp;
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -214,10 +214,10 @@ namespace garmerix.Wages
         {
             conn = new garmerix.Public.DBConnect();
             cmdata cmd = new cmdata();
-            DataSet dsYN = conn.GetDataSet("select createId,submitId from wages_jsgzgl where staffId='" + SqlText(Number.Text) + "'");
+            DataSet dsYN = conn.GetDataSet("select createId,submitId from wages_jsgzgl where Number='" + SqlText(Number.Text) + "'");
             if (dsYN.Tables[0].Rows.Count > 0)
             {
-                if (Label49.Text == dsYN.Tables[0].Rows[0]["createId"].ToString() || dsYN.Tables[0].Rows[0]["createId"].ToString() == Session["myid"].ToString() || dsYN.Tables[0].Rows[0]["submitId"].ToString() == Session["myid"].ToString() || Session["Role"].ToString() == "003" || Session["myid"].ToString() == "0007" || Session["myid"].ToString() == "1111")
+                if (dsYN.Tables[0].Rows[0]["createId"].ToString() == Session["myid"].ToString() || dsYN.Tables[0].Rows[0]["submitId"].ToString() == Session["myid"].ToString() || Convert.ToString(Session["Role"]) == "003")
                 {
                     string temp = "update wages_jsgzgl set";
                     temp = temp + " shuLiang='" + SqlText(ShuLiang.Text) + "'";
@@ -227,7 +227,7 @@ namespace garmerix.Wages
                     temp = temp + ",updateTime='" + System.DateTime.Now + "'";
                     temp = temp + ",beizhu='" + SqlText(Beizhu.Text) + "'";
                     temp = temp + ",fjlb='" + SqlText(cmd.getMemo(fjlb, "pubGuide", "g_wages_fjlb")) + "'";
-                    temp = temp + " where staffid='" + SqlText(Number.Text) + "'";
+                    temp = temp + " where Number='" + SqlText(Number.Text) + "'";
                     conn.ExecuteSQL(temp);
                     Response.Write("<script>alert('修改成功！');window.open('WagesMain.aspx','_parent')</script>");
                 }
