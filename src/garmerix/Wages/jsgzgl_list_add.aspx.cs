@@ -45,7 +45,6 @@ namespace garmerix.Wages
         {
             if (!IsPostBack)
             {
-                conn = new garmerix.Public.DBConnect();
                 cmdata cmd = new cmdata();
                 cmd.guidingtitle(fjlb, "工资计算", "工资_附件类别");
 
@@ -212,7 +211,6 @@ namespace garmerix.Wages
         }
         protected void Button1_Click(object sender, EventArgs e)
         {
-            conn = new garmerix.Public.DBConnect();
             cmdata cmd = new cmdata();
             DataSet dsYN = conn.GetDataSet("select createId,submitId from wages_jsgzgl where Number='" + SqlText(Number.Text) + "'");
             if (dsYN.Tables[0].Rows.Count > 0)
