@@ -118,6 +118,8 @@ public class SelfServiceTests(SiteFixture site)
         Assert.Contains("13800000001", await client.Get("Staffdiy/CompanyGroup_show.aspx?id=" + keyid));
 
         await client.Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + top);
+        var sorted = await client.Post("x", ("__EVENTTARGET", "GridView1"), ("__EVENTARGUMENT", "Sort$Name"));
+        Assert.True(sorted.IndexOf("通讯员8") < sorted.IndexOf("通讯员0"));
         await (await SignInTests.SignIn(site)).Get("Staffdiy/CompanyGroupAll_list.aspx?id=" + dept);
         await client.Post("LinkButton3");
         await client.Post("ImageButton1", ("BoxName", "通讯财务部"));

@@ -17,32 +17,32 @@ namespace garmerix.HumanManage
 	public partial class Htfx_htztfx : System.Web.UI.Page
 	{
 		#region 变量
-		public static string doingcounts;
+		public string doingcounts;
 
-		public static string syzcounts;
-		public static string syzcountf;
-		public static string syzcountw;
-		public static string syzcount = "0";
+		public string syzcounts;
+		public string syzcountf;
+		public string syzcountw;
+		public string syzcount = "0";
 
-		public static string sydqcounts;
-		public static string sydqcountf;
-		public static string sydqcountw;
-		public static string sydqcount = "0";
+		public string sydqcounts;
+		public string sydqcountf;
+		public string sydqcountw;
+		public string sydqcount = "0";
 
-		public static string sxzcounts;
-		public static string sxzcountf;
-		public static string sxzcountw;
-		public static string sxzcount = "0";
+		public string sxzcounts;
+		public string sxzcountf;
+		public string sxzcountw;
+		public string sxzcount = "0";
 
-		public static string ydqcounts;
-		public static string ydqcountf;
-		public static string ydqcountw;
-		public static string ydqcount = "0";
+		public string ydqcounts;
+		public string ydqcountf;
+		public string ydqcountw;
+		public string ydqcount = "0";
 
-		public static string yjccounts;
-		public static string yjccountf;
-		public static string yjccountw;
-		public static string yjccount = "0";
+		public string yjccounts;
+		public string yjccountf;
+		public string yjccountw;
+		public string yjccount = "0";
 		#endregion
 
 		#region 程序加载
@@ -64,10 +64,6 @@ namespace garmerix.HumanManage
 			{
 
 				syzcount=sytab.Rows[0]["syzcount"].ToString();
-				syzcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
-
-				syzcountf=((float.Parse(syzcount)/(float.Parse(syzcounts)))*100).ToString("f2");
-				syzcountw=(((int)((float.Parse(syzcount)/(float.Parse(syzcounts)))*100*(int.Parse("2")))).ToString());
 			}
 			#endregion
 
@@ -82,10 +78,6 @@ namespace garmerix.HumanManage
 			{
 
 				sydqcount=sdqtab.Rows[0]["sydqcount"].ToString();
-				sydqcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
-
-				sydqcountf=((float.Parse(sydqcount)/(float.Parse(sydqcounts)))*100).ToString("f2");
-				sydqcountw=(((int)((float.Parse(sydqcount)/(float.Parse(sydqcounts)))*100*(int.Parse("2")))).ToString());
 			}
 			#endregion
 
@@ -101,10 +93,6 @@ namespace garmerix.HumanManage
 			{
 
 				sxzcount=sxztab.Rows[0]["sxzcount"].ToString();
-				sxzcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
-
-				sxzcountf=((float.Parse(sxzcount)/(float.Parse(sxzcounts)))*100).ToString("f2");
-				sxzcountw=(((int)((float.Parse(sxzcount)/(float.Parse(sxzcounts)))*100*(int.Parse("2")))).ToString());
 			}
 			#endregion
 
@@ -119,10 +107,6 @@ namespace garmerix.HumanManage
 			{
 
 				ydqcount=ydqtab.Rows[0]["ydqcount"].ToString();
-				ydqcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
-
-				ydqcountf=((float.Parse(ydqcount)/(float.Parse(ydqcounts)))*100).ToString("f2");
-				ydqcountw=(((int)((float.Parse(ydqcount)/(float.Parse(ydqcounts)))*100*(int.Parse("2")))).ToString());
 			}
 			#endregion
 
@@ -137,6 +121,26 @@ namespace garmerix.HumanManage
 			{
 
 				yjccount=yjctab.Rows[0]["yjccount"].ToString();
+				syzcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
+
+				syzcountf=((float.Parse(syzcount)/(float.Parse(syzcounts)))*100).ToString("f2");
+				syzcountw=(((int)((float.Parse(syzcount)/(float.Parse(syzcounts)))*100*(int.Parse("2")))).ToString());
+
+				sydqcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
+
+				sydqcountf=((float.Parse(sydqcount)/(float.Parse(sydqcounts)))*100).ToString("f2");
+				sydqcountw=(((int)((float.Parse(sydqcount)/(float.Parse(sydqcounts)))*100*(int.Parse("2")))).ToString());
+
+				sxzcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
+
+				sxzcountf=((float.Parse(sxzcount)/(float.Parse(sxzcounts)))*100).ToString("f2");
+				sxzcountw=(((int)((float.Parse(sxzcount)/(float.Parse(sxzcounts)))*100*(int.Parse("2")))).ToString());
+
+				ydqcounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
+
+				ydqcountf=((float.Parse(ydqcount)/(float.Parse(ydqcounts)))*100).ToString("f2");
+				ydqcountw=(((int)((float.Parse(ydqcount)/(float.Parse(ydqcounts)))*100*(int.Parse("2")))).ToString());
+
 				yjccounts=(int.Parse(syzcount) + int.Parse(sydqcount) + int.Parse(sxzcount) + int.Parse(ydqcount) + int.Parse(yjccount)).ToString();
 
 				yjccountf=((float.Parse(yjccount)/(float.Parse(yjccounts)))*100).ToString("f2");

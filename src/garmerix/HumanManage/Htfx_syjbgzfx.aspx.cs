@@ -49,7 +49,7 @@ namespace garmerix.HumanManage
                                    return;
                             }
 
-                            string unitid = Request.QueryString["unitid"];
+                            string unitid = Request.QueryString["unitid"] ?? op_unitid;
                             string wherezf = " Where a.YGZT=1 and a.BZ<>3";
                             Report_pack shuyj = new Report_pack();
                             if (Request.Form["title"] == "open")

@@ -145,6 +145,7 @@ namespace garmerix.Staffdiy
 
 				dt.Load(dr);
 				dv = new DataView(dt);
+				dv.Sort = ViewState["sortExp"] + " " + ViewState["sortOrder"];
 				objPds.DataSource = dv;
 				objPds.AllowPaging = true;
 				objPds.PageSize = GridView1.PageSize;

@@ -507,7 +507,7 @@ namespace garmerix.Staffdiy
                                     if (dt0.Rows[0][0].ToString() == "1")
                                     {
 
-                                        string sql1 = " select signid from (select *,ROW_NUMBER() over (partition by pid order by id desc) ch  from renShi_SignBasic where deldate is null) a where ch=1 and pid=(select pid from renshi_zhuangtai where id=@id)";
+                                        string sql1 = " select signid,RoleLevel from (select *,ROW_NUMBER() over (partition by pid order by id desc) ch  from renShi_SignBasic where deldate is null) a where ch=1 and pid=(select pid from renshi_zhuangtai where id=@id)";
                                         SqlParameter[] parameters1 = {
                                                     new SqlParameter("@id",id)
    

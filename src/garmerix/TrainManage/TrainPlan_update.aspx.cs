@@ -186,6 +186,7 @@ namespace garmerix.TrainManage
             if (nodeList.Count == 0)
             {
                 PXJB = doc.CreateElement("培训基本信息");
+                for (int i = 0; i < 19; i++) PXJB.AppendChild(doc.CreateElement("信息项"));
                 rootNode.AppendChild(PXJB);
                 PXJB = doc.CreateElement("培训学员全部信息");
                 rootNode.AppendChild(PXJB);
